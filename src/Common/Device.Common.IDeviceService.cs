@@ -1,11 +1,5 @@
 using Android.Content;
-using Android.Content.PM;
-using Android.Content.Res;
-using Android.Accounts;
-using Android.Service.Dreams;
-using Android.Speech;
 using Android.Graphics;
-using Android.Graphics.Drawables;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
@@ -14,16 +8,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Versioning;
-using Android.Locations;
-using Android.Media;
-using Android.Net;
-using Android.Webkit;
-using Android.Animation;
-using Android.Preferences;
-using Android.Database.Sqlite;
-using Android.Database;
-using Java.Security;
-using Android.App;
 
 namespace Device.Common
 {

@@ -5,9 +5,7 @@ using Java.Interop;
 
 
 namespace Device.Common {
-	[Register ("device/common/IDeviceService", "", "Device.Common.IDeviceServiceInvoker")]
 	public partial interface IDeviceService : global::Android.OS.IInterface {
-		[Register ("device/common/IDeviceService$Stub", DoNotGenerateAcw=true)]
 		public abstract partial class Stub : global::Android.OS.Binder, global::Device.Common.IDeviceService {
 #pragma warning disable 0169
 			[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]

@@ -6,9 +6,7 @@ namespace Device.Common {
 	/// <summary>
 	/// 设备参数
 	/// </summary>
-	[global::Android.Runtime.Register ("device/common/IDeviceService", "", "Device.Common.IDeviceServiceInvoker")]
 	public partial interface IDeviceService : global::Android.OS.IInterface {
-		[global::Android.Runtime.Register ("device/common/IDeviceService$Stub", DoNotGenerateAcw=true)]
 		public abstract partial class Stub : global::Android.OS.Binder, global::Device.Common.IDeviceService {
 
 			static Delegate GetGetSensorGyroscopeTypeHandler ()
