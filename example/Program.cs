@@ -2,6 +2,7 @@
 // (see README), and prints what came back.
 using Example;
 
+Jobs.DeviceService ();
 Jobs.Uart ();
 Jobs.I2C ();
 Jobs.SerialPort ();
