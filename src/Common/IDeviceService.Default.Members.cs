@@ -1,3 +1,4 @@
+// IDeviceService.Default: its peer members and constructors, and the interface members that its other pieces lack.
 using System;
 using Android.Runtime;
 using Java.Interop;

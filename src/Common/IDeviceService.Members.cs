@@ -1,3 +1,4 @@
+// The members of device.common.IDeviceService, which its Invoker, Default, Stub and StubInvoker pieces implement, and the Stub's own declarations of them.
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -1,3 +1,4 @@
+// IDeviceService.StubInvoker: the peer of a device-side Stub, and the members that its piece in IDeviceService.15.cs lacks.
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -1,3 +1,4 @@
+// IDeviceServiceInvoker: its peer members and constructor, and the interface members that its other pieces lack.
 using System;
 using Android.Runtime;
 using Java.Interop;
