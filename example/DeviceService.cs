@@ -19,7 +19,7 @@ static partial class Jobs
 		var service = Java.Lang.Object.GetObject<IDeviceService> (Jvm.NewObject ("device/common/IDeviceService"), JniHandleOwnership.DoNotTransfer)!;
 		Console.WriteLine ($"{service.GetType ().Name}: hide com.example.kiosk: {service.SetApplicationHidden ("com.example.kiosk", true)}; hidden now: {service.IsApplicationHidden ("com.example.kiosk")}");
 		service.Set24GHzChannelList (new [] { 1, 6, 11 });
-		Console.WriteLine ($"2.4 GHz channels back: [{string.Join (", ", service.Get24GHzChannelList ())}]; the device saw: {string.Join (", ", Jvm.CallsOn (service).Select (c => c.Name))}");
+		Console.WriteLine ($"2.4 GHz channels back: [{string.Join (", ", service.Get24GHzChannelList ()!)}]; the device saw: {string.Join (", ", Jvm.CallsOn (service).Select (c => c.Name))}");
 		var local = new LocalDeviceService ();
 		IDeviceService.Stub.SetDefaultImpl (local);
 		Console.WriteLine ($"default impl is ours: {ReferenceEquals (IDeviceService.Stub.DefaultImpl, local)}; the device asks its serial number: {Jvm.Call (local, "getSerialNumber.()Ljava/lang/String;")}");
