@@ -1,4 +1,4 @@
-// The marshal delegate shapes that the IDeviceService files use beyond Java.Interop.Export.cs.
+// The marshal delegate shapes that the IDeviceService, KeyManager and IHiJackService files use beyond Java.Interop.Export.cs.
 // The same ones stand in Common/Rfid/IRFIDService.12.cs: this file goes once that one is in the build.
 using System;
 using System.Runtime.InteropServices;
@@ -15,6 +15,8 @@ internal delegate sbyte _JniMarshal_PPB_B (IntPtr jnienv, IntPtr klass, sbyte p0
 internal delegate int _JniMarshal_PPB_I (IntPtr jnienv, IntPtr klass, sbyte p0);
 [UnmanagedFunctionPointer (CallingConvention.Winapi)]
 internal delegate void _JniMarshal_PPB_V (IntPtr jnienv, IntPtr klass, sbyte p0);
+[UnmanagedFunctionPointer (CallingConvention.Winapi)]
+internal delegate sbyte _JniMarshal_PPIB_B (IntPtr jnienv, IntPtr klass, int p0, sbyte p1);
 [UnmanagedFunctionPointer (CallingConvention.Winapi)]
 internal delegate void _JniMarshal_PPIII_V (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2);
 [UnmanagedFunctionPointer (CallingConvention.Winapi)]
