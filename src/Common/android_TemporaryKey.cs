@@ -4,11 +4,6 @@ using Java.Interop;
 
 namespace Device.Common
 {
-	public interface IExGpioInterruptCallback : global::Android.OS.IInterface
-	{
-		void OnChanged(int p0);
-	}
-
 	[global::Android.Runtime.RegisterAttribute("device/common/IExGpioInterruptCallback", DoNotGenerateAcw=true)]
 	internal class IExGpioInterruptCallbackInvoker : global::Java.Lang.Object, global::Device.Common.IExGpioInterruptCallback {
 		static global::System.Delegate? cb_onChanged_OnChanged_I_V;
