@@ -5,3 +5,8 @@ using Example;
 Jobs.Uart ();
 Jobs.I2C ();
 Jobs.SerialPort ();
+Jobs.Msr ();
+Jobs.Sam ();
+Jobs.I2CService ();
+Jobs.Spi ();
+Jobs.Gpio ();

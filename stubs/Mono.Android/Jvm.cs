@@ -548,6 +548,12 @@ namespace StandIn
 					} else
 						count = Fill (o, array, ints);
 				}
+				// a send… or write… that answers a byte[] (a command and its response) answers with the queued bytes
+				if (count == null && ret == "[B") {
+					var answer = o.Bytes.ToArray ();
+					o.Bytes.Clear ();
+					return ToJava (answer);
+				}
 				return count != null && ret == "I" ? count : Success (ret);
 			}
 			if (Verb (name, "read", out _)) {
@@ -635,7 +641,7 @@ namespace StandIn
 			return parts.Length == 0 ? "" : "(" + string.Join (",", parts) + ")";
 		}
 
-		/// <summary>Whether a member name is the verb and a rest ("setX", "aDecodeSetX", "isX"); the key is the name without the verb.</summary>
+		/// <summary>Whether a member name is the verb and a rest ("setX", "aDecodeSetX", "isX", "set_x"); the key is the name without the verb.</summary>
 		static bool Verb (string name, string verb, out string key)
 		{
 			key = "";
@@ -645,7 +651,7 @@ namespace StandIn
 				while (at >= 0) {
 					var end = at + v.Length;
 					bool before = at == 0 || char.IsLower (name [at - 1]) || char.IsDigit (name [at - 1]);
-					bool after = end == name.Length || char.IsUpper (name [end]) || char.IsDigit (name [end]);
+					bool after = end == name.Length || char.IsUpper (name [end]) || char.IsDigit (name [end]) || name [end] == '_';
 					if (before && after && !(verb == "is" && at > 0)) {
 						key = name.Substring (0, at) + name.Substring (end);
 						return true;
