@@ -38,7 +38,8 @@ static partial class Jobs
 		Console.WriteLine ("== 11 SAM ==");
 		var sam = SamManager.Instance;
 		sam.Enabled = true;
-		Console.WriteLine ($"enabled: {sam.Enabled}, open port: {sam.DeviceSamOpenFort ()}, power on: {sam.DeviceSamSetPowerOn (true)}");
+		sam.TimeoutDelay = 500;
+		Console.WriteLine ($"powered (enabled): {sam.Enabled}, timeout: {sam.TimeoutDelay} ms");
 		Console.WriteLine ($"slot 2: {sam.Set_sam_slot (2)}, slot now: {sam.Get_sam_slot ()}");
 		Console.WriteLine ($"ATR command: {sam.SendAtrCommand ()} (TDA8029_OK is {SamIndex.Tda8029Ok})");
 		byte[] select = { 0x00, 0xA4, 0x04, 0x00, 0x02, 0x3F, 0x00 };
