@@ -8,3 +8,8 @@ Jobs.I2C ();
 Jobs.SerialPort ();
 Jobs.Keys ();
 Jobs.HiJackDataParcel ();
+Jobs.Msr ();
+Jobs.Sam ();
+Jobs.I2CService ();
+Jobs.Spi ();
+Jobs.Gpio ();
