@@ -4,12 +4,10 @@ using Android.Runtime;
 namespace Device.Common
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='device.common']/interface[@name='IScannerService']"
-	[global::Android.Runtime.Register("device/common/IScannerService", "", "Device.Common.IScannerServiceInvoker")]
 	public partial interface IScannerService : global::Android.OS.IInterface
 	{
 
 		// Metadata.xml XPath class stub context path: path="/api/package[@name='device.common']/interface[@name='IScannerService']/class[@name='Stub']"
-		[global::Android.Runtime.Register("device/common/IScannerService$Stub", DoNotGenerateAcw=true)]
 		public abstract partial class Stub : global::Android.OS.Binder, global::Device.Common.IScannerService
 		{
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]

@@ -5,12 +5,10 @@ using Java.Interop;
 namespace Device.Common
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='device.common']/interface[@name='IScannerService']"
-	[global::Android.Runtime.Register ("device/common/IScannerService", "", "Device.Common.IScannerServiceInvoker")]
 	public partial interface IScannerService : global::Android.OS.IInterface
 	{
 		#region Default implementation for device.common.IScannerService
 		// Metadata.xml XPath interface reference: path="/api/package[@name='device.common']/interface[@name='IScannerService']/subinterface[@name='Stub']"
-		[global::Android.Runtime.Register ("device/common/IScannerService$Stub", DoNotGenerateAcw=true)]
 		public abstract partial class Stub : global::Android.OS.Binder, global::Device.Common.IScannerService
 		{
 			static Delegate? cb_aDecodeSetTriggerMode_ADecodeSetTriggerMode_I_V;

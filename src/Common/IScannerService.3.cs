@@ -2,7 +2,6 @@ using System;
 using Android.OS;
 using Android.Runtime;
 using Java.Lang;
-using Java.Util;
 
 
 namespace Device.Common {

@@ -4,7 +4,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Device.Common {
-	[global::Android.Runtime.Register ("device/common/IScannerService", DoNotGenerateAcw=true)]
 	internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global::Device.Common.IScannerService {
 #pragma warning disable 0169
 		static Delegate GetADecodeSymSetRedundancy_IIHandler ()

@@ -1,3 +1,7 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
 namespace Device.Common {
 	internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global::Device.Common.IScannerService {
 

@@ -1,8 +1,3 @@
-using Annotation = Java.Lang.Annotation;
-using Math = Java.Lang.Math;
-using Security = Java.Security;
-using Reflect = Java.Lang.Reflect;
-
 using System;
 using System.Diagnostics;
 using System.Text;
