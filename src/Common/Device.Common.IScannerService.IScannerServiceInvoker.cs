@@ -5,13 +5,14 @@ using Java.Interop;
 namespace Device.Common;
 
 internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global::Device.Common.IScannerService {
+	static Delegate? cb_aDecodeSetResultType_ADecodeSetResultType_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetResultType_IHandler () => cb_aDecodeSetResultType_ADecodeSetResultType_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetResultType_I);
 
 	[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 	static void n_ADecodeSetResultType_I (IntPtr jnienv, IntPtr native__this, int p0)
 	{
-		global::Java.Interop.JniTransition? __transition = null;
+		global::Java.Interop.JniTransition __transition;
 		global::Java.Interop.JniRuntime? runtime = null;
 		if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __transition, out runtime))
 			return;
@@ -37,13 +38,14 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetSameReadDataValidation_ADecodeSetSameReadDataValidation_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetSameReadDataValidation_IHandler () => cb_aDecodeSetSameReadDataValidation_ADecodeSetSameReadDataValidation_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetSameReadDataValidation_I);
 
 	[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 	static void n_ADecodeSetSameReadDataValidation_I (IntPtr jnienv, IntPtr native__this, int p0)
 	{
-		global::Java.Interop.JniTransition? __transition = null;
+		global::Java.Interop.JniTransition __transition;
 		global::Java.Interop.JniRuntime? runtime = null;
 		if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __transition, out runtime))
 			return;
@@ -69,13 +71,14 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetScanAngle_ADecodeSetScanAngle_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetScanAngle_IHandler () => cb_aDecodeSetScanAngle_ADecodeSetScanAngle_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetScanAngle_I);
 
 	[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 	static void n_ADecodeSetScanAngle_I (IntPtr jnienv, IntPtr native__this, int p0)
 	{
-		global::Java.Interop.JniTransition? __transition = null;
+		global::Java.Interop.JniTransition __transition;
 		global::Java.Interop.JniRuntime? runtime = null;
 		if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __transition, out runtime))
 			return;
@@ -101,13 +104,14 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetScanImageMode_ADecodeSetScanImageMode_I_Z;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetScanImageMode_IHandler () => cb_aDecodeSetScanImageMode_ADecodeSetScanImageMode_I_Z ??= new _JniMarshal_PPI_B (n_ADecodeSetScanImageMode_I);
 
 	[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 	static sbyte n_ADecodeSetScanImageMode_I (IntPtr jnienv, IntPtr native__this, int p0)
 	{
-		global::Java.Interop.JniTransition? __transition = null;
+		global::Java.Interop.JniTransition __transition;
 		global::Java.Interop.JniRuntime? runtime = null;
 		if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __transition, out runtime))
 			return default;
@@ -136,13 +140,14 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetScanKeyStartUp_ADecodeSetScanKeyStartUp_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetScanKeyStartUp_IHandler () => cb_aDecodeSetScanKeyStartUp_ADecodeSetScanKeyStartUp_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetScanKeyStartUp_I);
 
 	[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 	static void n_ADecodeSetScanKeyStartUp_I (IntPtr jnienv, IntPtr native__this, int p0)
 	{
-		global::Java.Interop.JniTransition? __transition = null;
+		global::Java.Interop.JniTransition __transition;
 		global::Java.Interop.JniRuntime? runtime = null;
 		if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __transition, out runtime))
 			return;
@@ -168,13 +173,14 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetScanKeyStartUpTime_ADecodeSetScanKeyStartUpTime_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetScanKeyStartUpTime_IHandler () => cb_aDecodeSetScanKeyStartUpTime_ADecodeSetScanKeyStartUpTime_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetScanKeyStartUpTime_I);
 
 	[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 	static void n_ADecodeSetScanKeyStartUpTime_I (IntPtr jnienv, IntPtr native__this, int p0)
 	{
-		global::Java.Interop.JniTransition? __transition = null;
+		global::Java.Interop.JniTransition __transition;
 		global::Java.Interop.JniRuntime? runtime = null;
 		if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __transition, out runtime))
 			return;
@@ -200,13 +206,14 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetSecurityLevel_ADecodeSetSecurityLevel_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetSecurityLevel_IHandler () => cb_aDecodeSetSecurityLevel_ADecodeSetSecurityLevel_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetSecurityLevel_I);
 
 	[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 	static void n_ADecodeSetSecurityLevel_I (IntPtr jnienv, IntPtr native__this, int p0)
 	{
-		global::Java.Interop.JniTransition? __transition = null;
+		global::Java.Interop.JniTransition __transition;
 		global::Java.Interop.JniRuntime? runtime = null;
 		if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __transition, out runtime))
 			return;
@@ -232,13 +239,14 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetStyle_ADecodeSetStyle_Ldevice_common_StyleConfig_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetStyle_Ldevice_common_StyleConfig_IHandler () => cb_aDecodeSetStyle_ADecodeSetStyle_Ldevice_common_StyleConfig_I_V ??= new _JniMarshal_PPLI_V (n_ADecodeSetStyle_Ldevice_common_StyleConfig_I);
 
 	[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 	static void n_ADecodeSetStyle_Ldevice_common_StyleConfig_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
 	{
-		global::Java.Interop.JniTransition? __transition = null;
+		global::Java.Interop.JniTransition __transition;
 		global::Java.Interop.JniRuntime? runtime = null;
 		if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __transition, out runtime))
 			return;
@@ -267,13 +275,14 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetTerminator_ADecodeSetTerminator_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetTerminator_IHandler () => cb_aDecodeSetTerminator_ADecodeSetTerminator_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetTerminator_I);
 
 	[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 	static void n_ADecodeSetTerminator_I (IntPtr jnienv, IntPtr native__this, int p0)
 	{
-		global::Java.Interop.JniTransition? __transition = null;
+		global::Java.Interop.JniTransition __transition;
 		global::Java.Interop.JniRuntime? runtime = null;
 		if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __transition, out runtime))
 			return;
@@ -299,13 +308,14 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetTriggerEnable_ADecodeSetTriggerEnable_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetTriggerEnable_IHandler () => cb_aDecodeSetTriggerEnable_ADecodeSetTriggerEnable_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetTriggerEnable_I);
 
 	[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 	static void n_ADecodeSetTriggerEnable_I (IntPtr jnienv, IntPtr native__this, int p0)
 	{
-		global::Java.Interop.JniTransition? __transition = null;
+		global::Java.Interop.JniTransition __transition;
 		global::Java.Interop.JniRuntime? runtime = null;
 		if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __transition, out runtime))
 			return;
@@ -331,13 +341,14 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetTriggerInterval_ADecodeSetTriggerInterval_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetTriggerInterval_IHandler () => cb_aDecodeSetTriggerInterval_ADecodeSetTriggerInterval_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetTriggerInterval_I);
 
 	[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 	static void n_ADecodeSetTriggerInterval_I (IntPtr jnienv, IntPtr native__this, int p0)
 	{
-		global::Java.Interop.JniTransition? __transition = null;
+		global::Java.Interop.JniTransition __transition;
 		global::Java.Interop.JniRuntime? runtime = null;
 		if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __transition, out runtime))
 			return;
@@ -363,13 +374,14 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetTriggerMode_ADecodeSetTriggerMode_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetTriggerMode_IHandler () => cb_aDecodeSetTriggerMode_ADecodeSetTriggerMode_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetTriggerMode_I);
 
 	[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 	static void n_ADecodeSetTriggerMode_I (IntPtr jnienv, IntPtr native__this, int p0)
 	{
-		global::Java.Interop.JniTransition? __transition = null;
+		global::Java.Interop.JniTransition __transition;
 		global::Java.Interop.JniRuntime? runtime = null;
 		if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __transition, out runtime))
 			return;
@@ -395,13 +407,14 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetTriggerOn_ADecodeSetTriggerOn_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetTriggerOn_IHandler () => cb_aDecodeSetTriggerOn_ADecodeSetTriggerOn_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetTriggerOn_I);
 
 	[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 	static void n_ADecodeSetTriggerOn_I (IntPtr jnienv, IntPtr native__this, int p0)
 	{
-		global::Java.Interop.JniTransition? __transition = null;
+		global::Java.Interop.JniTransition __transition;
 		global::Java.Interop.JniRuntime? runtime = null;
 		if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __transition, out runtime))
 			return;
@@ -427,13 +440,14 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetTriggerTimeout_ADecodeSetTriggerTimeout_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetTriggerTimeout_IHandler () => cb_aDecodeSetTriggerTimeout_ADecodeSetTriggerTimeout_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetTriggerTimeout_I);
 
 	[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 	static void n_ADecodeSetTriggerTimeout_I (IntPtr jnienv, IntPtr native__this, int p0)
 	{
-		global::Java.Interop.JniTransition? __transition = null;
+		global::Java.Interop.JniTransition __transition;
 		global::Java.Interop.JniRuntime? runtime = null;
 		if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __transition, out runtime))
 			return;
@@ -459,13 +473,14 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetVibratorEnable_ADecodeSetVibratorEnable_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetVibratorEnable_IHandler () => cb_aDecodeSetVibratorEnable_ADecodeSetVibratorEnable_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetVibratorEnable_I);
 
 	[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 	static void n_ADecodeSetVibratorEnable_I (IntPtr jnienv, IntPtr native__this, int p0)
 	{
-		global::Java.Interop.JniTransition? __transition = null;
+		global::Java.Interop.JniTransition __transition;
 		global::Java.Interop.JniRuntime? runtime = null;
 		if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __transition, out runtime))
 			return;
@@ -491,13 +506,14 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetVibratorFailInterval_ADecodeSetVibratorFailInterval_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetVibratorFailInterval_IHandler () => cb_aDecodeSetVibratorFailInterval_ADecodeSetVibratorFailInterval_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetVibratorFailInterval_I);
 
 	[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 	static void n_ADecodeSetVibratorFailInterval_I (IntPtr jnienv, IntPtr native__this, int p0)
 	{
-		global::Java.Interop.JniTransition? __transition = null;
+		global::Java.Interop.JniTransition __transition;
 		global::Java.Interop.JniRuntime? runtime = null;
 		if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __transition, out runtime))
 			return;
@@ -523,13 +539,14 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetVibratorSuccessInterval_ADecodeSetVibratorSuccessInterval_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetVibratorSuccessInterval_IHandler () => cb_aDecodeSetVibratorSuccessInterval_ADecodeSetVibratorSuccessInterval_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetVibratorSuccessInterval_I);
 
 	[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 	static void n_ADecodeSetVibratorSuccessInterval_I (IntPtr jnienv, IntPtr native__this, int p0)
 	{
-		global::Java.Interop.JniTransition? __transition = null;
+		global::Java.Interop.JniTransition __transition;
 		global::Java.Interop.JniRuntime? runtime = null;
 		if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __transition, out runtime))
 			return;
@@ -555,13 +572,14 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeStartLaserCalibration_ADecodeStartLaserCalibration_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeStartLaserCalibrationHandler () => cb_aDecodeStartLaserCalibration_ADecodeStartLaserCalibration_V ??= new _JniMarshal_PP_V (n_ADecodeStartLaserCalibration);
 
 	[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 	static void n_ADecodeStartLaserCalibration (IntPtr jnienv, IntPtr native__this)
 	{
-		global::Java.Interop.JniTransition? __transition = null;
+		global::Java.Interop.JniTransition __transition;
 		global::Java.Interop.JniRuntime? runtime = null;
 		if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __transition, out runtime))
 			return;
@@ -585,13 +603,14 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSwitchPower_ADecodeSwitchPower_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSwitchPower_IHandler () => cb_aDecodeSwitchPower_ADecodeSwitchPower_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSwitchPower_I);
 
 	[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 	static void n_ADecodeSwitchPower_I (IntPtr jnienv, IntPtr native__this, int p0)
 	{
-		global::Java.Interop.JniTransition? __transition = null;
+		global::Java.Interop.JniTransition __transition;
 		global::Java.Interop.JniRuntime? runtime = null;
 		if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __transition, out runtime))
 			return;
@@ -617,6 +636,7 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSymGetDefaultMax_ADecodeSymGetDefaultMax_I_I;
 #pragma warning disable 0169
 	static Delegate GetADecodeSymGetDefaultMax_IHandler () => cb_aDecodeSymGetDefaultMax_ADecodeSymGetDefaultMax_I_I ??= new _JniMarshal_PPI_I (n_ADecodeSymGetDefaultMax_I);
 #pragma warning restore 0169

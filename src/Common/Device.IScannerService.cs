@@ -9,6 +9,7 @@ namespace Device.Common
 		
 		// Metadata.xml XPath class reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']"
 		public abstract partial class Stub : global::Android.OS.Binder, global::Device.Common.IScannerService {
+			static Delegate? cb_aDecodeSetCenterWindowEnable_ADecodeSetCenterWindowEnable_I_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetCenterWindowEnable' and count(parameter)=1 and parameter[1][@type='int']]"
 			private static Delegate GetADecodeSetCenterWindowEnable_IHandler ()
 			{
@@ -24,6 +25,7 @@ namespace Device.Common
 				__this.ADecodeSetCenterWindowEnable (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetCenterWindowTolerance_ADecodeSetCenterWindowTolerance_I_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetCenterWindowTolerance' and count(parameter)=1 and parameter[1][@type='int']]"
 			private static Delegate GetADecodeSetCenterWindowTolerance_IHandler ()
 			{
@@ -39,6 +41,7 @@ namespace Device.Common
 				__this.ADecodeSetCenterWindowTolerance (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetCharset_ADecodeSetCharset_Ljava_lang_String__V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetCharset' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			private static Delegate GetADecodeSetCharset_Ljava_lang_String_Handler ()
 			{
@@ -55,6 +58,7 @@ namespace Device.Common
 				__this.ADecodeSetCharset (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetClockMode24Mhz_ADecodeSetClockMode24Mhz_I_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetClockMode24Mhz' and count(parameter)=1 and parameter[1][@type='int']]"
 			private static Delegate GetADecodeSetClockMode24Mhz_IHandler ()
 			{
@@ -70,6 +74,7 @@ namespace Device.Common
 				__this.ADecodeSetClockMode24Mhz (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetCondition_ADecodeSetCondition_Ldevice_common_ConditionConfig_I_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetCondition' and count(parameter)=2 and parameter[1][@type='device.common.ConditionConfig']]"
 			private static Delegate GetADecodeSetCondition_Ldevice_common_ConditionConfig_IHandler ()
 			{
@@ -86,6 +91,7 @@ namespace Device.Common
 				__this.ADecodeSetCondition (p0, p1);
 			}
 		
+			static Delegate? cb_aDecodeSetCustomIntentConfig_ADecodeSetCustomIntentConfig_Ldevice_common_CustomIntentConfig__V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetCustomIntentConfig' and count(parameter)=1 and parameter[1][@type='device.common.CustomIntentConfig']]"
 			private static Delegate GetADecodeSetCustomIntentConfig_Ldevice_common_CustomIntentConfig_Handler ()
 			{
@@ -102,6 +108,7 @@ namespace Device.Common
 				__this.ADecodeSetCustomIntentConfig (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetDecodeDelay_ADecodeSetDecodeDelay_I_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetDecodeDelay' and count(parameter)=1 and parameter[1][@type='int']]"
 			private static Delegate GetADecodeSetDecodeDelay_IHandler ()
 			{
@@ -117,6 +124,7 @@ namespace Device.Common
 				__this.ADecodeSetDecodeDelay (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetDecodeEnable_ADecodeSetDecodeEnable_I_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetDecodeEnable' and count(parameter)=1 and parameter[1][@type='int']]"
 			private static Delegate GetADecodeSetDecodeEnable_IHandler ()
 			{
@@ -132,6 +140,7 @@ namespace Device.Common
 				__this.ADecodeSetDecodeEnable (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetDecodeEnableEx_ADecodeSetDecodeEnableEx_II_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetDecodeEnableEx' and count(parameter)=2 and parameter[1][@type='int']]"
 			private static Delegate GetADecodeSetDecodeEnableEx_IIHandler ()
 			{
@@ -147,6 +156,7 @@ namespace Device.Common
 				__this.ADecodeSetDecodeEnableEx (p0, p1);
 			}
 		
+			static Delegate? cb_aDecodeSetDecodeMode_ADecodeSetDecodeMode_I_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetDecodeMode' and count(parameter)=1 and parameter[1][@type='int']]"
 			private static Delegate GetADecodeSetDecodeMode_IHandler ()
 			{
@@ -162,6 +172,7 @@ namespace Device.Common
 				__this.ADecodeSetDecodeMode (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetDefaultAll_ADecodeSetDefaultAll_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetDefaultAll' and count(parameter)=0]"
 			private static Delegate GetADecodeSetDefaultAllHandler ()
 			{
@@ -177,6 +188,7 @@ namespace Device.Common
 				__this.ADecodeSetDefaultAll ();
 			}
 		
+			static Delegate? cb_aDecodeSetDefaultEnable_ADecodeSetDefaultEnable_I_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetDefaultEnable' and count(parameter)=1 and parameter[1][@type='int']]"
 			private static Delegate GetADecodeSetDefaultEnable_IHandler ()
 			{
@@ -192,6 +204,7 @@ namespace Device.Common
 				__this.ADecodeSetDefaultEnable (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetExposureSettings_ADecodeSetExposureSettings_Ldevice_common_ExposureSettings__V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetExposureSettings' and count(parameter)=1 and parameter[1][@type='device.common.ExposureSettings']]"
 			private static Delegate GetADecodeSetExposureSettings_Ldevice_common_ExposureSettings_Handler ()
 			{
@@ -208,6 +221,7 @@ namespace Device.Common
 				__this.ADecodeSetExposureSettings (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetGroupSeparator_ADecodeSetGroupSeparator_I_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetGroupSeparator' and count(parameter)=1 and parameter[1][@type='int']]"
 			private static Delegate GetADecodeSetGroupSeparator_IHandler ()
 			{
@@ -223,6 +237,7 @@ namespace Device.Common
 				__this.ADecodeSetGroupSeparator (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetIllumLevel_ADecodeSetIllumLevel_I_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetIllumLevel' and count(parameter)=1 and parameter[1][@type='int']]"
 			private static Delegate GetADecodeSetIllumLevel_IHandler ()
 			{
@@ -238,6 +253,7 @@ namespace Device.Common
 				__this.ADecodeSetIllumLevel (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetIllumOn_ADecodeSetIllumOn_I_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetIllumOn' and count(parameter)=1 and parameter[1][@type='int']]"
 			private static Delegate GetADecodeSetIllumOn_IHandler ()
 			{
@@ -253,6 +269,7 @@ namespace Device.Common
 				__this.ADecodeSetIllumOn (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetImagerPower_ADecodeSetImagerPower_I_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetImagerPower' and count(parameter)=1 and parameter[1][@type='int']]"
 			private static Delegate GetADecodeSetImagerPower_IHandler ()
 			{
@@ -268,6 +285,7 @@ namespace Device.Common
 				__this.ADecodeSetImagerPower (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetIntercharacterGapSize_ADecodeSetIntercharacterGapSize_I_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetIntercharacterGapSize' and count(parameter)=1 and parameter[1][@type='int']]"
 			private static Delegate GetADecodeSetIntercharacterGapSize_IHandler ()
 			{
@@ -283,6 +301,7 @@ namespace Device.Common
 				__this.ADecodeSetIntercharacterGapSize (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetInverse1DMode_ADecodeSetInverse1DMode_I_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetInverse1DMode' and count(parameter)=1 and parameter[1][@type='int']]"
 			private static Delegate GetADecodeSetInverse1DMode_IHandler ()
 			{
@@ -298,6 +317,7 @@ namespace Device.Common
 				__this.ADecodeSetInverse1DMode (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetLaserFocusEnable_ADecodeSetLaserFocusEnable_I_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetLaserFocusEnable' and count(parameter)=1 and parameter[1][@type='int']]"
 			private static Delegate GetADecodeSetLaserFocusEnable_IHandler ()
 			{
@@ -313,6 +333,7 @@ namespace Device.Common
 				__this.ADecodeSetLaserFocusEnable (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetLedEnable_ADecodeSetLedEnable_I_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetLedEnable' and count(parameter)=1 and parameter[1][@type='int']]"
 			private static Delegate GetADecodeSetLedEnable_IHandler ()
 			{
@@ -328,6 +349,7 @@ namespace Device.Common
 				__this.ADecodeSetLedEnable (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetLinearSecurityLevel_ADecodeSetLinearSecurityLevel_I_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetLinearSecurityLevel' and count(parameter)=1 and parameter[1][@type='int']]"
 			private static Delegate GetADecodeSetLinearSecurityLevel_IHandler ()
 			{
@@ -343,6 +365,7 @@ namespace Device.Common
 				__this.ADecodeSetLinearSecurityLevel (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetMultiScanNumber_ADecodeSetMultiScanNumber_I_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetMultiScanNumber' and count(parameter)=1 and parameter[1][@type='int']]"
 			private static Delegate GetADecodeSetMultiScanNumber_IHandler ()
 			{
@@ -358,6 +381,7 @@ namespace Device.Common
 				__this.ADecodeSetMultiScanNumber (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetMultiScanSeparator_ADecodeSetMultiScanSeparator_C_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetMultiScanSeparator' and count(parameter)=1 and parameter[1][@type='char']]"
 			private static Delegate GetADecodeSetMultiScanSeparator_CHandler ()
 			{
@@ -374,6 +398,7 @@ namespace Device.Common
 				__this.ADecodeSetMultiScanSeparator (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetMultipleConfirm_ADecodeSetMultipleConfirm_I_V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetMultipleConfirm' and count(parameter)=1 and parameter[1][@type='int']]"
 			private static Delegate GetADecodeSetMultipleConfirm_IHandler ()
 			{
@@ -389,6 +414,7 @@ namespace Device.Common
 				__this.ADecodeSetMultipleConfirm (p0);
 			}
 		
+			static Delegate? cb_aDecodeSetOCRTemplates_ADecodeSetOCRTemplates_Ldevice_common_OCRProperty__V;
 			// Metadata.xml XPath method reference: path="/api/package[@name='Device.Common']/interface[@name='IScannerService']/interface[@name='IScannerService.Stub']/method[@name='aDecodeSetOCRTemplates' and count(parameter)=1 and parameter[1][@type='device.common.OCRProperty[]']]"
 			private static Delegate GetADecodeSetOCRTemplates_Ldevice_common_OCRProperty_Handler ()
 			{

@@ -39,6 +39,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeSymGetSymId_ADecodeSymGetSymId_I_C;
 			static Delegate GetADecodeSymGetSymId_IHandler ()
 			{
 				if (cb_aDecodeSymGetSymId_ADecodeSymGetSymId_I_C == null)
@@ -76,6 +77,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeSymSetEnable_ADecodeSymSetEnable_II_V;
 			static Delegate GetADecodeSymSetEnable_IIHandler ()
 			{
 				if (cb_aDecodeSymSetEnable_ADecodeSymSetEnable_II_V == null)
@@ -111,6 +113,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeSymSetLocalPropEnable_ADecodeSymSetLocalPropEnable_III_V;
 			static Delegate GetADecodeSymSetLocalPropEnable_IIIHandler ()
 			{
 				if (cb_aDecodeSymSetLocalPropEnable_ADecodeSymSetLocalPropEnable_III_V == null)
@@ -147,6 +150,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeSymSetMax_ADecodeSymSetMax_II_V;
 			static Delegate GetADecodeSymSetMax_IIHandler ()
 			{
 				if (cb_aDecodeSymSetMax_ADecodeSymSetMax_II_V == null)
@@ -182,6 +186,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeSymSetMin_ADecodeSymSetMin_II_V;
 			static Delegate GetADecodeSymSetMin_IIHandler ()
 			{
 				if (cb_aDecodeSymSetMin_ADecodeSymSetMin_II_V == null)
@@ -217,6 +222,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeSymSetRedundancy_ADecodeSymSetRedundancy_II_V;
 			static Delegate GetADecodeSymSetRedundancy_IIHandler ()
 			{
 				if (cb_aDecodeSymSetRedundancy_ADecodeSymSetRedundancy_II_V == null)
@@ -252,6 +258,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeSymSetSymId_ADecodeSymSetSymId_IC_V;
 			static Delegate GetADecodeSymSetSymId_ICHandler ()
 			{
 				if (cb_aDecodeSymSetSymId_ADecodeSymSetSymId_IC_V == null)
@@ -288,6 +295,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeWriteBeepFile_ADecodeWriteBeepFile_arrayB_V;
 			static Delegate GetADecodeWriteBeepFile_arrayBHandler ()
 			{
 				if (cb_aDecodeWriteBeepFile_ADecodeWriteBeepFile_arrayB_V == null)
@@ -331,6 +339,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aRegisterDecodeStateCallback_ARegisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback__Z;
 			static Delegate GetARegisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback_Handler ()
 			{
 				if (cb_aRegisterDecodeStateCallback_ARegisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback__Z == null)
@@ -370,6 +379,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aUnregisterDecodeStateCallback_AUnregisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback__Z;
 			static Delegate GetAUnregisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback_Handler ()
 			{
 				if (cb_aUnregisterDecodeStateCallback_AUnregisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback__Z == null)
@@ -424,6 +434,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_asBinder_AsBinder_Landroid_os_IBinder_;
 			static Delegate GetAsBinderHandler ()
 			{
 				if (cb_asBinder_AsBinder_Landroid_os_IBinder_ == null)

@@ -33,6 +33,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetBeepEnable_ADecodeGetBeepEnable_I;
             static Delegate GetADecodeGetBeepEnableHandler()
             {
                 if (cb_aDecodeGetBeepEnable_ADecodeGetBeepEnable_I == null)
@@ -65,6 +66,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetBeepFailFile_ADecodeGetBeepFailFile_Ljava_lang_String_;
             static Delegate GetADecodeGetBeepFailFileHandler()
             {
                 if (cb_aDecodeGetBeepFailFile_ADecodeGetBeepFailFile_Ljava_lang_String_ == null)
@@ -97,6 +99,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetBeepSuccessFile_ADecodeGetBeepSuccessFile_Ljava_lang_String_;
             static Delegate GetADecodeGetBeepSuccessFileHandler()
             {
                 if (cb_aDecodeGetBeepSuccessFile_ADecodeGetBeepSuccessFile_Ljava_lang_String_ == null)
@@ -129,6 +132,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetBidirectionalMode_ADecodeGetBidirectionalMode_I;
             static Delegate GetADecodeGetBidirectionalModeHandler()
             {
                 if (cb_aDecodeGetBidirectionalMode_ADecodeGetBidirectionalMode_I == null)
@@ -161,6 +165,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetCameraBusy_ADecodeGetCameraBusy_Z;
             static Delegate GetADecodeGetCameraBusyHandler()
             {
                 if (cb_aDecodeGetCameraBusy_ADecodeGetCameraBusy_Z == null)
@@ -193,6 +198,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetCenterWindowEnable_ADecodeGetCenterWindowEnable_I;
             static Delegate GetADecodeGetCenterWindowEnableHandler()
             {
                 if (cb_aDecodeGetCenterWindowEnable_ADecodeGetCenterWindowEnable_I == null)
@@ -225,6 +231,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetCenterWindowTolerance_ADecodeGetCenterWindowTolerance_I;
             static Delegate GetADecodeGetCenterWindowToleranceHandler()
             {
                 if (cb_aDecodeGetCenterWindowTolerance_ADecodeGetCenterWindowTolerance_I == null)
@@ -257,6 +264,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetCharset_ADecodeGetCharset_Ljava_lang_String_;
             static Delegate GetADecodeGetCharsetHandler()
             {
                 if (cb_aDecodeGetCharset_ADecodeGetCharset_Ljava_lang_String_ == null)
@@ -289,6 +297,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetClockMode24Mhz_ADecodeGetClockMode24Mhz_I;
             static Delegate GetADecodeGetClockMode24MhzHandler()
             {
                 if (cb_aDecodeGetClockMode24Mhz_ADecodeGetClockMode24Mhz_I == null)
@@ -321,6 +330,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetCondition_ADecodeGetCondition_Ldevice_common_ConditionConfig_I_V;
             static Delegate GetADecodeGetCondition_Ldevice_common_ConditionConfig_IHandler()
             {
                 if (cb_aDecodeGetCondition_ADecodeGetCondition_Ldevice_common_ConditionConfig_I_V == null)
@@ -353,6 +363,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetCustomIntentConfig_ADecodeGetCustomIntentConfig_Ldevice_common_CustomIntentConfig__V;
             static Delegate GetADecodeGetCustomIntentConfig_Ldevice_common_CustomIntentConfig_Handler()
             {
                 if (cb_aDecodeGetCustomIntentConfig_ADecodeGetCustomIntentConfig_Ldevice_common_CustomIntentConfig__V == null)
@@ -385,6 +396,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetDecodeDelay_ADecodeGetDecodeDelay_I;
             static Delegate GetADecodeGetDecodeDelayHandler()
             {
                 if (cb_aDecodeGetDecodeDelay_ADecodeGetDecodeDelay_I == null)
@@ -417,6 +429,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetDecodeEnable_ADecodeGetDecodeEnable_I;
             static Delegate GetADecodeGetDecodeEnableHandler()
             {
                 if (cb_aDecodeGetDecodeEnable_ADecodeGetDecodeEnable_I == null)
@@ -449,6 +462,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetDecodeMode_ADecodeGetDecodeMode_I;
             static Delegate GetADecodeGetDecodeModeHandler()
             {
                 if (cb_aDecodeGetDecodeMode_ADecodeGetDecodeMode_I == null)
@@ -481,6 +495,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetDefaultEnable_ADecodeGetDefaultEnable_I;
             static Delegate GetADecodeGetDefaultEnableHandler()
             {
                 if (cb_aDecodeGetDefaultEnable_ADecodeGetDefaultEnable_I == null)
@@ -513,6 +528,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetDriverVersion_ADecodeGetDriverVersion_Ljava_lang_String_;
             static Delegate GetADecodeGetDriverVersionHandler()
             {
                 if (cb_aDecodeGetDriverVersion_ADecodeGetDriverVersion_Ljava_lang_String_ == null)
@@ -545,6 +561,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetEngineConfig_ADecodeGetEngineConfig_Ldevice_common_EngineConfig__V;
             static Delegate GetADecodeGetEngineConfig_Ldevice_common_EngineConfig_Handler()
             {
                 if (cb_aDecodeGetEngineConfig_ADecodeGetEngineConfig_Ldevice_common_EngineConfig__V == null)
@@ -577,6 +594,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetExposureSettings_ADecodeGetExposureSettings_Ldevice_common_ExposureSettings__V;
             static Delegate GetADecodeGetExposureSettings_Ldevice_common_ExposureSettings_Handler()
             {
                 if (cb_aDecodeGetExposureSettings_ADecodeGetExposureSettings_Ldevice_common_ExposureSettings__V == null)
@@ -609,6 +627,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetFocusType_ADecodeGetFocusType_Ljava_lang_String_;
             static Delegate GetADecodeGetFocusTypeHandler()
             {
                 if (cb_aDecodeGetFocusType_ADecodeGetFocusType_Ljava_lang_String_ == null)
@@ -641,6 +660,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetGroupSeparator_ADecodeGetGroupSeparator_I;
             static Delegate GetADecodeGetGroupSeparatorHandler()
             {
                 if (cb_aDecodeGetGroupSeparator_ADecodeGetGroupSeparator_I == null)
@@ -673,6 +693,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetIllumLevel_ADecodeGetIllumLevel_I;
             static Delegate GetADecodeGetIllumLevelHandler()
             {
                 if (cb_aDecodeGetIllumLevel_ADecodeGetIllumLevel_I == null)
@@ -705,6 +726,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetIllumOn_ADecodeGetIllumOn_I;
             static Delegate GetADecodeGetIllumOnHandler()
             {
                 if (cb_aDecodeGetIllumOn_ADecodeGetIllumOn_I == null)
@@ -737,6 +759,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetImagerPower_ADecodeGetImagerPower_I;
             static Delegate GetADecodeGetImagerPowerHandler()
             {
                 if (cb_aDecodeGetImagerPower_ADecodeGetImagerPower_I == null)
@@ -769,6 +792,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetIntercharacterGapSize_ADecodeGetIntercharacterGapSize_I;
             static Delegate GetADecodeGetIntercharacterGapSizeHandler()
             {
                 if (cb_aDecodeGetIntercharacterGapSize_ADecodeGetIntercharacterGapSize_I == null)
@@ -801,6 +825,7 @@ namespace Device.Common
 
 
 
+            static Delegate? cb_aDecodeGetInverse1DMode_ADecodeGetInverse1DMode_I;
             static Delegate GetADecodeGetInverse1DModeHandler()
             {
                 if (cb_aDecodeGetInverse1DMode_ADecodeGetInverse1DMode_I == null)

@@ -25,6 +25,7 @@ namespace Device.Common
 					Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
 				}
 			}
+			static Delegate? cb_aDecodeImageStreamGetWidth_ADecodeImageStreamGetWidth_I;
 			static Delegate GetADecodeImageStreamGetWidthHandler ()
 			{
 				if (cb_aDecodeImageStreamGetWidth_ADecodeImageStreamGetWidth_I is null)
@@ -64,6 +65,7 @@ namespace Device.Common
 				}
 			}
             
+			static Delegate? cb_aDecodeImageStreamInit_ADecodeImageStreamInit_Z;
 			static Delegate GetADecodeImageStreamInitHandler ()
 			{
 				if ((cb_aDecodeImageStreamInit_ADecodeImageStreamInit_Z is null))
@@ -89,6 +91,7 @@ namespace Device.Common
 				}
 			}
 			
+			static Delegate? cb_aDecodeImageStreamInitEx_ADecodeImageStreamInitEx_Landroid_graphics_Rect_I_Z;
 			static Delegate GetADecodeImageStreamInitEx_Landroid_graphics_Rect_IHandler ()
 			{
 				if ((cb_aDecodeImageStreamInitEx_ADecodeImageStreamInitEx_Landroid_graphics_Rect_I_Z is null)) {
@@ -117,6 +120,7 @@ namespace Device.Common
 				}
 			}
 			
+			static Delegate? cb_aDecodeImageStreamRead_ADecodeImageStreamRead_arrayB_I;
 			static Delegate GetADecodeImageStreamRead_arrayBHandler ()
 			{
 				if ((cb_aDecodeImageStreamRead_ADecodeImageStreamRead_arrayB_I is null))
@@ -140,6 +144,7 @@ namespace Device.Common
 				}
 			}
 			
+			static Delegate? cb_aDecodeImageStreamStart_ADecodeImageStreamStart_Z;
 			static Delegate GetADecodeImageStreamStartHandler ()
 			{
 				if ((cb_aDecodeImageStreamStart_ADecodeImageStreamStart_Z is null))
@@ -164,6 +169,7 @@ namespace Device.Common
 				}
 			}
 			
+			static Delegate? cb_aDecodeImageStreamStop_ADecodeImageStreamStop_Z;
 			static Delegate GetADecodeImageStreamStopHandler ()
 			{
 				if ((cb_aDecodeImageStreamStop_ADecodeImageStreamStop_Z is null))
@@ -187,6 +193,7 @@ namespace Device.Common
 				}
 			}
 			
+			static Delegate? cb_aDecodeImageTestMode_ADecodeImageTestMode_Z_V;
 			static Delegate GetADecodeImageTestMode_ZHandler ()
 			{
 				if ((cb_aDecodeImageTestMode_ADecodeImageTestMode_Z_V is null))
@@ -209,6 +216,7 @@ namespace Device.Common
 				}
 			}
 			
+			static Delegate? cb_aDecodeNotifyState_ADecodeNotifyState_I_V;
 			static Delegate GetADecodeNotifyState_IHandler ()
 			{
 				if ((cb_aDecodeNotifyState_ADecodeNotifyState_I_V is null))
@@ -231,6 +239,7 @@ namespace Device.Common
 				}
 			}
 			
+			static Delegate? cb_aDecodeOemInit_ADecodeOemInit_V;
 			static Delegate GetADecodeOemInitHandler ()
 			{
 				if ((cb_aDecodeOemInit_ADecodeOemInit_V is null))
@@ -254,6 +263,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeOpenBeepFile_ADecodeOpenBeepFile_Ljava_lang_String__V;
 			static Delegate GetADecodeOpenBeepFile_Ljava_lang_String_Handler ()
 			{
 				if ((cb_aDecodeOpenBeepFile_ADecodeOpenBeepFile_Ljava_lang_String__V is null))
@@ -276,6 +286,7 @@ namespace Device.Common
 				}
 			}
 			
+			static Delegate? cb_aDecodeRestore1DSetting_ADecodeRestore1DSetting_V;
 			static Delegate GetADecodeRestore1DSettingHandler ()
 			{
 				if ((cb_aDecodeRestore1DSetting_ADecodeRestore1DSetting_V is null))
@@ -303,6 +314,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeSendArbitraryCommand_ADecodeSendArbitraryCommand_arrayB_Z;
 			static Delegate GetADecodeSendArbitraryCommand_arrayBHandler ()
 			{
 				if ((cb_aDecodeSendArbitraryCommand_ADecodeSendArbitraryCommand_arrayB_Z is null))
@@ -325,6 +337,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeSet1DQuietZoneLevel_ADecodeSet1DQuietZoneLevel_I_V;
 			static Delegate GetADecodeSet1DQuietZoneLevel_IHandler ()
 			{
 				if ((cb_aDecodeSet1DQuietZoneLevel_ADecodeSet1DQuietZoneLevel_I_V is null))
@@ -348,6 +361,7 @@ namespace Device.Common
 				}
 			}
 			
+			static Delegate? cb_aDecodeSetAction_ADecodeSetAction_Ldevice_common_ActionConfig_II_V;
 			static Delegate GetADecodeSetAction_Ldevice_common_ActionConfig_IIHandler ()
 			{
 				if ((cb_aDecodeSetAction_ADecodeSetAction_Ldevice_common_ActionConfig_II_V is null))
@@ -370,6 +384,7 @@ namespace Device.Common
 				}
 			}
 			
+			static Delegate? cb_aDecodeSetAdaptiveScanningMode_ADecodeSetAdaptiveScanningMode_I_V;
 			static Delegate GetADecodeSetAdaptiveScanningMode_IHandler ()
 			{
 				if ((cb_aDecodeSetAdaptiveScanningMode_ADecodeSetAdaptiveScanningMode_I_V is null))
@@ -392,6 +407,7 @@ namespace Device.Common
 				}
 			}
 			
+			static Delegate? cb_aDecodeSetAimOn_ADecodeSetAimOn_I_V;
 			static Delegate GetADecodeSetAimOn_IHandler ()
 			{
 				if ((cb_aDecodeSetAimOn_ADecodeSetAimOn_I_V is null))
@@ -414,6 +430,7 @@ namespace Device.Common
 				}
 			}
 			
+			static Delegate? cb_aDecodeSetAimerBlinkEnable_ADecodeSetAimerBlinkEnable_I_V;
 			static Delegate GetADecodeSetAimerBlinkEnable_IHandler ()
 			{
 				if ((cb_aDecodeSetAimerBlinkEnable_ADecodeSetAimerBlinkEnable_I_V is null))
@@ -436,6 +453,7 @@ namespace Device.Common
 				}
 			}
 			
+			static Delegate? cb_aDecodeSetAimerEnable_ADecodeSetAimerEnable_I_V;
 			static Delegate GetADecodeSetAimerEnable_IHandler ()
 			{
 				if ((cb_aDecodeSetAimerEnable_ADecodeSetAimerEnable_I_V is null))
@@ -458,6 +476,7 @@ namespace Device.Common
 				}
 			}
 			
+			static Delegate? cb_aDecodeSetAimerTimeOut_ADecodeSetAimerTimeOut_I_V;
 			static Delegate GetADecodeSetAimerTimeOut_IHandler ()
 			{
 				if ((cb_aDecodeSetAimerTimeOut_ADecodeSetAimerTimeOut_I_V is null))
@@ -481,6 +500,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeSetBatteryTestMode_ADecodeSetBatteryTestMode_I_V;
 			static Delegate GetADecodeSetBatteryTestMode_IHandler ()
 			{
 				if ((cb_aDecodeSetBatteryTestMode_ADecodeSetBatteryTestMode_I_V is null))
@@ -503,6 +523,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeSetBeepEnable_ADecodeSetBeepEnable_I_V;
 			static Delegate GetADecodeSetBeepEnable_IHandler ()
 			{
 				if ((cb_aDecodeSetBeepEnable_ADecodeSetBeepEnable_I_V is null))
@@ -526,6 +547,7 @@ namespace Device.Common
 				}
 			}
 			
+			static Delegate? cb_aDecodeSetBeepFailFile_ADecodeSetBeepFailFile_Ljava_lang_String__V;
 			static Delegate GetADecodeSetBeepFailFile_Ljava_lang_String_Handler ()
 			{
 				if ((cb_aDecodeSetBeepFailFile_ADecodeSetBeepFailFile_Ljava_lang_String__V is null))
@@ -549,6 +571,7 @@ namespace Device.Common
 				}
 			}
 			
+			static Delegate? cb_aDecodeSetBeepSuccessFile_ADecodeSetBeepSuccessFile_Ljava_lang_String__V;
 			static Delegate GetADecodeSetBeepSuccessFile_Ljava_lang_String_Handler ()
 			{
 				if ((cb_aDecodeSetBeepSuccessFile_ADecodeSetBeepSuccessFile_Ljava_lang_String__V is null))
@@ -571,6 +594,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeSetBidirectionalMode_ADecodeSetBidirectionalMode_I_V;
 			static Delegate GetADecodeSetBidirectionalMode_IHandler ()
 			{
 				if ((cb_aDecodeSetBidirectionalMode_ADecodeSetBidirectionalMode_I_V is null))

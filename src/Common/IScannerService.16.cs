@@ -48,6 +48,7 @@ namespace Device.Common
 			}
 
 
+			static Delegate? cb_aDecodeSymSetRedundancy_ADecodeSymSetRedundancy_II_V;
 #pragma warning disable 0169
 			/// <summary>
 			/// Supplies the delegate that Java binds to aDecodeSymSetRedundancy. The ??= builds it
@@ -81,6 +82,7 @@ namespace Device.Common
 			}
 
 
+			static Delegate? cb_aDecodeSymSetSymId_ADecodeSymSetSymId_IC_V;
 #pragma warning disable 0169
 			/// <summary>
 			/// Supplies the delegate for the char-taking entry point. The delegate type differs
@@ -113,6 +115,7 @@ namespace Device.Common
 			}
 
 
+			static Delegate? cb_aDecodeWriteBeepFile_ADecodeWriteBeepFile_arrayB_V;
 #pragma warning disable 0169
 			/// <summary>
 			/// Supplies the delegate for the byte-array entry point. The array crosses JNI as a
@@ -154,6 +157,7 @@ namespace Device.Common
 			}
 
 
+			static Delegate? cb_aRegisterDecodeStateCallback_ARegisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback__Z;
 #pragma warning disable 0169
 			/// <summary>
 			/// Supplies the delegate for registering a decode-state callback. Its shape is one
@@ -195,6 +199,7 @@ namespace Device.Common
 			}
 
 
+			static Delegate? cb_aUnregisterDecodeStateCallback_AUnregisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback__Z;
 #pragma warning disable 0169
 			/// <summary>
 			/// Mirrors the register handler. Both use the same delegate shape because each takes

@@ -16,6 +16,1217 @@ namespace Device.Common;
 public partial interface IScannerService : Android.OS.IInterface, IJavaObject, IDisposable, IJavaPeerable {
 
 	internal partial class StubInvoker : global::Device.Common.IScannerService.Stub {
+		[Register ("aDecodeImageTestMode", "(Z)V", "GetADecodeImageTestMode_ZHandler")]
+		public override unsafe void ADecodeImageTestMode (bool p0)
+		{
+			const string __id = "aDecodeImageTestMode.(Z)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeNotifyState", "(I)V", "GetADecodeNotifyState_IHandler")]
+		public override unsafe void ADecodeNotifyState (int p0)
+		{
+			const string __id = "aDecodeNotifyState.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeOemInit", "()V", "GetADecodeOemInitHandler")]
+		public override unsafe void ADecodeOemInit ()
+		{
+			const string __id = "aDecodeOemInit.()V";
+			try {
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeOpenBeepFile", "(Ljava/lang/String;)V", "GetADecodeOpenBeepFile_Ljava_lang_String_Handler")]
+		public override unsafe void ADecodeOpenBeepFile (string? p0)
+		{
+			const string __id = "aDecodeOpenBeepFile.(Ljava/lang/String;)V";
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("aDecodeRestore1DSetting", "()V", "GetADecodeRestore1DSettingHandler")]
+		public override unsafe void ADecodeRestore1DSetting ()
+		{
+			const string __id = "aDecodeRestore1DSetting.()V";
+			try {
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSendArbitraryCommand", "([B)Z", "GetADecodeSendArbitraryCommand_arrayBHandler")]
+		public override unsafe bool ADecodeSendArbitraryCommand (byte[]? p0)
+		{
+			const string __id = "aDecodeSendArbitraryCommand.([B)Z";
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
+
+		[Register ("aDecodeSet1DQuietZoneLevel", "(I)V", "GetADecodeSet1DQuietZoneLevel_IHandler")]
+		public override unsafe void ADecodeSet1DQuietZoneLevel (int p0)
+		{
+			const string __id = "aDecodeSet1DQuietZoneLevel.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetAction", "(Ldevice/common/ActionConfig;II)V", "GetADecodeSetAction_Ldevice_common_ActionConfig_IIHandler")]
+		public override unsafe void ADecodeSetAction (global::Device.Common.ActionConfig? p0, int p1, int p2)
+		{
+			const string __id = "aDecodeSetAction.(Ldevice/common/ActionConfig;II)V";
+			try {
+				var __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (p1);
+				__args [2] = new JniArgumentValue (p2);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("aDecodeSetAdaptiveScanningMode", "(I)V", "GetADecodeSetAdaptiveScanningMode_IHandler")]
+		public override unsafe void ADecodeSetAdaptiveScanningMode (int p0)
+		{
+			const string __id = "aDecodeSetAdaptiveScanningMode.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetAimOn", "(I)V", "GetADecodeSetAimOn_IHandler")]
+		public override unsafe void ADecodeSetAimOn (int p0)
+		{
+			const string __id = "aDecodeSetAimOn.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetAimerBlinkEnable", "(I)V", "GetADecodeSetAimerBlinkEnable_IHandler")]
+		public override unsafe void ADecodeSetAimerBlinkEnable (int p0)
+		{
+			const string __id = "aDecodeSetAimerBlinkEnable.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetAimerEnable", "(I)V", "GetADecodeSetAimerEnable_IHandler")]
+		public override unsafe void ADecodeSetAimerEnable (int p0)
+		{
+			const string __id = "aDecodeSetAimerEnable.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetAimerTimeOut", "(I)V", "GetADecodeSetAimerTimeOut_IHandler")]
+		public override unsafe void ADecodeSetAimerTimeOut (int p0)
+		{
+			const string __id = "aDecodeSetAimerTimeOut.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetBatteryTestMode", "(I)V", "GetADecodeSetBatteryTestMode_IHandler")]
+		public override unsafe void ADecodeSetBatteryTestMode (int p0)
+		{
+			const string __id = "aDecodeSetBatteryTestMode.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetBeepEnable", "(I)V", "GetADecodeSetBeepEnable_IHandler")]
+		public override unsafe void ADecodeSetBeepEnable (int p0)
+		{
+			const string __id = "aDecodeSetBeepEnable.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetBeepFailFile", "(Ljava/lang/String;)V", "GetADecodeSetBeepFailFile_Ljava_lang_String_Handler")]
+		public override unsafe void ADecodeSetBeepFailFile (string? p0)
+		{
+			const string __id = "aDecodeSetBeepFailFile.(Ljava/lang/String;)V";
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("aDecodeSetBeepSuccessFile", "(Ljava/lang/String;)V", "GetADecodeSetBeepSuccessFile_Ljava_lang_String_Handler")]
+		public override unsafe void ADecodeSetBeepSuccessFile (string? p0)
+		{
+			const string __id = "aDecodeSetBeepSuccessFile.(Ljava/lang/String;)V";
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("aDecodeSetBidirectionalMode", "(I)V", "GetADecodeSetBidirectionalMode_IHandler")]
+		public override unsafe void ADecodeSetBidirectionalMode (int p0)
+		{
+			const string __id = "aDecodeSetBidirectionalMode.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetCenterWindowEnable", "(I)V", "GetADecodeSetCenterWindowEnable_IHandler")]
+		public override unsafe void ADecodeSetCenterWindowEnable (int p0)
+		{
+			const string __id = "aDecodeSetCenterWindowEnable.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetCenterWindowTolerance", "(I)V", "GetADecodeSetCenterWindowTolerance_IHandler")]
+		public override unsafe void ADecodeSetCenterWindowTolerance (int p0)
+		{
+			const string __id = "aDecodeSetCenterWindowTolerance.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetCharset", "(Ljava/lang/String;)V", "GetADecodeSetCharset_Ljava_lang_String_Handler")]
+		public override unsafe void ADecodeSetCharset (string? p0)
+		{
+			const string __id = "aDecodeSetCharset.(Ljava/lang/String;)V";
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("aDecodeSetClockMode24Mhz", "(I)V", "GetADecodeSetClockMode24Mhz_IHandler")]
+		public override unsafe void ADecodeSetClockMode24Mhz (int p0)
+		{
+			const string __id = "aDecodeSetClockMode24Mhz.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetCondition", "(Ldevice/common/ConditionConfig;I)V", "GetADecodeSetCondition_Ldevice_common_ConditionConfig_IHandler")]
+		public override unsafe void ADecodeSetCondition (global::Device.Common.ConditionConfig? p0, int p1)
+		{
+			const string __id = "aDecodeSetCondition.(Ldevice/common/ConditionConfig;I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (p1);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("aDecodeSetCustomIntentConfig", "(Ldevice/common/CustomIntentConfig;)V", "GetADecodeSetCustomIntentConfig_Ldevice_common_CustomIntentConfig_Handler")]
+		public override unsafe void ADecodeSetCustomIntentConfig (global::Device.Common.CustomIntentConfig? p0)
+		{
+			const string __id = "aDecodeSetCustomIntentConfig.(Ldevice/common/CustomIntentConfig;)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("aDecodeSetDecodeDelay", "(I)V", "GetADecodeSetDecodeDelay_IHandler")]
+		public override unsafe void ADecodeSetDecodeDelay (int p0)
+		{
+			const string __id = "aDecodeSetDecodeDelay.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetDecodeEnable", "(I)V", "GetADecodeSetDecodeEnable_IHandler")]
+		public override unsafe void ADecodeSetDecodeEnable (int p0)
+		{
+			const string __id = "aDecodeSetDecodeEnable.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetDecodeEnableEx", "(II)V", "GetADecodeSetDecodeEnableEx_IIHandler")]
+		public override unsafe void ADecodeSetDecodeEnableEx (int p0, int p1)
+		{
+			const string __id = "aDecodeSetDecodeEnableEx.(II)V";
+			try {
+				var __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (p1);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetDecodeMode", "(I)V", "GetADecodeSetDecodeMode_IHandler")]
+		public override unsafe void ADecodeSetDecodeMode (int p0)
+		{
+			const string __id = "aDecodeSetDecodeMode.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetDefaultAll", "()V", "GetADecodeSetDefaultAllHandler")]
+		public override unsafe void ADecodeSetDefaultAll ()
+		{
+			const string __id = "aDecodeSetDefaultAll.()V";
+			try {
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetDefaultEnable", "(I)V", "GetADecodeSetDefaultEnable_IHandler")]
+		public override unsafe void ADecodeSetDefaultEnable (int p0)
+		{
+			const string __id = "aDecodeSetDefaultEnable.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetExposureSettings", "(Ldevice/common/ExposureSettings;)V", "GetADecodeSetExposureSettings_Ldevice_common_ExposureSettings_Handler")]
+		public override unsafe void ADecodeSetExposureSettings (global::Device.Common.ExposureSettings? p0)
+		{
+			const string __id = "aDecodeSetExposureSettings.(Ldevice/common/ExposureSettings;)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("aDecodeSetGroupSeparator", "(I)V", "GetADecodeSetGroupSeparator_IHandler")]
+		public override unsafe void ADecodeSetGroupSeparator (int p0)
+		{
+			const string __id = "aDecodeSetGroupSeparator.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetIllumLevel", "(I)V", "GetADecodeSetIllumLevel_IHandler")]
+		public override unsafe void ADecodeSetIllumLevel (int p0)
+		{
+			const string __id = "aDecodeSetIllumLevel.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetIllumOn", "(I)V", "GetADecodeSetIllumOn_IHandler")]
+		public override unsafe void ADecodeSetIllumOn (int p0)
+		{
+			const string __id = "aDecodeSetIllumOn.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetImagerPower", "(I)V", "GetADecodeSetImagerPower_IHandler")]
+		public override unsafe void ADecodeSetImagerPower (int p0)
+		{
+			const string __id = "aDecodeSetImagerPower.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetIntercharacterGapSize", "(I)V", "GetADecodeSetIntercharacterGapSize_IHandler")]
+		public override unsafe void ADecodeSetIntercharacterGapSize (int p0)
+		{
+			const string __id = "aDecodeSetIntercharacterGapSize.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetInverse1DMode", "(I)V", "GetADecodeSetInverse1DMode_IHandler")]
+		public override unsafe void ADecodeSetInverse1DMode (int p0)
+		{
+			const string __id = "aDecodeSetInverse1DMode.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetLaserFocusEnable", "(I)V", "GetADecodeSetLaserFocusEnable_IHandler")]
+		public override unsafe void ADecodeSetLaserFocusEnable (int p0)
+		{
+			const string __id = "aDecodeSetLaserFocusEnable.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetLedEnable", "(I)V", "GetADecodeSetLedEnable_IHandler")]
+		public override unsafe void ADecodeSetLedEnable (int p0)
+		{
+			const string __id = "aDecodeSetLedEnable.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetLinearSecurityLevel", "(I)V", "GetADecodeSetLinearSecurityLevel_IHandler")]
+		public override unsafe void ADecodeSetLinearSecurityLevel (int p0)
+		{
+			const string __id = "aDecodeSetLinearSecurityLevel.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetMultiScanNumber", "(I)V", "GetADecodeSetMultiScanNumber_IHandler")]
+		public override unsafe void ADecodeSetMultiScanNumber (int p0)
+		{
+			const string __id = "aDecodeSetMultiScanNumber.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetMultiScanSeparator", "(C)V", "GetADecodeSetMultiScanSeparator_CHandler")]
+		public override unsafe void ADecodeSetMultiScanSeparator (char p0)
+		{
+			const string __id = "aDecodeSetMultiScanSeparator.(C)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetMultipleConfirm", "(I)V", "GetADecodeSetMultipleConfirm_IHandler")]
+		public override unsafe void ADecodeSetMultipleConfirm (int p0)
+		{
+			const string __id = "aDecodeSetMultipleConfirm.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetOCRTemplates", "(Ldevice/common/OCRProperty;)V", "GetADecodeSetOCRTemplates_Ldevice_common_OCRProperty_Handler")]
+		public override unsafe void ADecodeSetOCRTemplates (global::Device.Common.OCRProperty? p0)
+		{
+			const string __id = "aDecodeSetOCRTemplates.(Ldevice/common/OCRProperty;)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("aDecodeSetPEWEnable", "(I)V", "GetADecodeSetPEWEnable_IHandler")]
+		public override unsafe void ADecodeSetPEWEnable (int p0)
+		{
+			const string __id = "aDecodeSetPEWEnable.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetParameter", "(II)V", "GetADecodeSetParameter_IIHandler")]
+		public override unsafe void ADecodeSetParameter (int p0, int p1)
+		{
+			const string __id = "aDecodeSetParameter.(II)V";
+			try {
+				var __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (p1);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetParameterEx", "(I[I[I)V", "GetADecodeSetParameterEx_IarrayIarrayIHandler")]
+		public override unsafe void ADecodeSetParameterEx (int p0, int[]? p1, int[]? p2)
+		{
+			const string __id = "aDecodeSetParameterEx.(I[I[I)V";
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			IntPtr native_p2 = JNIEnv.NewArray (p2);
+			try {
+				var __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (native_p1);
+				__args [2] = new JniArgumentValue (native_p2);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+				if (p2 != null) {
+					JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.DeleteLocalRef (native_p2);
+				}
+			}
+		}
+
+		[Register ("aDecodeSetPhoneDisplayMode", "(I)V", "GetADecodeSetPhoneDisplayMode_IHandler")]
+		public override unsafe void ADecodeSetPhoneDisplayMode (int p0)
+		{
+			const string __id = "aDecodeSetPhoneDisplayMode.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetPostfix", "(Ljava/lang/String;)V", "GetADecodeSetPostfix_Ljava_lang_String_Handler")]
+		public override unsafe void ADecodeSetPostfix (string? p0)
+		{
+			const string __id = "aDecodeSetPostfix.(Ljava/lang/String;)V";
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("aDecodeSetPostfixEnable", "(I)V", "GetADecodeSetPostfixEnable_IHandler")]
+		public override unsafe void ADecodeSetPostfixEnable (int p0)
+		{
+			const string __id = "aDecodeSetPostfixEnable.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetPowerSaveMode", "(I)V", "GetADecodeSetPowerSaveMode_IHandler")]
+		public override unsafe void ADecodeSetPowerSaveMode (int p0)
+		{
+			const string __id = "aDecodeSetPowerSaveMode.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetPowerSaveTimeOut", "(I)V", "GetADecodeSetPowerSaveTimeOut_IHandler")]
+		public override unsafe void ADecodeSetPowerSaveTimeOut (int p0)
+		{
+			const string __id = "aDecodeSetPowerSaveTimeOut.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetPrefix", "(Ljava/lang/String;)V", "GetADecodeSetPrefix_Ljava_lang_String_Handler")]
+		public override unsafe void ADecodeSetPrefix (string? p0)
+		{
+			const string __id = "aDecodeSetPrefix.(Ljava/lang/String;)V";
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("aDecodeSetPrefixEnable", "(I)V", "GetADecodeSetPrefixEnable_IHandler")]
+		public override unsafe void ADecodeSetPrefixEnable (int p0)
+		{
+			const string __id = "aDecodeSetPrefixEnable.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetRedundancyLevel", "(I)V", "GetADecodeSetRedundancyLevel_IHandler")]
+		public override unsafe void ADecodeSetRedundancyLevel (int p0)
+		{
+			const string __id = "aDecodeSetRedundancyLevel.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetResultAimIdEnable", "(I)V", "GetADecodeSetResultAimIdEnable_IHandler")]
+		public override unsafe void ADecodeSetResultAimIdEnable (int p0)
+		{
+			const string __id = "aDecodeSetResultAimIdEnable.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetResultSymIdEnable", "(I)V", "GetADecodeSetResultSymIdEnable_IHandler")]
+		public override unsafe void ADecodeSetResultSymIdEnable (int p0)
+		{
+			const string __id = "aDecodeSetResultSymIdEnable.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetResultType", "(I)V", "GetADecodeSetResultType_IHandler")]
+		public override unsafe void ADecodeSetResultType (int p0)
+		{
+			const string __id = "aDecodeSetResultType.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetSameReadDataValidation", "(I)V", "GetADecodeSetSameReadDataValidation_IHandler")]
+		public override unsafe void ADecodeSetSameReadDataValidation (int p0)
+		{
+			const string __id = "aDecodeSetSameReadDataValidation.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetScanAngle", "(I)V", "GetADecodeSetScanAngle_IHandler")]
+		public override unsafe void ADecodeSetScanAngle (int p0)
+		{
+			const string __id = "aDecodeSetScanAngle.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetScanImageMode", "(I)Z", "GetADecodeSetScanImageMode_IHandler")]
+		public override unsafe bool ADecodeSetScanImageMode (int p0)
+		{
+			const string __id = "aDecodeSetScanImageMode.(I)Z";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetScanKeyStartUp", "(I)V", "GetADecodeSetScanKeyStartUp_IHandler")]
+		public override unsafe void ADecodeSetScanKeyStartUp (int p0)
+		{
+			const string __id = "aDecodeSetScanKeyStartUp.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetScanKeyStartUpTime", "(I)V", "GetADecodeSetScanKeyStartUpTime_IHandler")]
+		public override unsafe void ADecodeSetScanKeyStartUpTime (int p0)
+		{
+			const string __id = "aDecodeSetScanKeyStartUpTime.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetSecurityLevel", "(I)V", "GetADecodeSetSecurityLevel_IHandler")]
+		public override unsafe void ADecodeSetSecurityLevel (int p0)
+		{
+			const string __id = "aDecodeSetSecurityLevel.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetStyle", "(Ldevice/common/StyleConfig;I)V", "GetADecodeSetStyle_Ldevice_common_StyleConfig_IHandler")]
+		public override unsafe void ADecodeSetStyle (global::Device.Common.StyleConfig? p0, int p1)
+		{
+			const string __id = "aDecodeSetStyle.(Ldevice/common/StyleConfig;I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (p1);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("aDecodeSetTerminator", "(I)V", "GetADecodeSetTerminator_IHandler")]
+		public override unsafe void ADecodeSetTerminator (int p0)
+		{
+			const string __id = "aDecodeSetTerminator.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetTriggerEnable", "(I)V", "GetADecodeSetTriggerEnable_IHandler")]
+		public override unsafe void ADecodeSetTriggerEnable (int p0)
+		{
+			const string __id = "aDecodeSetTriggerEnable.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetTriggerInterval", "(I)V", "GetADecodeSetTriggerInterval_IHandler")]
+		public override unsafe void ADecodeSetTriggerInterval (int p0)
+		{
+			const string __id = "aDecodeSetTriggerInterval.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetTriggerMode", "(I)V", "GetADecodeSetTriggerMode_IHandler")]
+		public override unsafe void ADecodeSetTriggerMode (int p0)
+		{
+			const string __id = "aDecodeSetTriggerMode.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetTriggerOn", "(I)V", "GetADecodeSetTriggerOn_IHandler")]
+		public override unsafe void ADecodeSetTriggerOn (int p0)
+		{
+			const string __id = "aDecodeSetTriggerOn.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetTriggerTimeout", "(I)V", "GetADecodeSetTriggerTimeout_IHandler")]
+		public override unsafe void ADecodeSetTriggerTimeout (int p0)
+		{
+			const string __id = "aDecodeSetTriggerTimeout.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetVibratorEnable", "(I)V", "GetADecodeSetVibratorEnable_IHandler")]
+		public override unsafe void ADecodeSetVibratorEnable (int p0)
+		{
+			const string __id = "aDecodeSetVibratorEnable.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetVibratorFailInterval", "(I)V", "GetADecodeSetVibratorFailInterval_IHandler")]
+		public override unsafe void ADecodeSetVibratorFailInterval (int p0)
+		{
+			const string __id = "aDecodeSetVibratorFailInterval.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSetVibratorSuccessInterval", "(I)V", "GetADecodeSetVibratorSuccessInterval_IHandler")]
+		public override unsafe void ADecodeSetVibratorSuccessInterval (int p0)
+		{
+			const string __id = "aDecodeSetVibratorSuccessInterval.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeStartLaserCalibration", "()V", "GetADecodeStartLaserCalibrationHandler")]
+		public override unsafe void ADecodeStartLaserCalibration ()
+		{
+			const string __id = "aDecodeStartLaserCalibration.()V";
+			try {
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSwitchPower", "(I)V", "GetADecodeSwitchPower_IHandler")]
+		public override unsafe void ADecodeSwitchPower (int p0)
+		{
+			const string __id = "aDecodeSwitchPower.(I)V";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSymGetDefaultMax", "(I)I", "GetADecodeSymGetDefaultMax_IHandler")]
+		public override unsafe int ADecodeSymGetDefaultMax (int p0)
+		{
+			const string __id = "aDecodeSymGetDefaultMax.(I)I";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSymGetDefaultMin", "(I)I", "GetADecodeSymGetDefaultMin_IHandler")]
+		public override unsafe int ADecodeSymGetDefaultMin (int p0)
+		{
+			const string __id = "aDecodeSymGetDefaultMin.(I)I";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSymGetEnable", "(I)I", "GetADecodeSymGetEnable_IHandler")]
+		public override unsafe int ADecodeSymGetEnable (int p0)
+		{
+			const string __id = "aDecodeSymGetEnable.(I)I";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSymGetLocalPropChain", "(II)I", "GetADecodeSymGetLocalPropChain_IIHandler")]
+		public override unsafe int ADecodeSymGetLocalPropChain (int p0, int p1)
+		{
+			const string __id = "aDecodeSymGetLocalPropChain.(II)I";
+			try {
+				var __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (p1);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSymGetLocalPropCount", "(I)I", "GetADecodeSymGetLocalPropCount_IHandler")]
+		public override unsafe int ADecodeSymGetLocalPropCount (int p0)
+		{
+			const string __id = "aDecodeSymGetLocalPropCount.(I)I";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSymGetLocalPropEnable", "(II)I", "GetADecodeSymGetLocalPropEnable_IIHandler")]
+		public override unsafe int ADecodeSymGetLocalPropEnable (int p0, int p1)
+		{
+			const string __id = "aDecodeSymGetLocalPropEnable.(II)I";
+			try {
+				var __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (p1);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSymGetLocalPropName", "(II)Ljava/lang/String;", "GetADecodeSymGetLocalPropName_IIHandler")]
+		public override unsafe string? ADecodeSymGetLocalPropName (int p0, int p1)
+		{
+			const string __id = "aDecodeSymGetLocalPropName.(II)Ljava/lang/String;";
+			try {
+				var __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (p1);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSymGetMax", "(I)I", "GetADecodeSymGetMax_IHandler")]
+		public override unsafe int ADecodeSymGetMax (int p0)
+		{
+			const string __id = "aDecodeSymGetMax.(I)I";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSymGetMin", "(I)I", "GetADecodeSymGetMin_IHandler")]
+		public override unsafe int ADecodeSymGetMin (int p0)
+		{
+			const string __id = "aDecodeSymGetMin.(I)I";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSymGetMinMaxEnable", "(I)I", "GetADecodeSymGetMinMaxEnable_IHandler")]
+		public override unsafe int ADecodeSymGetMinMaxEnable (int p0)
+		{
+			const string __id = "aDecodeSymGetMinMaxEnable.(I)I";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSymGetName", "(I)Ljava/lang/String;", "GetADecodeSymGetName_IHandler")]
+		public override unsafe string? ADecodeSymGetName (int p0)
+		{
+			const string __id = "aDecodeSymGetName.(I)Ljava/lang/String;";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSymGetRangeMax", "(I)I", "GetADecodeSymGetRangeMax_IHandler")]
+		public override unsafe int ADecodeSymGetRangeMax (int p0)
+		{
+			const string __id = "aDecodeSymGetRangeMax.(I)I";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSymGetRangeMin", "(I)I", "GetADecodeSymGetRangeMin_IHandler")]
+		public override unsafe int ADecodeSymGetRangeMin (int p0)
+		{
+			const string __id = "aDecodeSymGetRangeMin.(I)I";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSymGetRedundancy", "(I)I", "GetADecodeSymGetRedundancy_IHandler")]
+		public override unsafe int ADecodeSymGetRedundancy (int p0)
+		{
+			const string __id = "aDecodeSymGetRedundancy.(I)I";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSymGetSymId", "(I)C", "GetADecodeSymGetSymId_IHandler")]
+		public override unsafe char ADecodeSymGetSymId (int p0)
+		{
+			const string __id = "aDecodeSymGetSymId.(I)C";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractCharMethod (__id, this, __args);
+				return __rm;
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSymSetEnable", "(II)V", "GetADecodeSymSetEnable_IIHandler")]
+		public override unsafe void ADecodeSymSetEnable (int p0, int p1)
+		{
+			const string __id = "aDecodeSymSetEnable.(II)V";
+			try {
+				var __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (p1);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSymSetLocalPropEnable", "(III)V", "GetADecodeSymSetLocalPropEnable_IIIHandler")]
+		public override unsafe void ADecodeSymSetLocalPropEnable (int p0, int p1, int p2)
+		{
+			const string __id = "aDecodeSymSetLocalPropEnable.(III)V";
+			try {
+				var __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (p1);
+				__args [2] = new JniArgumentValue (p2);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSymSetMax", "(II)V", "GetADecodeSymSetMax_IIHandler")]
+		public override unsafe void ADecodeSymSetMax (int p0, int p1)
+		{
+			const string __id = "aDecodeSymSetMax.(II)V";
+			try {
+				var __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (p1);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSymSetMin", "(II)V", "GetADecodeSymSetMin_IIHandler")]
+		public override unsafe void ADecodeSymSetMin (int p0, int p1)
+		{
+			const string __id = "aDecodeSymSetMin.(II)V";
+			try {
+				var __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (p1);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("aDecodeSymSetRedundancy", "(II)V", "GetADecodeSymSetRedundancy_IIHandler")]
+		public override unsafe void ADecodeSymSetRedundancy (int p0, int p1)
+		{
+			const string __id = "aDecodeSymSetRedundancy.(II)V";
+			try {
+				var __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (p1);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
 
 		/// <summary>
 		/// The attribute pairs this override with the Java method name, its JNI signature and a

@@ -23,6 +23,7 @@ namespace Device.Common {
                 }
             }
 
+            static Delegate? cb_aDecodeGetScanKeyStartUp_ADecodeGetScanKeyStartUp_I;
             static Delegate GetADecodeGetScanKeyStartUpHandler ()
             {
                 return cb_aDecodeGetScanKeyStartUp_ADecodeGetScanKeyStartUp_I ?? (cb_aDecodeGetScanKeyStartUp_ADecodeGetScanKeyStartUp_I = new _JniMarshal_PP_I (n_ADecodeGetScanKeyStartUp));
@@ -58,6 +59,7 @@ namespace Device.Common {
                 }
             }
 
+            static Delegate? cb_aDecodeGetScanKeyStartUpTime_ADecodeGetScanKeyStartUpTime_I;
             static Delegate GetADecodeGetScanKeyStartUpTimeHandler ()
             {
                 return cb_aDecodeGetScanKeyStartUpTime_ADecodeGetScanKeyStartUpTime_I ?? (cb_aDecodeGetScanKeyStartUpTime_ADecodeGetScanKeyStartUpTime_I = new _JniMarshal_PP_I (n_ADecodeGetScanKeyStartUpTime));
@@ -93,6 +95,7 @@ namespace Device.Common {
                 }
             }
 
+            static Delegate? cb_aDecodeGetSecurityLevel_ADecodeGetSecurityLevel_I;
             static Delegate GetADecodeGetSecurityLevelHandler ()
             {
                 return cb_aDecodeGetSecurityLevel_ADecodeGetSecurityLevel_I ?? (cb_aDecodeGetSecurityLevel_ADecodeGetSecurityLevel_I = new _JniMarshal_PP_I (n_ADecodeGetSecurityLevel));
@@ -128,6 +131,7 @@ namespace Device.Common {
                 }
             }
 
+            static Delegate? cb_aDecodeGetSerialNumber_ADecodeGetSerialNumber_Ljava_lang_String_;
             static Delegate GetADecodeGetSerialNumberHandler ()
             {
                 return cb_aDecodeGetSerialNumber_ADecodeGetSerialNumber_Ljava_lang_String_ ?? (cb_aDecodeGetSerialNumber_ADecodeGetSerialNumber_Ljava_lang_String_ = new _JniMarshal_PP_L (n_ADecodeGetSerialNumber));
@@ -163,6 +167,7 @@ namespace Device.Common {
                 }
             }
 
+            static Delegate? cb_aDecodeGetStyle_ADecodeGetStyle_Ldevice_common_StyleConfig_I_V;
             static Delegate GetADecodeGetStyle_Ldevice_common_StyleConfig_IHandler ()
             {
                 return cb_aDecodeGetStyle_ADecodeGetStyle_Ldevice_common_StyleConfig_I_V ?? (cb_aDecodeGetStyle_ADecodeGetStyle_Ldevice_common_StyleConfig_I_V = new _JniMarshal_PPLI_V (n_ADecodeGetStyle_Ldevice_common_StyleConfig_I));
@@ -192,7 +197,7 @@ namespace Device.Common {
                 const string __id = "aDecodeGetStyle.(Ldevice/common/StyleConfig;I)V";
                 try {
                     global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
-                    __args [0] = new global::Java.Interop.JniArgumentValue ((global::Java.Interop.IJavaPeerable?) styleInfo == null ? global::System.IntPtr.Zero : ((global::Java.Interop.IJavaPeerable) styleInfo).Handle);
+                    __args [0] = new global::Java.Interop.JniArgumentValue ((global::Java.Interop.IJavaPeerable?) styleInfo == null ? global::System.IntPtr.Zero : ((global::Java.Interop.IJavaPeerable) styleInfo).PeerReference.Handle);
                     __args [1] = new global::Java.Interop.JniArgumentValue (styleOrder);
                     _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
                 } finally {
@@ -200,6 +205,7 @@ namespace Device.Common {
                 }
             }
 
+            static Delegate? cb_aDecodeGetStyleTotalCount_ADecodeGetStyleTotalCount_I;
             static Delegate GetADecodeGetStyleTotalCountHandler ()
             {
                 return cb_aDecodeGetStyleTotalCount_ADecodeGetStyleTotalCount_I ?? (cb_aDecodeGetStyleTotalCount_ADecodeGetStyleTotalCount_I = new _JniMarshal_PP_I (n_ADecodeGetStyleTotalCount));
@@ -235,6 +241,7 @@ namespace Device.Common {
                 }
             }
 
+            static Delegate? cb_aDecodeGetSupport2D_ADecodeGetSupport2D_I;
             static Delegate GetADecodeGetSupport2DHandler ()
             {
                 return cb_aDecodeGetSupport2D_ADecodeGetSupport2D_I ?? (cb_aDecodeGetSupport2D_ADecodeGetSupport2D_I = new _JniMarshal_PP_I (n_ADecodeGetSupport2D));
@@ -270,6 +277,7 @@ namespace Device.Common {
                 }
             }
 
+            static Delegate? cb_aDecodeGetTerminator_ADecodeGetTerminator_I;
             static Delegate GetADecodeGetTerminatorHandler ()
             {
                 return cb_aDecodeGetTerminator_ADecodeGetTerminator_I ?? (cb_aDecodeGetTerminator_ADecodeGetTerminator_I = new _JniMarshal_PP_I (n_ADecodeGetTerminator));
@@ -305,6 +313,7 @@ namespace Device.Common {
                 }
             }
 
+            static Delegate? cb_aDecodeGetTriggerEnable_ADecodeGetTriggerEnable_I;
             static Delegate GetADecodeGetTriggerEnableHandler ()
             {
                 return cb_aDecodeGetTriggerEnable_ADecodeGetTriggerEnable_I ?? (cb_aDecodeGetTriggerEnable_ADecodeGetTriggerEnable_I = new _JniMarshal_PP_I (n_ADecodeGetTriggerEnable));
@@ -340,6 +349,7 @@ namespace Device.Common {
                 }
             }
 
+            static Delegate? cb_aDecodeGetTriggerInterval_ADecodeGetTriggerInterval_I;
             static Delegate GetADecodeGetTriggerIntervalHandler ()
             {
                 return cb_aDecodeGetTriggerInterval_ADecodeGetTriggerInterval_I ?? (cb_aDecodeGetTriggerInterval_ADecodeGetTriggerInterval_I = new _JniMarshal_PP_I (n_ADecodeGetTriggerInterval));
@@ -375,6 +385,7 @@ namespace Device.Common {
                 }
             }
 
+            static Delegate? cb_aDecodeGetTriggerMode_ADecodeGetTriggerMode_I;
             static Delegate GetADecodeGetTriggerModeHandler ()
             {
                 return cb_aDecodeGetTriggerMode_ADecodeGetTriggerMode_I ?? (cb_aDecodeGetTriggerMode_ADecodeGetTriggerMode_I = new _JniMarshal_PP_I (n_ADecodeGetTriggerMode));
@@ -410,6 +421,7 @@ namespace Device.Common {
                 }
             }
 
+            static Delegate? cb_aDecodeGetTriggerTimeout_ADecodeGetTriggerTimeout_I;
             static Delegate GetADecodeGetTriggerTimeoutHandler ()
             {
                 return cb_aDecodeGetTriggerTimeout_ADecodeGetTriggerTimeout_I ?? (cb_aDecodeGetTriggerTimeout_ADecodeGetTriggerTimeout_I = new _JniMarshal_PP_I (n_ADecodeGetTriggerTimeout));
@@ -445,6 +457,7 @@ namespace Device.Common {
                 }
             }
 
+            static Delegate? cb_aDecodeGetVibratorEnable_ADecodeGetVibratorEnable_I;
             static Delegate GetADecodeGetVibratorEnableHandler ()
             {
                 return cb_aDecodeGetVibratorEnable_ADecodeGetVibratorEnable_I ?? (cb_aDecodeGetVibratorEnable_ADecodeGetVibratorEnable_I = new _JniMarshal_PP_I (n_ADecodeGetVibratorEnable));
@@ -480,6 +493,7 @@ namespace Device.Common {
                 }
             }
 
+            static Delegate? cb_aDecodeGetVibratorFailInterval_ADecodeGetVibratorFailInterval_I;
             static Delegate GetADecodeGetVibratorFailIntervalHandler ()
             {
                 return cb_aDecodeGetVibratorFailInterval_ADecodeGetVibratorFailInterval_I ?? (cb_aDecodeGetVibratorFailInterval_ADecodeGetVibratorFailInterval_I = new _JniMarshal_PP_I (n_ADecodeGetVibratorFailInterval));
@@ -515,6 +529,7 @@ namespace Device.Common {
                 }
             }
 
+            static Delegate? cb_aDecodeGetVibratorSuccessInterval_ADecodeGetVibratorSuccessInterval_I;
             static Delegate GetADecodeGetVibratorSuccessIntervalHandler ()
             {
                 return cb_aDecodeGetVibratorSuccessInterval_ADecodeGetVibratorSuccessInterval_I ?? (cb_aDecodeGetVibratorSuccessInterval_ADecodeGetVibratorSuccessInterval_I = new _JniMarshal_PP_I (n_ADecodeGetVibratorSuccessInterval));
@@ -550,6 +565,7 @@ namespace Device.Common {
                 }
             }
 
+            static Delegate? cb_aDecodeImageCapture_ADecodeImageCapture_arrayB_I;
             static Delegate GetADecodeImageCapture_arrayBHandler ()
             {
                 return cb_aDecodeImageCapture_ADecodeImageCapture_arrayB_I ?? (cb_aDecodeImageCapture_ADecodeImageCapture_arrayB_I = new _JniMarshal_PPL_I (n_ADecodeImageCapture_arrayB));
@@ -596,6 +612,7 @@ namespace Device.Common {
                 }
             }
 
+            static Delegate? cb_aDecodeImageCaptureGetHeight_ADecodeImageCaptureGetHeight_I;
             static Delegate GetADecodeImageCaptureGetHeightHandler ()
             {
                 return cb_aDecodeImageCaptureGetHeight_ADecodeImageCaptureGetHeight_I ?? (cb_aDecodeImageCaptureGetHeight_ADecodeImageCaptureGetHeight_I = new _JniMarshal_PP_I (n_ADecodeImageCaptureGetHeight));
@@ -631,6 +648,7 @@ namespace Device.Common {
                 }
             }
 
+            static Delegate? cb_aDecodeImageCaptureGetWidth_ADecodeImageCaptureGetWidth_I;
             static Delegate GetADecodeImageCaptureGetWidthHandler ()
             {
                 return cb_aDecodeImageCaptureGetWidth_ADecodeImageCaptureGetWidth_I ?? (cb_aDecodeImageCaptureGetWidth_ADecodeImageCaptureGetWidth_I = new _JniMarshal_PP_I (n_ADecodeImageCaptureGetWidth));
@@ -666,6 +684,7 @@ namespace Device.Common {
                 }
             }
 
+            static Delegate? cb_aDecodeImageGetLightMode_ADecodeImageGetLightMode_I;
             static Delegate GetADecodeImageGetLightModeHandler ()
             {
                 return cb_aDecodeImageGetLightMode_ADecodeImageGetLightMode_I ?? (cb_aDecodeImageGetLightMode_ADecodeImageGetLightMode_I = new _JniMarshal_PP_I (n_ADecodeImageGetLightMode));

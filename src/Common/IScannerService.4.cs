@@ -35,6 +35,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeImageSetLightMode_ADecodeImageSetLightMode_I_V;
 			static Delegate GetADecodeImageSetLightMode_IHandler ()
 			{
 				if (cb_aDecodeImageSetLightMode_ADecodeImageSetLightMode_I_V == null)
@@ -69,6 +70,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeImageStreamGetHeight_ADecodeImageStreamGetHeight_I;
 			static Delegate GetADecodeImageStreamGetHeightHandler ()
 			{
 				if (cb_aDecodeImageStreamGetHeight_ADecodeImageStreamGetHeight_I == null)
@@ -103,6 +105,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeImageStreamGetWidth_ADecodeImageStreamGetWidth_I;
 			static Delegate GetADecodeImageStreamGetWidthHandler ()
 			{
 				if (cb_aDecodeImageStreamGetWidth_ADecodeImageStreamGetWidth_I == null)
@@ -137,6 +140,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeImageStreamInit_ADecodeImageStreamInit_Z;
 			static Delegate GetADecodeImageStreamInitHandler ()
 			{
 				if (cb_aDecodeImageStreamInit_ADecodeImageStreamInit_Z == null)
@@ -171,6 +175,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeImageStreamInitEx_ADecodeImageStreamInitEx_Landroid_graphics_Rect_I_Z;
 			static Delegate GetADecodeImageStreamInitEx_Landroid_graphics_Rect_IHandler ()
 			{
 				if (cb_aDecodeImageStreamInitEx_ADecodeImageStreamInitEx_Landroid_graphics_Rect_I_Z == null)
@@ -211,6 +216,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeImageStreamRead_ADecodeImageStreamRead_arrayB_I;
 			static Delegate GetADecodeImageStreamRead_arrayBHandler ()
 			{
 				if (cb_aDecodeImageStreamRead_ADecodeImageStreamRead_arrayB_I == null)
@@ -257,6 +263,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeImageStreamStart_ADecodeImageStreamStart_Z;
 			static Delegate GetADecodeImageStreamStartHandler ()
 			{
 				if (cb_aDecodeImageStreamStart_ADecodeImageStreamStart_Z == null)
@@ -291,6 +298,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeImageStreamStop_ADecodeImageStreamStop_Z;
 			static Delegate GetADecodeImageStreamStopHandler ()
 			{
 				if (cb_aDecodeImageStreamStop_ADecodeImageStreamStop_Z == null)
@@ -325,6 +333,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeImageTestMode_ADecodeImageTestMode_Z_V;
 			static Delegate GetADecodeImageTestMode_ZHandler ()
 			{
 				if (cb_aDecodeImageTestMode_ADecodeImageTestMode_Z_V == null)
@@ -360,6 +369,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeNotifyState_ADecodeNotifyState_I_V;
 			static Delegate GetADecodeNotifyState_IHandler ()
 			{
 				if (cb_aDecodeNotifyState_ADecodeNotifyState_I_V == null)
@@ -394,6 +404,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeOemInit_ADecodeOemInit_V;
 			static Delegate GetADecodeOemInitHandler ()
 			{
 				if (cb_aDecodeOemInit_ADecodeOemInit_V == null)
@@ -426,6 +437,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeOpenBeepFile_ADecodeOpenBeepFile_Ljava_lang_String__V;
 			static Delegate GetADecodeOpenBeepFile_Ljava_lang_String_Handler ()
 			{
 				if (cb_aDecodeOpenBeepFile_ADecodeOpenBeepFile_Ljava_lang_String__V == null)
@@ -463,6 +475,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeRestore1DSetting_ADecodeRestore1DSetting_V;
 			static Delegate GetADecodeRestore1DSettingHandler ()
 			{
 				if (cb_aDecodeRestore1DSetting_ADecodeRestore1DSetting_V == null)
@@ -495,6 +508,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSendArbitraryCommand_ADecodeSendArbitraryCommand_arrayB_Z;
 			static Delegate GetADecodeSendArbitraryCommand_arrayBHandler ()
 			{
 				if (cb_aDecodeSendArbitraryCommand_ADecodeSendArbitraryCommand_arrayB_Z == null)
@@ -541,6 +555,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSet1DQuietZoneLevel_ADecodeSet1DQuietZoneLevel_I_V;
 			static Delegate GetADecodeSet1DQuietZoneLevel_IHandler ()
 			{
 				if (cb_aDecodeSet1DQuietZoneLevel_ADecodeSet1DQuietZoneLevel_I_V == null)
@@ -575,6 +590,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetAction_ADecodeSetAction_Ldevice_common_ActionConfig_II_V;
 			static Delegate GetADecodeSetAction_Ldevice_common_ActionConfig_IIHandler ()
 			{
 				if (cb_aDecodeSetAction_ADecodeSetAction_Ldevice_common_ActionConfig_II_V == null)

@@ -23,6 +23,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetAdaptiveScanningMode_ADecodeSetAdaptiveScanningMode_I_V;
 #pragma warning disable 0169
 			static Delegate GetADecodeSetAdaptiveScanningMode_IHandler ()
 			{
@@ -60,6 +61,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetAimOn_ADecodeSetAimOn_I_V;
 #pragma warning disable 0169
 			static Delegate GetADecodeSetAimOn_IHandler ()
 			{
@@ -97,6 +99,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetAimerBlinkEnable_ADecodeSetAimerBlinkEnable_I_V;
 #pragma warning disable 0169
 			static Delegate GetADecodeSetAimerBlinkEnable_IHandler ()
 			{
@@ -134,6 +137,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetAimerEnable_ADecodeSetAimerEnable_I_V;
 #pragma warning disable 0169
 			static Delegate GetADecodeSetAimerEnable_IHandler ()
 			{
@@ -171,6 +175,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetAimerTimeOut_ADecodeSetAimerTimeOut_I_V;
 #pragma warning disable 0169
 			static Delegate GetADecodeSetAimerTimeOut_IHandler ()
 			{
@@ -208,6 +213,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetBatteryTestMode_ADecodeSetBatteryTestMode_I_V;
 #pragma warning disable 0169
 			static Delegate GetADecodeSetBatteryTestMode_IHandler ()
 			{
@@ -245,6 +251,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetBeepEnable_ADecodeSetBeepEnable_I_V;
 #pragma warning disable 0169
 			static Delegate GetADecodeSetBeepEnable_IHandler ()
 			{
@@ -282,6 +289,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetBeepFailFile_ADecodeSetBeepFailFile_Ljava_lang_String__V;
 #pragma warning disable 0169
 			static Delegate GetADecodeSetBeepFailFile_Ljava_lang_String_Handler ()
 			{
@@ -322,6 +330,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetBeepSuccessFile_ADecodeSetBeepSuccessFile_Ljava_lang_String__V;
 #pragma warning disable 0169
 			static Delegate GetADecodeSetBeepSuccessFile_Ljava_lang_String_Handler ()
 			{
@@ -362,6 +371,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetBidirectionalMode_ADecodeSetBidirectionalMode_I_V;
 #pragma warning disable 0169
 			static Delegate GetADecodeSetBidirectionalMode_IHandler ()
 			{
@@ -399,6 +409,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetCenterWindowEnable_ADecodeSetCenterWindowEnable_I_V;
 #pragma warning disable 0169
 			static Delegate GetADecodeSetCenterWindowEnable_IHandler ()
 			{
@@ -436,6 +447,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetCenterWindowTolerance_ADecodeSetCenterWindowTolerance_I_V;
 #pragma warning disable 0169
 			static Delegate GetADecodeSetCenterWindowTolerance_IHandler ()
 			{
@@ -473,6 +485,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetCharset_ADecodeSetCharset_Ljava_lang_String__V;
 #pragma warning disable 0169
 			static Delegate GetADecodeSetCharset_Ljava_lang_String_Handler ()
 			{
@@ -513,6 +526,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetClockMode24Mhz_ADecodeSetClockMode24Mhz_I_V;
 #pragma warning disable 0169
 			static Delegate GetADecodeSetClockMode24Mhz_IHandler ()
 			{
@@ -550,6 +564,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetCondition_ADecodeSetCondition_Ldevice_common_ConditionConfig_I_V;
 #pragma warning disable 0169
 			static Delegate GetADecodeSetCondition_Ldevice_common_ConditionConfig_IHandler ()
 			{
@@ -590,6 +605,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetCustomIntentConfig_ADecodeSetCustomIntentConfig_Ldevice_common_CustomIntentConfig__V;
 #pragma warning disable 0169
 			static Delegate GetADecodeSetCustomIntentConfig_Ldevice_common_CustomIntentConfig_Handler ()
 			{

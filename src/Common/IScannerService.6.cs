@@ -47,6 +47,7 @@ namespace Device.Common
                 }
             }
 
+            static Delegate? cb_aDecodeSetDecodeDelay_ADecodeSetDecodeDelay_I_V;
             private static Delegate GetADecodeSetDecodeDelay_IHandler()
             {
                 if (cb_aDecodeSetDecodeDelay_ADecodeSetDecodeDelay_I_V == null)
@@ -84,6 +85,7 @@ namespace Device.Common
                 _members.InstanceMethods.InvokeVirtualVoidMethod("aDecodeSetDecodeDelay.(I)V", this, args);
             }
 
+            static Delegate? cb_aDecodeSetDecodeEnable_ADecodeSetDecodeEnable_I_V;
             private static Delegate GetADecodeSetDecodeEnable_IHandler()
             {
                 if (cb_aDecodeSetDecodeEnable_ADecodeSetDecodeEnable_I_V == null)
@@ -121,6 +123,7 @@ namespace Device.Common
                 _members.InstanceMethods.InvokeVirtualVoidMethod("aDecodeSetDecodeEnable.(I)V", this, args);
             }
 
+            static Delegate? cb_aDecodeSetDecodeEnableEx_ADecodeSetDecodeEnableEx_II_V;
             private static Delegate GetADecodeSetDecodeEnableEx_IIHandler()
             {
                 if (cb_aDecodeSetDecodeEnableEx_ADecodeSetDecodeEnableEx_II_V == null)
@@ -159,6 +162,7 @@ namespace Device.Common
                 _members.InstanceMethods.InvokeVirtualVoidMethod("aDecodeSetDecodeEnableEx.(II)V", this, args);
             }
 
+            static Delegate? cb_aDecodeSetDecodeMode_ADecodeSetDecodeMode_I_V;
             private static Delegate GetADecodeSetDecodeMode_IHandler()
             {
                 if (cb_aDecodeSetDecodeMode_ADecodeSetDecodeMode_I_V == null)
@@ -196,6 +200,7 @@ namespace Device.Common
                 _members.InstanceMethods.InvokeVirtualVoidMethod("aDecodeSetDecodeMode.(I)V", this, args);
             }
 
+            static Delegate? cb_aDecodeSetDefaultAll_ADecodeSetDefaultAll_V;
             private static Delegate GetADecodeSetDefaultAllHandler()
             {
                 if (cb_aDecodeSetDefaultAll_ADecodeSetDefaultAll_V == null)
@@ -231,6 +236,7 @@ namespace Device.Common
                 _members.InstanceMethods.InvokeVirtualVoidMethod("aDecodeSetDefaultAll.()V", this, null);
             }
 
+            static Delegate? cb_aDecodeSetDefaultEnable_ADecodeSetDefaultEnable_I_V;
             private static Delegate GetADecodeSetDefaultEnable_IHandler()
             {
                 if (cb_aDecodeSetDefaultEnable_ADecodeSetDefaultEnable_I_V == null)
@@ -268,6 +274,7 @@ namespace Device.Common
                 _members.InstanceMethods.InvokeVirtualVoidMethod("aDecodeSetDefaultEnable.(I)V", this, args);
             }
 
+            static Delegate? cb_aDecodeSetExposureSettings_ADecodeSetExposureSettings_Ldevice_common_ExposureSettings__V;
             private static Delegate GetADecodeSetExposureSettings_Ldevice_common_ExposureSettings_Handler()
             {
                 if (cb_aDecodeSetExposureSettings_ADecodeSetExposureSettings_Ldevice_common_ExposureSettings__V == null)
@@ -313,6 +320,7 @@ namespace Device.Common
                 }
             }
 
+            static Delegate? cb_aDecodeSetGroupSeparator_ADecodeSetGroupSeparator_I_V;
             private static Delegate GetADecodeSetGroupSeparator_IHandler()
             {
                 if (cb_aDecodeSetGroupSeparator_ADecodeSetGroupSeparator_I_V == null)
@@ -350,6 +358,7 @@ namespace Device.Common
                 _members.InstanceMethods.InvokeVirtualVoidMethod("aDecodeSetGroupSeparator.(I)V", this, args);
             }
 
+            static Delegate? cb_aDecodeSetIllumLevel_ADecodeSetIllumLevel_I_V;
             private static Delegate GetADecodeSetIllumLevel_IHandler()
             {
                 if (cb_aDecodeSetIllumLevel_ADecodeSetIllumLevel_I_V == null)
@@ -387,6 +396,7 @@ namespace Device.Common
                 _members.InstanceMethods.InvokeVirtualVoidMethod("aDecodeSetIllumLevel.(I)V", this, args);
             }
 
+            static Delegate? cb_aDecodeSetIllumOn_ADecodeSetIllumOn_I_V;
             private static Delegate GetADecodeSetIllumOn_IHandler()
             {
                 if (cb_aDecodeSetIllumOn_ADecodeSetIllumOn_I_V == null)
@@ -424,6 +434,7 @@ namespace Device.Common
                 _members.InstanceMethods.InvokeVirtualVoidMethod("aDecodeSetIllumOn.(I)V", this, args);
             }
 
+            static Delegate? cb_aDecodeSetImagerPower_ADecodeSetImagerPower_I_V;
             private static Delegate GetADecodeSetImagerPower_IHandler()
             {
                 if (cb_aDecodeSetImagerPower_ADecodeSetImagerPower_I_V == null)
@@ -461,6 +472,7 @@ namespace Device.Common
                 _members.InstanceMethods.InvokeVirtualVoidMethod("aDecodeSetImagerPower.(I)V", this, args);
             }
 
+            static Delegate? cb_aDecodeSetIntercharacterGapSize_ADecodeSetIntercharacterGapSize_I_V;
             private static Delegate GetADecodeSetIntercharacterGapSize_IHandler()
             {
                 if (cb_aDecodeSetIntercharacterGapSize_ADecodeSetIntercharacterGapSize_I_V == null)
@@ -498,6 +510,7 @@ namespace Device.Common
                 _members.InstanceMethods.InvokeVirtualVoidMethod("aDecodeSetIntercharacterGapSize.(I)V", this, args);
             }
 
+            static Delegate? cb_aDecodeSetInverse1DMode_ADecodeSetInverse1DMode_I_V;
             private static Delegate GetADecodeSetInverse1DMode_IHandler()
             {
                 if (cb_aDecodeSetInverse1DMode_ADecodeSetInverse1DMode_I_V == null)
@@ -535,6 +548,7 @@ namespace Device.Common
                 _members.InstanceMethods.InvokeVirtualVoidMethod("aDecodeSetInverse1DMode.(I)V", this, args);
             }
 
+            static Delegate? cb_aDecodeSetLaserFocusEnable_ADecodeSetLaserFocusEnable_I_V;
             private static Delegate GetADecodeSetLaserFocusEnable_IHandler()
             {
                 if (cb_aDecodeSetLaserFocusEnable_ADecodeSetLaserFocusEnable_I_V == null)
@@ -572,6 +586,7 @@ namespace Device.Common
                 _members.InstanceMethods.InvokeVirtualVoidMethod("aDecodeSetLaserFocusEnable.(I)V", this, args);
             }
 
+            static Delegate? cb_aDecodeSetLedEnable_ADecodeSetLedEnable_I_V;
             private static Delegate GetADecodeSetLedEnable_IHandler()
             {
                 if (cb_aDecodeSetLedEnable_ADecodeSetLedEnable_I_V == null)
@@ -609,6 +624,7 @@ namespace Device.Common
                 _members.InstanceMethods.InvokeVirtualVoidMethod("aDecodeSetLedEnable.(I)V", this, args);
             }
 
+            static Delegate? cb_aDecodeSetLinearSecurityLevel_ADecodeSetLinearSecurityLevel_I_V;
             private static Delegate GetADecodeSetLinearSecurityLevel_IHandler()
             {
                 if (cb_aDecodeSetLinearSecurityLevel_ADecodeSetLinearSecurityLevel_I_V == null)
@@ -646,6 +662,7 @@ namespace Device.Common
                 _members.InstanceMethods.InvokeVirtualVoidMethod("aDecodeSetLinearSecurityLevel.(I)V", this, args);
             }
 
+            static Delegate? cb_aDecodeSetMultiScanNumber_ADecodeSetMultiScanNumber_I_V;
             private static Delegate GetADecodeSetMultiScanNumber_IHandler()
             {
                 if (cb_aDecodeSetMultiScanNumber_ADecodeSetMultiScanNumber_I_V == null)

@@ -9,6 +9,7 @@ namespace Device.Common {
 
 		public partial class Default : global::Java.Lang.Object, global::Device.Common.IScannerService {
 
+			static Delegate? cb_aDecodeSetResultSymIdEnable_ADecodeSetResultSymIdEnable_I_V;
 			static Delegate GetADecodeSetResultSymIdEnable_IHandler ()
 			{
 				if (cb_aDecodeSetResultSymIdEnable_ADecodeSetResultSymIdEnable_I_V is null)
@@ -43,6 +44,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetResultType_ADecodeSetResultType_I_V;
 			static Delegate GetADecodeSetResultType_IHandler ()
 			{
 				if (cb_aDecodeSetResultType_ADecodeSetResultType_I_V is null)
@@ -77,6 +79,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetSameReadDataValidation_ADecodeSetSameReadDataValidation_I_V;
 			static Delegate GetADecodeSetSameReadDataValidation_IHandler ()
 			{
 				if (cb_aDecodeSetSameReadDataValidation_ADecodeSetSameReadDataValidation_I_V is null)
@@ -111,6 +114,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetScanAngle_ADecodeSetScanAngle_I_V;
 			static Delegate GetADecodeSetScanAngle_IHandler ()
 			{
 				if (cb_aDecodeSetScanAngle_ADecodeSetScanAngle_I_V is null)
@@ -145,6 +149,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetScanImageMode_ADecodeSetScanImageMode_I_Z;
 			static Delegate GetADecodeSetScanImageMode_IHandler ()
 			{
 				if (cb_aDecodeSetScanImageMode_ADecodeSetScanImageMode_I_Z is null)
@@ -182,6 +187,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetScanKeyStartUp_ADecodeSetScanKeyStartUp_I_V;
 			static Delegate GetADecodeSetScanKeyStartUp_IHandler ()
 			{
 				if (cb_aDecodeSetScanKeyStartUp_ADecodeSetScanKeyStartUp_I_V is null)
@@ -216,6 +222,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetScanKeyStartUpTime_ADecodeSetScanKeyStartUpTime_I_V;
 			static Delegate GetADecodeSetScanKeyStartUpTime_IHandler ()
 			{
 				if (cb_aDecodeSetScanKeyStartUpTime_ADecodeSetScanKeyStartUpTime_I_V is null)
@@ -250,6 +257,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetSecurityLevel_ADecodeSetSecurityLevel_I_V;
 			static Delegate GetADecodeSetSecurityLevel_IHandler ()
 			{
 				if (cb_aDecodeSetSecurityLevel_ADecodeSetSecurityLevel_I_V is null)
@@ -284,6 +292,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetStyle_ADecodeSetStyle_Ldevice_common_StyleConfig_I_V;
 			static Delegate GetADecodeSetStyle_Ldevice_common_StyleConfig_IHandler ()
 			{
 				if (cb_aDecodeSetStyle_ADecodeSetStyle_Ldevice_common_StyleConfig_I_V is null)
@@ -321,6 +330,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetTerminator_ADecodeSetTerminator_I_V;
 			static Delegate GetADecodeSetTerminator_IHandler ()
 			{
 				if (cb_aDecodeSetTerminator_ADecodeSetTerminator_I_V is null)
@@ -355,6 +365,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetTriggerEnable_ADecodeSetTriggerEnable_I_V;
 			static Delegate GetADecodeSetTriggerEnable_IHandler ()
 			{
 				if (cb_aDecodeSetTriggerEnable_ADecodeSetTriggerEnable_I_V is null)
@@ -389,6 +400,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetTriggerInterval_ADecodeSetTriggerInterval_I_V;
 			static Delegate GetADecodeSetTriggerInterval_IHandler ()
 			{
 				if (cb_aDecodeSetTriggerInterval_ADecodeSetTriggerInterval_I_V is null)
@@ -423,6 +435,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetTriggerMode_ADecodeSetTriggerMode_I_V;
 			static Delegate GetADecodeSetTriggerMode_IHandler ()
 			{
 				if (cb_aDecodeSetTriggerMode_ADecodeSetTriggerMode_I_V is null)
@@ -457,6 +470,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetTriggerOn_ADecodeSetTriggerOn_I_V;
 			static Delegate GetADecodeSetTriggerOn_IHandler ()
 			{
 				if (cb_aDecodeSetTriggerOn_ADecodeSetTriggerOn_I_V is null)
@@ -491,6 +505,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetTriggerTimeout_ADecodeSetTriggerTimeout_I_V;
 			static Delegate GetADecodeSetTriggerTimeout_IHandler ()
 			{
 				if (cb_aDecodeSetTriggerTimeout_ADecodeSetTriggerTimeout_I_V is null)
@@ -525,6 +540,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetVibratorEnable_ADecodeSetVibratorEnable_I_V;
 			static Delegate GetADecodeSetVibratorEnable_IHandler ()
 			{
 				if (cb_aDecodeSetVibratorEnable_ADecodeSetVibratorEnable_I_V is null)
@@ -559,6 +575,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_aDecodeSetVibratorFailInterval_ADecodeSetVibratorFailInterval_I_V;
 			static Delegate GetADecodeSetVibratorFailInterval_IHandler ()
 			{
 				if (cb_aDecodeSetVibratorFailInterval_ADecodeSetVibratorFailInterval_I_V is null)

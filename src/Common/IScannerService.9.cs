@@ -24,6 +24,7 @@ namespace Device.Common {
 					JniEnvironment.EndMarshalMethod (ref __envp);
 				}
 			}
+			static Delegate? cb_aDecodeSymGetDefaultMax_ADecodeSymGetDefaultMax_I_I;
 			static Delegate GetADecodeSymGetDefaultMax_IHandler ()
 			{
 #pragma warning disable CA1416 // This call site is reachable on all platforms, but some code path seem to be compiled out. 
@@ -60,6 +61,7 @@ namespace Device.Common {
 					JniEnvironment.EndMarshalMethod (ref __envp);
 				}
 			}
+			static Delegate? cb_aDecodeSymGetDefaultMin_ADecodeSymGetDefaultMin_I_I;
 			static Delegate GetADecodeSymGetDefaultMin_IHandler ()
 			{
 #pragma warning disable CA1416 // This call site is reachable on all platforms, but some code path seem to be compiled out. 
@@ -96,6 +98,7 @@ namespace Device.Common {
 					JniEnvironment.EndMarshalMethod (ref __envp);
 				}
 			}
+			static Delegate? cb_aDecodeSymGetEnable_ADecodeSymGetEnable_I_I;
 			static Delegate GetADecodeSymGetEnable_IHandler ()
 			{
 #pragma warning disable CA1416 // This call site is reachable on all platforms, but some code path seem to be compiled out. 
@@ -132,6 +135,7 @@ namespace Device.Common {
 					JniEnvironment.EndMarshalMethod (ref __envp);
 				}
 			}
+			static Delegate? cb_aDecodeSymGetLocalPropChain_ADecodeSymGetLocalPropChain_II_I;
 			static Delegate GetADecodeSymGetLocalPropChain_IIHandler ()
 			{
 #pragma warning disable CA1416 // This call site is reachable on all platforms, but some code path seem to be compiled out. 
@@ -169,6 +173,7 @@ namespace Device.Common {
 					JniEnvironment.EndMarshalMethod (ref __envp);
 				}
 			}
+			static Delegate? cb_aDecodeSymGetLocalPropCount_ADecodeSymGetLocalPropCount_I_I;
 			static Delegate GetADecodeSymGetLocalPropCount_IHandler ()
 			{
 #pragma warning disable CA1416 // This call site is reachable on all platforms, but some code path seem to be compiled out. 
@@ -205,6 +210,7 @@ namespace Device.Common {
 					JniEnvironment.EndMarshalMethod (ref __envp);
 				}
 			}
+			static Delegate? cb_aDecodeSymGetLocalPropEnable_ADecodeSymGetLocalPropEnable_II_I;
 			static Delegate GetADecodeSymGetLocalPropEnable_IIHandler ()
 			{
 #pragma warning disable CA1416 // This call site is reachable on all platforms, but some code path seem to be compiled out. 
@@ -242,6 +248,7 @@ namespace Device.Common {
 					JniEnvironment.EndMarshalMethod (ref __envp);
 				}
 			}
+			static Delegate? cb_aDecodeSymGetLocalPropName_ADecodeSymGetLocalPropName_II_Ljava_lang_String_;
 			static Delegate GetADecodeSymGetLocalPropName_IIHandler ()
 			{
 #pragma warning disable CA1416 // This call site is reachable on all platforms, but some code path seem to be compiled out. 
@@ -279,6 +286,7 @@ namespace Device.Common {
 					JniEnvironment.EndMarshalMethod (ref __envp);
 				}
 			}
+			static Delegate? cb_aDecodeSymGetMax_ADecodeSymGetMax_I_I;
 			static Delegate GetADecodeSymGetMax_IHandler ()
 			{
 #pragma warning disable CA1416 // This call site is reachable on all platforms, but some code path seem to be compiled out. 
@@ -315,6 +323,7 @@ namespace Device.Common {
 					JniEnvironment.EndMarshalMethod (ref __envp);
 				}
 			}
+			static Delegate? cb_aDecodeSymGetMin_ADecodeSymGetMin_I_I;
 			static Delegate GetADecodeSymGetMin_IHandler ()
 			{
 #pragma warning disable CA1416 // This call site is reachable on all platforms, but some code path seem to be compiled out. 
@@ -351,6 +360,7 @@ namespace Device.Common {
 					JniEnvironment.EndMarshalMethod (ref __envp);
 				}
 			}
+			static Delegate? cb_aDecodeSymGetMinMaxEnable_ADecodeSymGetMinMaxEnable_I_I;
 			static Delegate GetADecodeSymGetMinMaxEnable_IHandler ()
 			{
 #pragma warning disable CA1416 // This call site is reachable on all platforms, but some code path seem to be compiled out. 
@@ -387,6 +397,7 @@ namespace Device.Common {
 					JniEnvironment.EndMarshalMethod (ref __envp);
 				}
 			}
+			static Delegate? cb_aDecodeSymGetName_ADecodeSymGetName_I_Ljava_lang_String_;
 			static Delegate GetADecodeSymGetName_IHandler ()
 			{
 #pragma warning disable CA1416 // This call site is reachable on all platforms, but some code path seem to be compiled out. 
@@ -423,6 +434,7 @@ namespace Device.Common {
 					JniEnvironment.EndMarshalMethod (ref __envp);
 				}
 			}
+			static Delegate? cb_aDecodeSymGetRangeMax_ADecodeSymGetRangeMax_I_I;
 			static Delegate GetADecodeSymGetRangeMax_IHandler ()
 			{
 #pragma warning disable CA1416 // This call site is reachable on all platforms, but some code path seem to be compiled out. 
@@ -459,6 +471,7 @@ namespace Device.Common {
 					JniEnvironment.EndMarshalMethod (ref __envp);
 				}
 			}
+			static Delegate? cb_aDecodeSymGetRangeMin_ADecodeSymGetRangeMin_I_I;
 			static Delegate GetADecodeSymGetRangeMin_IHandler ()
 			{
 #pragma warning disable CA1416 // This call site is reachable on all platforms, but some code path seem to be compiled out. 
@@ -495,6 +508,7 @@ namespace Device.Common {
 					JniEnvironment.EndMarshalMethod (ref __envp);
 				}
 			}
+			static Delegate? cb_aDecodeSymGetRedundancy_ADecodeSymGetRedundancy_I_I;
 			static Delegate GetADecodeSymGetRedundancy_IHandler ()
 			{
 #pragma warning disable CA1416 // This call site is reachable on all platforms, but some code path seem to be compiled out. 
@@ -518,6 +532,7 @@ namespace Device.Common {
 					JniEnvironment.EndMarshalMethod (ref __envp);
 				}
 			}
+			static Delegate? cb_aDecodeSetVibratorSuccessInterval_ADecodeSetVibratorSuccessInterval_I_V;
 			static Delegate GetADecodeSetVibratorSuccessInterval_IHandler ()
 			{
 #pragma warning disable CA1416 // This call site is reachable on all platforms, but some code path seem to be compiled out. 
@@ -552,6 +567,7 @@ namespace Device.Common {
 					JniEnvironment.EndMarshalMethod (ref __envp);
 				}
 			}
+			static Delegate? cb_aDecodeStartLaserCalibration_ADecodeStartLaserCalibration_V;
 			static Delegate GetADecodeStartLaserCalibrationHandler ()
 			{
 #pragma warning disable CA1416 // This call site is reachable on all platforms, but some code path seem to be compiled out. 
@@ -584,6 +600,7 @@ namespace Device.Common {
 					JniEnvironment.EndMarshalMethod (ref __envp);
 				}
 			}
+			static Delegate? cb_aDecodeSwitchPower_ADecodeSwitchPower_I_V;
 			static Delegate GetADecodeSwitchPower_IHandler ()
 			{
 #pragma warning disable CA1416 // This call site is reachable on all platforms, but some code path seem to be compiled out. 

@@ -29,6 +29,7 @@ namespace Device.Common
 			_members_device_common_IScannerService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 
+		static Delegate? cb_aDecodeSetMultiScanNumber_ADecodeSetMultiScanNumber_I_V;
 		private static global::System.Delegate GetADecodeSetMultiScanNumber_IHandler ()
 		{
 			return cb_aDecodeSetMultiScanNumber_ADecodeSetMultiScanNumber_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetMultiScanNumber_I);
@@ -58,6 +59,7 @@ namespace Device.Common
 			_members_device_common_IScannerService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 
+		static Delegate? cb_aDecodeSetMultiScanSeparator_ADecodeSetMultiScanSeparator_C_V;
 		private static global::System.Delegate GetADecodeSetMultiScanSeparator_CHandler ()
 		{
 			return cb_aDecodeSetMultiScanSeparator_ADecodeSetMultiScanSeparator_C_V ??= new _JniMarshal_PPs_V (n_ADecodeSetMultiScanSeparator_C);
@@ -88,6 +90,7 @@ namespace Device.Common
 			_members_device_common_IScannerService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 
+		static Delegate? cb_aDecodeSetMultipleConfirm_ADecodeSetMultipleConfirm_I_V;
 		private static global::System.Delegate GetADecodeSetMultipleConfirm_IHandler ()
 		{
 			return cb_aDecodeSetMultipleConfirm_ADecodeSetMultipleConfirm_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetMultipleConfirm_I);
@@ -117,6 +120,7 @@ namespace Device.Common
 			_members_device_common_IScannerService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 
+		static Delegate? cb_aDecodeSetOCRTemplates_ADecodeSetOCRTemplates_Ldevice_common_OCRProperty__V;
 		private static global::System.Delegate GetADecodeSetOCRTemplates_Ldevice_common_OCRProperty_Handler ()
 		{
 			return cb_aDecodeSetOCRTemplates_ADecodeSetOCRTemplates_Ldevice_common_OCRProperty__V ??= new _JniMarshal_PPL_V (n_ADecodeSetOCRTemplates_Ldevice_common_OCRProperty_);
@@ -151,6 +155,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetPEWEnable_ADecodeSetPEWEnable_I_V;
 		private static global::System.Delegate GetADecodeSetPEWEnable_IHandler ()
 		{
 			return cb_aDecodeSetPEWEnable_ADecodeSetPEWEnable_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetPEWEnable_I);
@@ -180,6 +185,7 @@ namespace Device.Common
 			_members_device_common_IScannerService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 
+		static Delegate? cb_aDecodeSetParameter_ADecodeSetParameter_II_V;
 		private static global::System.Delegate GetADecodeSetParameter_IIHandler ()
 		{
 			return cb_aDecodeSetParameter_ADecodeSetParameter_II_V ??= new _JniMarshal_PPII_V (n_ADecodeSetParameter_II);
@@ -210,6 +216,7 @@ namespace Device.Common
 			_members_device_common_IScannerService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 
+		static Delegate? cb_aDecodeSetParameterEx_ADecodeSetParameterEx_IarrayIarrayI_V;
 		private static global::System.Delegate GetADecodeSetParameterEx_IarrayIarrayIHandler ()
 		{
 			return cb_aDecodeSetParameterEx_ADecodeSetParameterEx_IarrayIarrayI_V ??= new _JniMarshal_PPILL_V (n_ADecodeSetParameterEx_IarrayIarrayI);
@@ -262,6 +269,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetPhoneDisplayMode_ADecodeSetPhoneDisplayMode_I_V;
 		private static global::System.Delegate GetADecodeSetPhoneDisplayMode_IHandler ()
 		{
 			return cb_aDecodeSetPhoneDisplayMode_ADecodeSetPhoneDisplayMode_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetPhoneDisplayMode_I);
@@ -291,6 +299,7 @@ namespace Device.Common
 			_members_device_common_IScannerService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 
+		static Delegate? cb_aDecodeSetPostfix_ADecodeSetPostfix_Ljava_lang_String__V;
 		private static global::System.Delegate GetADecodeSetPostfix_Ljava_lang_String_Handler ()
 		{
 			return cb_aDecodeSetPostfix_ADecodeSetPostfix_Ljava_lang_String__V ??= new _JniMarshal_PPL_V (n_ADecodeSetPostfix_Ljava_lang_String_);
@@ -326,6 +335,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetPostfixEnable_ADecodeSetPostfixEnable_I_V;
 		private static global::System.Delegate GetADecodeSetPostfixEnable_IHandler ()
 		{
 			return cb_aDecodeSetPostfixEnable_ADecodeSetPostfixEnable_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetPostfixEnable_I);
@@ -355,6 +365,7 @@ namespace Device.Common
 			_members_device_common_IScannerService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 
+		static Delegate? cb_aDecodeSetPowerSaveMode_ADecodeSetPowerSaveMode_I_V;
 		private static global::System.Delegate GetADecodeSetPowerSaveMode_IHandler ()
 		{
 			return cb_aDecodeSetPowerSaveMode_ADecodeSetPowerSaveMode_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetPowerSaveMode_I);
@@ -384,6 +395,7 @@ namespace Device.Common
 			_members_device_common_IScannerService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 
+		static Delegate? cb_aDecodeSetPowerSaveTimeOut_ADecodeSetPowerSaveTimeOut_I_V;
 		private static global::System.Delegate GetADecodeSetPowerSaveTimeOut_IHandler ()
 		{
 			return cb_aDecodeSetPowerSaveTimeOut_ADecodeSetPowerSaveTimeOut_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetPowerSaveTimeOut_I);
@@ -413,6 +425,7 @@ namespace Device.Common
 			_members_device_common_IScannerService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 
+		static Delegate? cb_aDecodeSetPrefix_ADecodeSetPrefix_Ljava_lang_String__V;
 		private static global::System.Delegate GetADecodeSetPrefix_Ljava_lang_String_Handler ()
 		{
 			return cb_aDecodeSetPrefix_ADecodeSetPrefix_Ljava_lang_String__V ??= new _JniMarshal_PPL_V (n_ADecodeSetPrefix_Ljava_lang_String_);
@@ -448,6 +461,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetPrefixEnable_ADecodeSetPrefixEnable_I_V;
 		private static global::System.Delegate GetADecodeSetPrefixEnable_IHandler ()
 		{
 			return cb_aDecodeSetPrefixEnable_ADecodeSetPrefixEnable_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetPrefixEnable_I);
@@ -477,6 +491,7 @@ namespace Device.Common
 			_members_device_common_IScannerService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 
+		static Delegate? cb_aDecodeSetRedundancyLevel_ADecodeSetRedundancyLevel_I_V;
 		private static global::System.Delegate GetADecodeSetRedundancyLevel_IHandler ()
 		{
 			return cb_aDecodeSetRedundancyLevel_ADecodeSetRedundancyLevel_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetRedundancyLevel_I);
@@ -506,6 +521,7 @@ namespace Device.Common
 			_members_device_common_IScannerService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 
+		static Delegate? cb_aDecodeSetResultAimIdEnable_ADecodeSetResultAimIdEnable_I_V;
 		private static global::System.Delegate GetADecodeSetResultAimIdEnable_IHandler ()
 		{
 			return cb_aDecodeSetResultAimIdEnable_ADecodeSetResultAimIdEnable_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetResultAimIdEnable_I);
@@ -535,6 +551,7 @@ namespace Device.Common
 			_members_device_common_IScannerService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 
+		static Delegate? cb_aDecodeSetResultSymIdEnable_ADecodeSetResultSymIdEnable_I_V;
 		private static global::System.Delegate GetADecodeSetResultSymIdEnable_IHandler ()
 		{
 			return cb_aDecodeSetResultSymIdEnable_ADecodeSetResultSymIdEnable_I_V ??= new _JniMarshal_PPI_V (n_ADecodeSetResultSymIdEnable_I);

@@ -33,6 +33,7 @@ namespace Device.Common
             }
         }
 
+        static Delegate? cb_aDecodeGetPowerSaveTimeOut_ADecodeGetPowerSaveTimeOut_I;
         /// <summary>
         /// Creates the delegate on first request and returns the same instance afterwards. The
         /// static field keeps it reachable, which matters because native code holds only a pointer
@@ -90,6 +91,7 @@ namespace Device.Common
             }
         }
 
+        static Delegate? cb_aDecodeGetPrefix_ADecodeGetPrefix_Ljava_lang_String_;
         /// <summary>
         /// Uses the same lazy, cached creation as the int handlers, but this delegate returns an
         /// object reference instead of an int, to match the string-returning Java method.
@@ -141,6 +143,7 @@ namespace Device.Common
             }
         }
 
+        static Delegate? cb_aDecodeGetPrefixEnable_ADecodeGetPrefixEnable_I;
         /// <summary>
         /// Builds the Java-to-managed entry point for the prefix-enable setting, which crosses JNI
         /// as an int.
@@ -179,6 +182,7 @@ namespace Device.Common
             }
         }
 
+        static Delegate? cb_aDecodeGetRedundancyLevel_ADecodeGetRedundancyLevel_I;
         /// <summary>
         /// Caches the entry-point delegate for the redundancy-level getter, using the same
         /// no-argument, int-result shape as the other numeric settings.
@@ -219,6 +223,7 @@ namespace Device.Common
             }
         }
 
+        static Delegate? cb_aDecodeGetResult_ADecodeGetResult_Ldevice_common_DecodeResult__V;
         /// <summary>
         /// Builds the entry-point delegate for a method that takes one object argument and returns
         /// nothing, unlike the no-argument getters around it.
@@ -277,6 +282,7 @@ namespace Device.Common
             }
         }
 
+        static Delegate? cb_aDecodeGetResultAimIdEnable_ADecodeGetResultAimIdEnable_I;
         /// <summary>
         /// Caches the entry point for the AimId enable getter; like every handler here, it is
         /// created only once.
@@ -316,6 +322,7 @@ namespace Device.Common
             }
         }
 
+        static Delegate? cb_aDecodeGetResultSymIdEnable_ADecodeGetResultSymIdEnable_I;
         /// <summary>
         /// Caches the entry point for the SymId enable getter, with the same int-returning shape as
         /// the AimId handler.
@@ -355,6 +362,7 @@ namespace Device.Common
             }
         }
 
+        static Delegate? cb_aDecodeGetResultType_ADecodeGetResultType_I;
         /// <summary>
         /// Caches the entry point for the result-type getter.
         /// </summary>
@@ -394,6 +402,7 @@ namespace Device.Common
             }
         }
 
+        static Delegate? cb_aDecodeGetSameReadDataValidation_ADecodeGetSameReadDataValidation_I;
         /// <summary>
         /// Caches the entry point for the same-read validation getter.
         /// </summary>
@@ -432,6 +441,7 @@ namespace Device.Common
             }
         }
 
+        static Delegate? cb_aDecodeGetScanAngle_ADecodeGetScanAngle_I;
         /// <summary>
         /// Caches the entry point for the scan-angle getter.
         /// </summary>
@@ -470,6 +480,7 @@ namespace Device.Common
             }
         }
 
+        static Delegate? cb_aDecodeGetScanImageMode_ADecodeGetScanImageMode_I;
         /// <summary>
         /// Caches the entry point for the scan image mode getter.
         /// </summary>
@@ -507,6 +518,7 @@ namespace Device.Common
             }
         }
 
+        static Delegate? cb_aDecodeGetScanKeyStartUp_ADecodeGetScanKeyStartUp_I;
         /// <summary>
         /// Caches the entry point for the scan-key start-up getter.
         /// </summary>
@@ -544,6 +556,7 @@ namespace Device.Common
             }
         }
 
+        static Delegate? cb_aDecodeGetScanKeyStartUpTime_ADecodeGetScanKeyStartUpTime_I;
         /// <summary>
         /// Caches the entry point for the scan-key start-up time getter.
         /// </summary>
@@ -582,6 +595,7 @@ namespace Device.Common
             }
         }
 
+        static Delegate? cb_aDecodeGetSecurityLevel_ADecodeGetSecurityLevel_I;
         /// <summary>
         /// Caches the entry point for the security-level getter.
         /// </summary>
@@ -620,6 +634,7 @@ namespace Device.Common
             }
         }
 
+        static Delegate? cb_aDecodeGetSerialNumber_ADecodeGetSerialNumber_Ljava_lang_String_;
         /// <summary>
         /// Like the prefix handler, this delegate returns an object reference, because the serial
         /// number crosses as a Java string.
@@ -662,6 +677,7 @@ namespace Device.Common
             }
         }
 
+        static Delegate? cb_aDecodeGetStyle_ADecodeGetStyle_Ldevice_common_StyleConfig_I_V;
         /// <summary>
         /// Builds the entry-point delegate for the style method, which takes an object and an int
         /// and returns nothing.
@@ -713,6 +729,7 @@ namespace Device.Common
             }
         }
 
+        static Delegate? cb_aDecodeGetStyleTotalCount_ADecodeGetStyleTotalCount_I;
         /// <summary>
         /// Caches the entry point for the style total-count getter.
         /// </summary>
@@ -751,6 +768,7 @@ namespace Device.Common
             }
         }
 
+        static Delegate? cb_aDecodeGetSupport2D_ADecodeGetSupport2D_I;
         /// <summary>
         /// Caches the entry point for the Support2D getter.
         /// </summary>
@@ -788,6 +806,7 @@ namespace Device.Common
             }
         }
 
+        static Delegate? cb_aDecodeGetTerminator_ADecodeGetTerminator_I;
         /// <summary>
         /// Caches the entry point for the terminator getter.
         /// </summary>
@@ -825,6 +844,7 @@ namespace Device.Common
             }
         }
 
+        static Delegate? cb_aDecodeGetTriggerEnable_ADecodeGetTriggerEnable_I;
         /// <summary>
         /// Caches the entry point for the trigger-enable getter.
         /// </summary>
@@ -863,6 +883,7 @@ namespace Device.Common
             }
         }
 
+        static Delegate? cb_aDecodeGetTriggerInterval_ADecodeGetTriggerInterval_I;
         /// <summary>
         /// Caches the entry point for the trigger-interval getter, using the same lazy creation as
         /// the other handlers.

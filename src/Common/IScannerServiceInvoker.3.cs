@@ -30,6 +30,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeGetTriggerMode_ADecodeGetTriggerMode_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Creates the delegate for n_ADecodeGetTriggerMode on the first request and returns the
@@ -89,6 +90,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeGetTriggerTimeout_ADecodeGetTriggerTimeout_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Uses the same lazy caching as the other handler getters, here for
@@ -135,6 +137,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeGetVibratorEnable_ADecodeGetVibratorEnable_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetVibratorEnableHandler ()
 		{
@@ -177,6 +180,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeGetVibratorFailInterval_ADecodeGetVibratorFailInterval_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetVibratorFailIntervalHandler ()
 		{
@@ -218,6 +222,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeGetVibratorSuccessInterval_ADecodeGetVibratorSuccessInterval_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetVibratorSuccessIntervalHandler ()
 		{
@@ -259,6 +264,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeImageCapture_ADecodeImageCapture_arrayB_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageCapture_arrayBHandler ()
 		{
@@ -332,6 +338,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeImageCaptureGetHeight_ADecodeImageCaptureGetHeight_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageCaptureGetHeightHandler ()
 		{
@@ -373,6 +380,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeImageCaptureGetWidth_ADecodeImageCaptureGetWidth_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageCaptureGetWidthHandler ()
 		{
@@ -412,6 +420,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeImageGetLightMode_ADecodeImageGetLightMode_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageGetLightModeHandler ()
 		{
@@ -453,6 +462,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeImageSetLightMode_ADecodeImageSetLightMode_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageSetLightMode_IHandler ()
 		{
@@ -497,6 +507,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeImageStreamGetHeight_ADecodeImageStreamGetHeight_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageStreamGetHeightHandler ()
 		{
@@ -538,6 +549,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeImageStreamGetWidth_ADecodeImageStreamGetWidth_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageStreamGetWidthHandler ()
 		{
@@ -576,6 +588,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeImageStreamInit_ADecodeImageStreamInit_Z;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageStreamInitHandler ()
 		{
@@ -619,6 +632,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeImageStreamInitEx_ADecodeImageStreamInitEx_Landroid_graphics_Rect_I_Z;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageStreamInitEx_Landroid_graphics_Rect_IHandler ()
 		{
@@ -669,6 +683,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeImageStreamRead_ADecodeImageStreamRead_arrayB_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageStreamRead_arrayBHandler ()
 		{
@@ -727,6 +742,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeImageStreamStart_ADecodeImageStreamStart_Z;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageStreamStartHandler ()
 		{
@@ -766,6 +782,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeImageStreamStop_ADecodeImageStreamStop_Z;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageStreamStopHandler ()
 		{
@@ -806,6 +823,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeImageTestMode_ADecodeImageTestMode_Z_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageTestMode_ZHandler ()
 		{
@@ -844,6 +862,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeNotifyState_ADecodeNotifyState_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeNotifyState_IHandler ()
 		{
@@ -882,6 +901,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeOemInit_ADecodeOemInit_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeOemInitHandler ()
 		{

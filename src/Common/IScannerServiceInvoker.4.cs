@@ -15,6 +15,7 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeOpenBeepFile_ADecodeOpenBeepFile_Ljava_lang_String__V;
 #pragma warning disable 0169
 	static Delegate GetADecodeOpenBeepFile_Ljava_lang_String_Handler ()
 	{
@@ -49,6 +50,7 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeRestore1DSetting_ADecodeRestore1DSetting_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeRestore1DSettingHandler ()
 	{
@@ -78,6 +80,7 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSendArbitraryCommand_ADecodeSendArbitraryCommand_arrayB_Z;
 #pragma warning disable 0169
 	static Delegate GetADecodeSendArbitraryCommand_arrayBHandler ()
 	{
@@ -121,6 +124,7 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSet1DQuietZoneLevel_ADecodeSet1DQuietZoneLevel_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSet1DQuietZoneLevel_IHandler ()
 	{
@@ -152,6 +156,7 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetAction_ADecodeSetAction_Ldevice_common_ActionConfig_II_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetAction_Ldevice_common_ActionConfig_IIHandler ()
 	{
@@ -187,6 +192,7 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetAdaptiveScanningMode_ADecodeSetAdaptiveScanningMode_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetAdaptiveScanningMode_IHandler ()
 	{
@@ -218,6 +224,7 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetAimOn_ADecodeSetAimOn_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetAimOn_IHandler ()
 	{
@@ -249,6 +256,7 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetAimerBlinkEnable_ADecodeSetAimerBlinkEnable_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetAimerBlinkEnable_IHandler ()
 	{
@@ -280,6 +288,7 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetAimerEnable_ADecodeSetAimerEnable_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetAimerEnable_IHandler ()
 	{
@@ -311,6 +320,7 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetAimerTimeOut_ADecodeSetAimerTimeOut_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetAimerTimeOut_IHandler ()
 	{
@@ -342,6 +352,7 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetBatteryTestMode_ADecodeSetBatteryTestMode_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetBatteryTestMode_IHandler ()
 	{
@@ -373,6 +384,7 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetBeepEnable_ADecodeSetBeepEnable_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetBeepEnable_IHandler ()
 	{
@@ -404,6 +416,7 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetBeepFailFile_ADecodeSetBeepFailFile_Ljava_lang_String__V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetBeepFailFile_Ljava_lang_String_Handler ()
 	{
@@ -438,6 +451,7 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetBeepSuccessFile_ADecodeSetBeepSuccessFile_Ljava_lang_String__V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetBeepSuccessFile_Ljava_lang_String_Handler ()
 	{
@@ -472,6 +486,7 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetBidirectionalMode_ADecodeSetBidirectionalMode_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetBidirectionalMode_IHandler ()
 	{
@@ -503,6 +518,7 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetCenterWindowEnable_ADecodeSetCenterWindowEnable_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetCenterWindowEnable_IHandler ()
 	{
@@ -534,6 +550,7 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetCenterWindowTolerance_ADecodeSetCenterWindowTolerance_I_V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetCenterWindowTolerance_IHandler ()
 	{
@@ -565,6 +582,7 @@ internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global
 		}
 	}
 
+	static Delegate? cb_aDecodeSetCharset_ADecodeSetCharset_Ljava_lang_String__V;
 #pragma warning disable 0169
 	static Delegate GetADecodeSetCharset_Ljava_lang_String_Handler ()
 	{

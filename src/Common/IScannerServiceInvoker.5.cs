@@ -19,6 +19,7 @@ namespace Device.Common
             }
         }
 
+		static Delegate? cb_aDecodeSetClockMode24Mhz_ADecodeSetClockMode24Mhz_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetClockMode24Mhz_IHandler ()
 		{
@@ -53,6 +54,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetCondition_ADecodeSetCondition_Ldevice_common_ConditionConfig_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetCondition_Ldevice_common_ConditionConfig_IHandler ()
 		{
@@ -90,6 +92,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetCustomIntentConfig_ADecodeSetCustomIntentConfig_Ldevice_common_CustomIntentConfig__V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetCustomIntentConfig_Ldevice_common_CustomIntentConfig_Handler ()
 		{
@@ -126,6 +129,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetDecodeDelay_ADecodeSetDecodeDelay_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetDecodeDelay_IHandler ()
 		{
@@ -160,6 +164,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetDecodeEnable_ADecodeSetDecodeEnable_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetDecodeEnable_IHandler ()
 		{
@@ -194,6 +199,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetDecodeEnableEx_ADecodeSetDecodeEnableEx_II_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetDecodeEnableEx_IIHandler ()
 		{
@@ -229,6 +235,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetDecodeMode_ADecodeSetDecodeMode_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetDecodeMode_IHandler ()
 		{
@@ -263,6 +270,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetDefaultAll_ADecodeSetDefaultAll_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetDefaultAllHandler ()
 		{
@@ -295,6 +303,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetDefaultEnable_ADecodeSetDefaultEnable_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetDefaultEnable_IHandler ()
 		{
@@ -329,6 +338,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetExposureSettings_ADecodeSetExposureSettings_Ldevice_common_ExposureSettings__V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetExposureSettings_Ldevice_common_ExposureSettings_Handler ()
 		{
@@ -365,6 +375,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetGroupSeparator_ADecodeSetGroupSeparator_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetGroupSeparator_IHandler ()
 		{
@@ -399,6 +410,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetIllumLevel_ADecodeSetIllumLevel_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetIllumLevel_IHandler ()
 		{
@@ -433,6 +445,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetIllumOn_ADecodeSetIllumOn_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetIllumOn_IHandler ()
 		{
@@ -467,6 +480,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetImagerPower_ADecodeSetImagerPower_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetImagerPower_IHandler ()
 		{
@@ -501,6 +515,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetIntercharacterGapSize_ADecodeSetIntercharacterGapSize_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetIntercharacterGapSize_IHandler ()
 		{
@@ -535,6 +550,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetInverse1DMode_ADecodeSetInverse1DMode_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetInverse1DMode_IHandler ()
 		{
@@ -569,6 +585,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetLaserFocusEnable_ADecodeSetLaserFocusEnable_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetLaserFocusEnable_IHandler ()
 		{
@@ -603,6 +620,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetLedEnable_ADecodeSetLedEnable_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetLedEnable_IHandler ()
 		{
@@ -637,6 +655,7 @@ namespace Device.Common
 			}
 		}
 
+		static Delegate? cb_aDecodeSetLinearSecurityLevel_ADecodeSetLinearSecurityLevel_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetLinearSecurityLevel_IHandler ()
 		{

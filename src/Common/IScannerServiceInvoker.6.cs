@@ -5,6 +5,7 @@ using Java.Interop;
 
 namespace Device.Common {
 	internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global::Device.Common.IScannerService {
+		static Delegate? cb_aDecodeSymSetRedundancy_ADecodeSymSetRedundancy_II_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSymSetRedundancy_IIHandler ()
 		{
@@ -42,6 +43,7 @@ namespace Device.Common {
 			}
 		}
 
+		static Delegate? cb_aDecodeSymSetSymId_ADecodeSymSetSymId_IC_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSymSetSymId_ICHandler ()
 		{
@@ -79,6 +81,7 @@ namespace Device.Common {
 			}
 		}
 
+		static Delegate? cb_aDecodeWriteBeepFile_ADecodeWriteBeepFile_arrayB_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeWriteBeepFile_arrayBHandler ()
 		{
@@ -124,6 +127,7 @@ namespace Device.Common {
 			}
 		}
 
+		static Delegate? cb_aRegisterDecodeStateCallback_ARegisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback__Z;
 #pragma warning disable 0169
 		static Delegate GetARegisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback_Handler ()
 		{
@@ -165,6 +169,7 @@ namespace Device.Common {
 			}
 		}
 
+		static Delegate? cb_aUnregisterDecodeStateCallback_AUnregisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback__Z;
 #pragma warning disable 0169
 		static Delegate GetAUnregisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback_Handler ()
 		{
@@ -206,6 +211,7 @@ namespace Device.Common {
 			}
 		}
 
+		static Delegate? cb_asBinder_AsBinder_Landroid_os_IBinder_;
 #pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{

@@ -185,6 +185,7 @@ namespace Device.Sdk
             }
         }
 
+        static Delegate? cb_aDecodeSetPostfixEnable_ADecodeSetPostfixEnable_I_V;
 #pragma warning disable 0169
         private static Delegate GetADecodeSetPostfixEnable_IHandler()
         {
@@ -215,6 +216,7 @@ namespace Device.Sdk
         }
 #pragma warning restore 0169
 
+        static Delegate? cb_aDecodeSetPowerSaveMode_ADecodeSetPowerSaveMode_I_V;
 #pragma warning disable 0169
         private static Delegate GetADecodeSetPowerSaveMode_IHandler()
         {
@@ -245,6 +247,7 @@ namespace Device.Sdk
         }
 #pragma warning restore 0169
 
+        static Delegate? cb_aDecodeSetPowerSaveTimeOut_ADecodeSetPowerSaveTimeOut_I_V;
 #pragma warning disable 0169
         private static Delegate GetADecodeSetPowerSaveTimeOut_IHandler()
         {
@@ -275,6 +278,7 @@ namespace Device.Sdk
         }
 #pragma warning restore 0169
 
+        static Delegate? cb_aDecodeSetPrefix_ADecodeSetPrefix_Ljava_lang_String__V;
 #pragma warning disable 0169
         private static Delegate GetADecodeSetPrefix_Ljava_lang_String_Handler()
         {
@@ -306,6 +310,7 @@ namespace Device.Sdk
         }
 #pragma warning restore 0169
 
+        static Delegate? cb_aDecodeSetPrefixEnable_ADecodeSetPrefixEnable_I_V;
 #pragma warning disable 0169
         private static Delegate GetADecodeSetPrefixEnable_IHandler()
         {
@@ -336,6 +341,7 @@ namespace Device.Sdk
         }
 #pragma warning restore 0169
 
+        static Delegate? cb_aDecodeSetRedundancyLevel_ADecodeSetRedundancyLevel_I_V;
 #pragma warning disable 0169
         private static Delegate GetADecodeSetRedundancyLevel_IHandler()
         {
@@ -366,6 +372,7 @@ namespace Device.Sdk
         }
 #pragma warning restore 0169
 
+        static Delegate? cb_aDecodeSetResultAimIdEnable_ADecodeSetResultAimIdEnable_I_V;
 #pragma warning disable 0169
         private static Delegate GetADecodeSetResultAimIdEnable_IHandler()
         {
@@ -396,6 +403,7 @@ namespace Device.Sdk
         }
 #pragma warning restore 0169
 
+        static Delegate? cb_aDecodeSetResultSymIdEnable_ADecodeSetResultSymIdEnable_I_V;
 #pragma warning disable 0169
         private static Delegate GetADecodeSetResultSymIdEnable_IHandler()
         {
@@ -426,6 +434,7 @@ namespace Device.Sdk
         }
 #pragma warning restore 0169
 
+        static Delegate? cb_aDecodeSetResultType_ADecodeSetResultType_I_V;
 #pragma warning disable 0169
         private static Delegate GetADecodeSetResultType_IHandler()
         {
@@ -456,6 +465,7 @@ namespace Device.Sdk
         }
 #pragma warning restore 0169
 
+        static Delegate? cb_aDecodeSetSameReadDataValidation_ADecodeSetSameReadDataValidation_I_V;
 #pragma warning disable 0169
         private static Delegate GetADecodeSetSameReadDataValidation_IHandler()
         {
@@ -486,6 +496,7 @@ namespace Device.Sdk
         }
 #pragma warning restore 0169
 
+        static Delegate? cb_aDecodeSetScanAngle_ADecodeSetScanAngle_I_V;
 #pragma warning disable 0169
         private static Delegate GetADecodeSetScanAngle_IHandler()
         {
@@ -516,6 +527,7 @@ namespace Device.Sdk
         }
 #pragma warning restore 0169
 
+        static Delegate? cb_aDecodeSetScanImageMode_ADecodeSetScanImageMode_I_Z;
 #pragma warning disable 0169
         private static Delegate GetADecodeSetScanImageMode_IHandler()
         {
@@ -548,6 +560,7 @@ namespace Device.Sdk
         }
 #pragma warning restore 0169
 
+        static Delegate? cb_aDecodeSetScanKeyStartUp_ADecodeSetScanKeyStartUp_I_V;
 #pragma warning disable 0169
         private static Delegate GetADecodeSetScanKeyStartUp_IHandler()
         {
@@ -578,6 +591,7 @@ namespace Device.Sdk
         }
 #pragma warning restore 0169
 
+        static Delegate? cb_aDecodeSetScanKeyStartUpTime_ADecodeSetScanKeyStartUpTime_I_V;
 #pragma warning disable 0169
         private static Delegate GetADecodeSetScanKeyStartUpTime_IHandler()
         {
@@ -608,6 +622,7 @@ namespace Device.Sdk
         }
 #pragma warning restore 0169
 
+        static Delegate? cb_aDecodeSetSecurityLevel_ADecodeSetSecurityLevel_I_V;
 #pragma warning disable 0169
         private static Delegate GetADecodeSetSecurityLevel_IHandler()
         {
@@ -638,6 +653,7 @@ namespace Device.Sdk
         }
 #pragma warning restore 0169
 
+        static Delegate? cb_aDecodeSetStyle_ADecodeSetStyle_Ldevice_common_StyleConfig_I_V;
 #pragma warning disable 0169
         private static Delegate GetADecodeSetStyle_Ldevice_common_StyleConfig_IHandler()
         {
@@ -669,6 +685,7 @@ namespace Device.Sdk
         }
 #pragma warning restore 0169
 
+        static Delegate? cb_aDecodeSetTerminator_ADecodeSetTerminator_I_V;
 #pragma warning disable 0169
         private static Delegate GetADecodeSetTerminator_IHandler()
         {

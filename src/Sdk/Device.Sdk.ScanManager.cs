@@ -24,6 +24,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeImageStreamRead_ADecodeImageStreamRead_arrayB_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageStreamRead_arrayBHandler ()
 		{
@@ -71,6 +72,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeImageStreamStart_ADecodeImageStreamStart_Z;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageStreamStartHandler ()
 		{
@@ -107,6 +109,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeImageStreamStop_ADecodeImageStreamStop_Z;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageStreamStopHandler ()
 		{
@@ -143,6 +146,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeImageTestMode_ADecodeImageTestMode_Z_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageTestMode_ZHandler ()
 		{
@@ -179,6 +183,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeOemInit_ADecodeOemInit_V;
 #pragma warning disable 0169
 		[Obsolete]
 		static Delegate GetADecodeOemInitHandler ()
@@ -215,6 +220,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeRestore1DSetting_ADecodeRestore1DSetting_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeRestore1DSettingHandler ()
 		{
@@ -248,6 +254,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSendArbitraryCommand_ADecodeSendArbitraryCommand_arrayB_Z;
 #pragma warning disable 0169
 		static Delegate GetADecodeSendArbitraryCommand_arrayBHandler ()
 		{
@@ -295,6 +302,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSet1DQuietZoneLevel_ADecodeSet1DQuietZoneLevel_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSet1DQuietZoneLevel_IHandler ()
 		{
@@ -330,6 +338,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetAction_ADecodeSetAction_Ldevice_common_ActionConfig_II_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetAction_Ldevice_common_ActionConfig_IIHandler ()
 		{
@@ -369,6 +378,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetAdaptiveScanningMode_ADecodeSetAdaptiveScanningMode_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetAdaptiveScanningMode_IHandler ()
 		{
@@ -404,6 +414,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetAimOn_ADecodeSetAimOn_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetAimOn_IHandler ()
 		{
@@ -439,6 +450,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetAimerBlinkEnable_ADecodeSetAimerBlinkEnable_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetAimerBlinkEnable_IHandler ()
 		{
@@ -474,6 +486,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetAimerEnable_ADecodeSetAimerEnable_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetAimerEnable_IHandler ()
 		{
@@ -509,6 +522,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetAimerTimeOut_ADecodeSetAimerTimeOut_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetAimerTimeOut_IHandler ()
 		{
@@ -544,6 +558,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetBeepEnable_ADecodeSetBeepEnable_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetBeepEnable_IHandler ()
 		{
@@ -579,6 +594,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetBeepFailFile_ADecodeSetBeepFailFile_Ljava_lang_String__V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetBeepFailFile_Ljava_lang_String_Handler ()
 		{
@@ -617,6 +633,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetBeepSuccessFile_ADecodeSetBeepSuccessFile_Ljava_lang_String__V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetBeepSuccessFile_Ljava_lang_String_Handler ()
 		{

@@ -50,6 +50,7 @@ namespace Device.Sdk {
 			} finally {
 			}
 		}
+		static Delegate? cb_aDecodeSetBidirectionalMode_ADecodeSetBidirectionalMode_I_V;
 		static Delegate GetADecodeSetBidirectionalMode_IHandler ()
 		{
 			if (cb_aDecodeSetBidirectionalMode_ADecodeSetBidirectionalMode_I_V == null)
@@ -84,6 +85,7 @@ namespace Device.Sdk {
 			} finally {
 			}
 		}
+		static Delegate? cb_aDecodeSetCenterWindowEnable_ADecodeSetCenterWindowEnable_I_V;
 		static Delegate GetADecodeSetCenterWindowEnable_IHandler ()
 		{
 			if (cb_aDecodeSetCenterWindowEnable_ADecodeSetCenterWindowEnable_I_V == null)
@@ -118,6 +120,7 @@ namespace Device.Sdk {
 			} finally {
 			}
 		}
+		static Delegate? cb_aDecodeSetCenterWindowTolerance_ADecodeSetCenterWindowTolerance_I_V;
 		static Delegate GetADecodeSetCenterWindowTolerance_IHandler ()
 		{
 			if (cb_aDecodeSetCenterWindowTolerance_ADecodeSetCenterWindowTolerance_I_V == null)
@@ -154,6 +157,7 @@ namespace Device.Sdk {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_charset);
 			}
 		}
+		static Delegate? cb_aDecodeSetCharset_ADecodeSetCharset_Ljava_lang_String__V;
 		static Delegate GetADecodeSetCharset_Ljava_lang_String_Handler ()
 		{
 			if (cb_aDecodeSetCharset_ADecodeSetCharset_Ljava_lang_String__V == null)
@@ -190,6 +194,7 @@ namespace Device.Sdk {
 			} finally {
 			}
 		}
+		static Delegate? cb_aDecodeSetClockMode24Mhz_ADecodeSetClockMode24Mhz_I_V;
 		[global::System.Obsolete]
 		static Delegate GetADecodeSetClockMode24Mhz_IHandler ()
 		{
@@ -228,6 +233,7 @@ namespace Device.Sdk {
 				GC.KeepAlive (conditionInfo);
 			}
 		}
+		static Delegate? cb_aDecodeSetCondition_ADecodeSetCondition_Ldevice_common_ConditionConfig_I_V;
 		static Delegate GetADecodeSetCondition_Ldevice_common_ConditionConfig_IHandler ()
 		{
 			if (cb_aDecodeSetCondition_ADecodeSetCondition_Ldevice_common_ConditionConfig_I_V == null)
@@ -264,6 +270,7 @@ namespace Device.Sdk {
 				GC.KeepAlive (customIntentInfo);
 			}
 		}
+		static Delegate? cb_aDecodeSetCustomIntentConfig_ADecodeSetCustomIntentConfig_Ldevice_common_CustomIntentConfig__V;
 		static Delegate GetADecodeSetCustomIntentConfig_Ldevice_common_CustomIntentConfig_Handler ()
 		{
 			if (cb_aDecodeSetCustomIntentConfig_ADecodeSetCustomIntentConfig_Ldevice_common_CustomIntentConfig__V == null)
@@ -299,6 +306,7 @@ namespace Device.Sdk {
 			} finally {
 			}
 		}
+		static Delegate? cb_aDecodeSetDecodeDelay_ADecodeSetDecodeDelay_I_V;
 		static Delegate GetADecodeSetDecodeDelay_IHandler ()
 		{
 			if (cb_aDecodeSetDecodeDelay_ADecodeSetDecodeDelay_I_V == null)
@@ -333,6 +341,7 @@ namespace Device.Sdk {
 			} finally {
 			}
 		}
+		static Delegate? cb_aDecodeSetDecodeEnable_ADecodeSetDecodeEnable_I_V;
 		static Delegate GetADecodeSetDecodeEnable_IHandler ()
 		{
 			if (cb_aDecodeSetDecodeEnable_ADecodeSetDecodeEnable_I_V == null)
@@ -368,6 +377,7 @@ namespace Device.Sdk {
 			} finally {
 			}
 		}
+		static Delegate? cb_aDecodeSetDecodeEnableEx_ADecodeSetDecodeEnableEx_II_V;
 		static Delegate GetADecodeSetDecodeEnableEx_IIHandler ()
 		{
 			if (cb_aDecodeSetDecodeEnableEx_ADecodeSetDecodeEnableEx_II_V == null)
@@ -402,6 +412,7 @@ namespace Device.Sdk {
 			} finally {
 			}
 		}
+		static Delegate? cb_aDecodeSetDecodeMode_ADecodeSetDecodeMode_I_V;
 		static Delegate GetADecodeSetDecodeMode_IHandler ()
 		{
 			if (cb_aDecodeSetDecodeMode_ADecodeSetDecodeMode_I_V == null)
@@ -434,6 +445,7 @@ namespace Device.Sdk {
 			} finally {
 			}
 		}
+		static Delegate? cb_aDecodeSetDefaultAll_ADecodeSetDefaultAll_V;
 		static Delegate GetADecodeSetDefaultAllHandler ()
 		{
 			if (cb_aDecodeSetDefaultAll_ADecodeSetDefaultAll_V == null)
@@ -469,6 +481,7 @@ namespace Device.Sdk {
 			} finally {
 			}
 		}
+		static Delegate? cb_aDecodeSetDefaultEnable_ADecodeSetDefaultEnable_I_V;
 		[global::System.Obsolete]
 		static Delegate GetADecodeSetDefaultEnable_IHandler ()
 		{
@@ -506,6 +519,7 @@ namespace Device.Sdk {
 				GC.KeepAlive (exposureSetting);
 			}
 		}
+		static Delegate? cb_aDecodeSetExposureSettings_ADecodeSetExposureSettings_Ldevice_common_ExposureSettings__V;
 		static Delegate GetADecodeSetExposureSettings_Ldevice_common_ExposureSettings_Handler ()
 		{
 			if (cb_aDecodeSetExposureSettings_ADecodeSetExposureSettings_Ldevice_common_ExposureSettings__V == null)
@@ -541,6 +555,7 @@ namespace Device.Sdk {
 			} finally {
 			}
 		}
+		static Delegate? cb_aDecodeSetGroupSeparator_ADecodeSetGroupSeparator_I_V;
 		static Delegate GetADecodeSetGroupSeparator_IHandler ()
 		{
 			if (cb_aDecodeSetGroupSeparator_ADecodeSetGroupSeparator_I_V == null)
@@ -564,6 +579,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetIllumLevel_ADecodeSetIllumLevel_I_V;
 		[global::System.Obsolete]
 		static Delegate GetADecodeSetIllumLevel_IHandler ()
 		{

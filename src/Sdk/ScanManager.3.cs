@@ -37,6 +37,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetIllumOn_ADecodeSetIllumOn_I_V;
 		static Delegate GetADecodeSetIllumOn_IHandler ()
 		{
 			return cb_aDecodeSetIllumOn_ADecodeSetIllumOn_I_V ?? (cb_aDecodeSetIllumOn_ADecodeSetIllumOn_I_V = new _JniMarshal_PPI_V (n_ADecodeSetIllumOn_I));
@@ -71,6 +72,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetImagerPower_ADecodeSetImagerPower_I_V;
 		static Delegate GetADecodeSetImagerPower_IHandler ()
 		{
 			return cb_aDecodeSetImagerPower_ADecodeSetImagerPower_I_V ?? (cb_aDecodeSetImagerPower_ADecodeSetImagerPower_I_V = new _JniMarshal_PPI_V (n_ADecodeSetImagerPower_I));
@@ -105,6 +107,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetIntercharacterGapSize_ADecodeSetIntercharacterGapSize_I_V;
 		static Delegate GetADecodeSetIntercharacterGapSize_IHandler ()
 		{
 			return cb_aDecodeSetIntercharacterGapSize_ADecodeSetIntercharacterGapSize_I_V ?? (cb_aDecodeSetIntercharacterGapSize_ADecodeSetIntercharacterGapSize_I_V = new _JniMarshal_PPI_V (n_ADecodeSetIntercharacterGapSize_I));
@@ -139,6 +142,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetInverse1DMode_ADecodeSetInverse1DMode_I_V;
 		static Delegate GetADecodeSetInverse1DMode_IHandler ()
 		{
 			return cb_aDecodeSetInverse1DMode_ADecodeSetInverse1DMode_I_V ?? (cb_aDecodeSetInverse1DMode_ADecodeSetInverse1DMode_I_V = new _JniMarshal_PPI_V (n_ADecodeSetInverse1DMode_I));
@@ -173,6 +177,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetLaserFocusEnable_ADecodeSetLaserFocusEnable_I_V;
 		static Delegate GetADecodeSetLaserFocusEnable_IHandler ()
 		{
 			return cb_aDecodeSetLaserFocusEnable_ADecodeSetLaserFocusEnable_I_V ?? (cb_aDecodeSetLaserFocusEnable_ADecodeSetLaserFocusEnable_I_V = new _JniMarshal_PPI_V (n_ADecodeSetLaserFocusEnable_I));
@@ -207,6 +212,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetLedEnable_ADecodeSetLedEnable_I_V;
 		static Delegate GetADecodeSetLedEnable_IHandler ()
 		{
 			return cb_aDecodeSetLedEnable_ADecodeSetLedEnable_I_V ?? (cb_aDecodeSetLedEnable_ADecodeSetLedEnable_I_V = new _JniMarshal_PPI_V (n_ADecodeSetLedEnable_I));
@@ -241,6 +247,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetLinearSecurityLevel_ADecodeSetLinearSecurityLevel_I_V;
 		static Delegate GetADecodeSetLinearSecurityLevel_IHandler ()
 		{
 			return cb_aDecodeSetLinearSecurityLevel_ADecodeSetLinearSecurityLevel_I_V ?? (cb_aDecodeSetLinearSecurityLevel_ADecodeSetLinearSecurityLevel_I_V = new _JniMarshal_PPI_V (n_ADecodeSetLinearSecurityLevel_I));
@@ -275,6 +282,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetMultiScanNumber_ADecodeSetMultiScanNumber_I_V;
 		static Delegate GetADecodeSetMultiScanNumber_IHandler ()
 		{
 			return cb_aDecodeSetMultiScanNumber_ADecodeSetMultiScanNumber_I_V ?? (cb_aDecodeSetMultiScanNumber_ADecodeSetMultiScanNumber_I_V = new _JniMarshal_PPI_V (n_ADecodeSetMultiScanNumber_I));
@@ -309,6 +317,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetMultiScanSeparator_ADecodeSetMultiScanSeparator_C_V;
 		static Delegate GetADecodeSetMultiScanSeparator_CHandler ()
 		{
 			return cb_aDecodeSetMultiScanSeparator_ADecodeSetMultiScanSeparator_C_V ?? (cb_aDecodeSetMultiScanSeparator_ADecodeSetMultiScanSeparator_C_V = new _JniMarshal_PPs_V (n_ADecodeSetMultiScanSeparator_C));
@@ -344,6 +353,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetMultipleConfirm_ADecodeSetMultipleConfirm_I_V;
 		[Obsolete]
 		static Delegate GetADecodeSetMultipleConfirm_IHandler ()
 		{
@@ -381,6 +391,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetOCRTemplates_ADecodeSetOCRTemplates_Ldevice_common_OCRProperty__V;
 		static Delegate GetADecodeSetOCRTemplates_Ldevice_common_OCRProperty_Handler ()
 		{
 			return cb_aDecodeSetOCRTemplates_ADecodeSetOCRTemplates_Ldevice_common_OCRProperty__V ?? (cb_aDecodeSetOCRTemplates_ADecodeSetOCRTemplates_Ldevice_common_OCRProperty__V = new _JniMarshal_PPL_V (n_ADecodeSetOCRTemplates_Ldevice_common_OCRProperty_));
@@ -417,6 +428,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetPEWEnable_ADecodeSetPEWEnable_I_V;
 		static Delegate GetADecodeSetPEWEnable_IHandler ()
 		{
 			return cb_aDecodeSetPEWEnable_ADecodeSetPEWEnable_I_V ?? (cb_aDecodeSetPEWEnable_ADecodeSetPEWEnable_I_V = new _JniMarshal_PPI_V (n_ADecodeSetPEWEnable_I));
@@ -451,6 +463,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetParameter_ADecodeSetParameter_II_V;
 		static Delegate GetADecodeSetParameter_IIHandler ()
 		{
 			return cb_aDecodeSetParameter_ADecodeSetParameter_II_V ?? (cb_aDecodeSetParameter_ADecodeSetParameter_II_V = new _JniMarshal_PPII_V (n_ADecodeSetParameter_II));
@@ -486,6 +499,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetParameterEx_ADecodeSetParameterEx_IarrayIarrayI_V;
 		static Delegate GetADecodeSetParameterEx_IarrayIarrayIHandler ()
 		{
 			return cb_aDecodeSetParameterEx_ADecodeSetParameterEx_IarrayIarrayI_V ?? (cb_aDecodeSetParameterEx_ADecodeSetParameterEx_IarrayIarrayI_V = new _JniMarshal_PPILL_V (n_ADecodeSetParameterEx_IarrayIarrayI));
@@ -541,6 +555,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetPhoneDisplayMode_ADecodeSetPhoneDisplayMode_I_V;
 		static Delegate GetADecodeSetPhoneDisplayMode_IHandler ()
 		{
 			return cb_aDecodeSetPhoneDisplayMode_ADecodeSetPhoneDisplayMode_I_V ?? (cb_aDecodeSetPhoneDisplayMode_ADecodeSetPhoneDisplayMode_I_V = new _JniMarshal_PPI_V (n_ADecodeSetPhoneDisplayMode_I));
@@ -575,6 +590,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetPostfix_ADecodeSetPostfix_Ljava_lang_String__V;
 		static Delegate GetADecodeSetPostfix_Ljava_lang_String_Handler ()
 		{
 			return cb_aDecodeSetPostfix_ADecodeSetPostfix_Ljava_lang_String__V ?? (cb_aDecodeSetPostfix_ADecodeSetPostfix_Ljava_lang_String__V = new _JniMarshal_PPL_V (n_ADecodeSetPostfix_Ljava_lang_String_));

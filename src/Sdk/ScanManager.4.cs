@@ -5,6 +5,7 @@ using Java.Interop;
 
 namespace Device.Sdk {
 	public partial class ScanManager : global::Java.Lang.Object {
+		static Delegate? cb_aDecodeSymGetMax_ADecodeSymGetMax_I_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSymGetMax_IHandler ()
 		{
@@ -43,6 +44,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSymGetMin_ADecodeSymGetMin_I_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSymGetMin_IHandler ()
 		{
@@ -81,6 +83,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSymGetMinMaxEnable_ADecodeSymGetMinMaxEnable_I_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSymGetMinMaxEnable_IHandler ()
 		{
@@ -119,6 +122,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSymGetName_ADecodeSymGetName_I_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetADecodeSymGetName_IHandler ()
 		{
@@ -157,6 +161,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSymGetRangeMax_ADecodeSymGetRangeMax_I_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSymGetRangeMax_IHandler ()
 		{
@@ -195,6 +200,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSymGetRangeMin_ADecodeSymGetRangeMin_I_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSymGetRangeMin_IHandler ()
 		{
@@ -233,6 +239,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSymGetRedundancy_ADecodeSymGetRedundancy_I_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSymGetRedundancy_IHandler ()
 		{
@@ -271,6 +278,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSymGetSymId_ADecodeSymGetSymId_I_C;
 #pragma warning disable 0169
 		static Delegate GetADecodeSymGetSymId_IHandler ()
 		{
@@ -309,6 +317,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSymSetEnable_ADecodeSymSetEnable_II_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSymSetEnable_IIHandler ()
 		{
@@ -346,6 +355,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSymSetLocalPropEnable_ADecodeSymSetLocalPropEnable_III_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSymSetLocalPropEnable_IIIHandler ()
 		{
@@ -384,6 +394,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSymSetMax_ADecodeSymSetMax_II_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSymSetMax_IIHandler ()
 		{
@@ -421,6 +432,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSymSetMin_ADecodeSymSetMin_II_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSymSetMin_IIHandler ()
 		{
@@ -458,6 +470,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSymSetRedundancy_ADecodeSymSetRedundancy_II_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSymSetRedundancy_IIHandler ()
 		{
@@ -495,6 +508,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSymSetSymId_ADecodeSymSetSymId_IC_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSymSetSymId_ICHandler ()
 		{
@@ -533,6 +547,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aRegisterDecodeStateCallback_ARegisterDecodeStateCallback_Ldevice_common_DecodeStateCallback__Z;
 #pragma warning disable 0169
 		static Delegate GetARegisterDecodeStateCallback_Ldevice_common_DecodeStateCallback_Handler ()
 		{
@@ -574,6 +589,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aUnregisterDecodeStateCallback_AUnregisterDecodeStateCallback_Ldevice_common_DecodeStateCallback__Z;
 #pragma warning disable 0169
 		static Delegate GetAUnregisterDecodeStateCallback_Ldevice_common_DecodeStateCallback_Handler ()
 		{

@@ -4,6 +4,7 @@ using Java.Interop;
 
 namespace Device.Sdk {
 	public partial class ScanManager : global::Java.Lang.Object {
+		static Delegate? cb_aDecodeGetCenterWindowEnable_ADecodeGetCenterWindowEnable_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetCenterWindowEnableHandler ()
 		{
@@ -40,6 +41,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeGetCenterWindowTolerance_ADecodeGetCenterWindowTolerance_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetCenterWindowToleranceHandler ()
 		{
@@ -76,6 +78,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeGetCharset_ADecodeGetCharset_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetCharsetHandler ()
 		{
@@ -112,6 +115,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeGetClockMode24Mhz_ADecodeGetClockMode24Mhz_I;
 #pragma warning disable 0169
 		[global::System.Obsolete]
 		static Delegate GetADecodeGetClockMode24MhzHandler ()
@@ -151,6 +155,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeGetCondition_ADecodeGetCondition_Ldevice_common_ConditionConfig_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetCondition_Ldevice_common_ConditionConfig_IHandler ()
 		{
@@ -189,6 +194,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeGetCustomIntentConfig_ADecodeGetCustomIntentConfig_Ldevice_common_CustomIntentConfig__V;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetCustomIntentConfig_Ldevice_common_CustomIntentConfig_Handler ()
 		{
@@ -226,6 +232,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeGetDecodeDelay_ADecodeGetDecodeDelay_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetDecodeDelayHandler ()
 		{
@@ -262,6 +269,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeGetDecodeEnable_ADecodeGetDecodeEnable_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetDecodeEnableHandler ()
 		{
@@ -298,6 +306,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeGetDecodeMode_ADecodeGetDecodeMode_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetDecodeModeHandler ()
 		{
@@ -334,6 +343,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeGetDefaultEnable_ADecodeGetDefaultEnable_I;
 #pragma warning disable 0169
 		[global::System.Obsolete]
 		static Delegate GetADecodeGetDefaultEnableHandler ()
@@ -373,6 +383,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeGetDriverVersion_ADecodeGetDriverVersion_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetDriverVersionHandler ()
 		{
@@ -409,6 +420,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeGetEngineConfig_ADecodeGetEngineConfig_Ldevice_common_EngineConfig__V;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetEngineConfig_Ldevice_common_EngineConfig_Handler ()
 		{
@@ -446,6 +458,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeGetExposureSettings_ADecodeGetExposureSettings_Ldevice_common_ExposureSettings__V;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetExposureSettings_Ldevice_common_ExposureSettings_Handler ()
 		{
@@ -483,6 +496,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeGetFocusType_ADecodeGetFocusType_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetFocusTypeHandler ()
 		{
@@ -519,6 +533,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeGetGroupSeparator_ADecodeGetGroupSeparator_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetGroupSeparatorHandler ()
 		{
@@ -555,6 +570,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeGetIllumLevel_ADecodeGetIllumLevel_I;
 #pragma warning disable 0169
 		[global::System.Obsolete]
 		static Delegate GetADecodeGetIllumLevelHandler ()
@@ -594,6 +610,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeGetIllumOn_ADecodeGetIllumOn_I;
 #pragma warning disable 0169
 		[global::System.Obsolete]
 		static Delegate GetADecodeGetIllumOnHandler ()
@@ -633,6 +650,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeGetImagerPower_ADecodeGetImagerPower_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetImagerPowerHandler ()
 		{
@@ -640,6 +658,33 @@ namespace Device.Sdk {
 				cb_aDecodeGetImagerPower_ADecodeGetImagerPower_I = new _JniMarshal_PP_I (n_ADecodeGetImagerPower);
 			return cb_aDecodeGetImagerPower_ADecodeGetImagerPower_I;
 		}
+
+		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
+		static int n_ADecodeGetImagerPower (nint jnienv, nint native__this)
+		{
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envap, out var __runtime))
+				return default;
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+				int __ret = __this.ADecodeGetImagerPower ();
+				return __ret;
+			} catch (global::System.Exception __e) {
+				__runtime.OnUserUnhandledException (ref __envap, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envap);
+			}
+		}
 #pragma warning restore 0169
+
+		[Register ("aDecodeGetImagerPower", "()I", "GetADecodeGetImagerPowerHandler")]
+		public virtual unsafe int ADecodeGetImagerPower ()
+		{
+			try {
+				int __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("aDecodeGetImagerPower.()I", this, null);
+				return __rm;
+			} finally {
+			}
+		}
 	}
 }

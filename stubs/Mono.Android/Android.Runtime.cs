@@ -87,6 +87,18 @@ namespace Android.Runtime
 		public static void DeleteLocalRef (IntPtr handle) {}
 	}
 
+	public static class AndroidEnvironment
+	{
+		/// <summary>An exception that a marshal method caught: it comes back out of the Java-side call.</summary>
+		public static void UnhandledException (Exception e) => Jvm.SetPendingException (e);
+	}
+
+	public static class JNINativeWrapper
+	{
+		/// <summary>The marshal delegate as the VM will call it.</summary>
+		public static Delegate CreateDelegate (Delegate dlg) => dlg;
+	}
+
 	public static class JavaList
 	{
 		public static IList? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (IList?) Jvm.ToManaged (Jvm.Resolve (handle));
