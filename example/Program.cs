@@ -5,3 +5,8 @@ using Example;
 Jobs.Uart ();
 Jobs.I2C ();
 Jobs.SerialPort ();
+Jobs.ScannerSettings ();
+Jobs.DecodeStateCallback ();
+Jobs.ImageStream ();
+Jobs.ScannerService ();
+Jobs.ScannerParcelables ();

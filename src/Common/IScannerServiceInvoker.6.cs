@@ -265,6 +265,31 @@ namespace Device.Common {
 		static readonly JniPeerMembers _members_device_common_IScannerService = new XAPeerMembers ("device/common/IScannerService", typeof (IScannerServiceInvoker));
 		static readonly JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("Java/Interop/IJavaPeerable", typeof (IScannerServiceInvoker));
 		static readonly JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("System/IDisposable", typeof (IScannerServiceInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members_device_common_IScannerService.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members_device_common_IScannerService; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members_device_common_IScannerService.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members_device_common_IScannerService.ManagedPeerType; }
+		}
+
+		public IScannerServiceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
 		int global::Java.Interop.IJavaPeerable.JniIdentityHashCode {
 			get { return base.JniIdentityHashCode; }
 		}
