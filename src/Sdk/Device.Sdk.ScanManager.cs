@@ -7,7 +7,32 @@ using Java.Interop;
 
 namespace Device.Sdk {
 	public partial class ScanManager : global::Java.Lang.Object {
+		static Delegate? cb_aDecodeImageStreamInitEx_ADecodeImageStreamInitEx_Landroid_graphics_Rect_I_Z;
+#pragma warning disable 0169
+		static Delegate GetADecodeImageStreamInitEx_Landroid_graphics_Rect_IHandler ()
+		{
+			if (cb_aDecodeImageStreamInitEx_ADecodeImageStreamInitEx_Landroid_graphics_Rect_I_Z is null)
+				cb_aDecodeImageStreamInitEx_ADecodeImageStreamInitEx_Landroid_graphics_Rect_I_Z = new _JniMarshal_PPLI_B (n_ADecodeImageStreamInitEx_Landroid_graphics_Rect_I);
+			return cb_aDecodeImageStreamInitEx_ADecodeImageStreamInitEx_Landroid_graphics_Rect_I_Z;
+		}
 
+		[DebuggerDisableUserUnhandledExceptions]
+		static sbyte n_ADecodeImageStreamInitEx_Landroid_graphics_Rect_I (IntPtr jnienv, IntPtr native__this, IntPtr native_imgRect, int subsampleNumber)
+		{
+			if (!JniEnvironment.BeginMarshalMethod (jnienv, out var __transition, out var __runtime)) return default;
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var imgRect = global::Java.Lang.Object.GetObject<Android.Graphics.Rect> (native_imgRect, JniHandleOwnership.DoNotTransfer)!;
+				var __rm = __this.ADecodeImageStreamInitEx (imgRect, subsampleNumber);
+				return __rm ? (sbyte) 1 : (sbyte) 0;
+			} catch (global::System.Exception ex) {
+				__runtime.OnUserUnhandledException (ref __transition, ex);
+				return default;
+			} finally {
+				JniEnvironment.EndMarshalMethod (ref __transition);
+			}
+		}
+#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeImageStreamInitEx' and count(parameter)=2 and parameter[1][@type='android.graphics.Rect'] and parameter[2][@type='int']]"
 		[Register ("aDecodeImageStreamInitEx", "(Landroid/graphics/Rect;I)Z", "GetADecodeImageStreamInitEx_Landroid_graphics_Rect_IHandler")]
