@@ -13,3 +13,8 @@ Jobs.Sam ();
 Jobs.I2CService ();
 Jobs.Spi ();
 Jobs.Gpio ();
+Jobs.ScannerSettings ();
+Jobs.DecodeStateCallback ();
+Jobs.ImageStream ();
+Jobs.ScannerService ();
+Jobs.ScannerParcelables ();

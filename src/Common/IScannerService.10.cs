@@ -7,10 +7,48 @@ namespace Device.Common
 	// Metadata.xml XPath interface reference: path="/api/package[@name='device.common']/interface[@name='IScannerService']"
 	public partial interface IScannerService : global::Android.OS.IInterface, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
+		// Metadata.xml XPath class reference: path="/api/package[@name='device.common']/interface[@name='IScannerService']/class[@name='Default']"
+		[global::Android.Runtime.Register ("device/common/IScannerService$Default", DoNotGenerateAcw=true)]
 		public partial class Default : global::Java.Lang.Object, global::Device.Common.IScannerService
 		{
 
 			static readonly JniPeerMembers _members =  new XAPeerMembers ("device/common/IScannerService$Default", typeof (global::Device.Common.IScannerService.Default));
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			protected Default (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			[Register (".ctor", "()V", "")]
+			public unsafe Default () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				const string __id = "()V";
+
+				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+					return;
+
+				try {
+					var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+					_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+				} finally {
+				}
+			}
 
 			int global::Java.Interop.IJavaPeerable.JniIdentityHashCode {
 				get { return base.JniIdentityHashCode; }
@@ -39,6 +77,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeSymGetSymId_ADecodeSymGetSymId_I_C;
 			static Delegate GetADecodeSymGetSymId_IHandler ()
 			{
 				if (cb_aDecodeSymGetSymId_ADecodeSymGetSymId_I_C == null)
@@ -76,6 +115,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeSymSetEnable_ADecodeSymSetEnable_II_V;
 			static Delegate GetADecodeSymSetEnable_IIHandler ()
 			{
 				if (cb_aDecodeSymSetEnable_ADecodeSymSetEnable_II_V == null)
@@ -111,6 +151,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeSymSetLocalPropEnable_ADecodeSymSetLocalPropEnable_III_V;
 			static Delegate GetADecodeSymSetLocalPropEnable_IIIHandler ()
 			{
 				if (cb_aDecodeSymSetLocalPropEnable_ADecodeSymSetLocalPropEnable_III_V == null)
@@ -147,6 +188,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeSymSetMax_ADecodeSymSetMax_II_V;
 			static Delegate GetADecodeSymSetMax_IIHandler ()
 			{
 				if (cb_aDecodeSymSetMax_ADecodeSymSetMax_II_V == null)
@@ -182,6 +224,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeSymSetMin_ADecodeSymSetMin_II_V;
 			static Delegate GetADecodeSymSetMin_IIHandler ()
 			{
 				if (cb_aDecodeSymSetMin_ADecodeSymSetMin_II_V == null)
@@ -217,6 +260,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeSymSetRedundancy_ADecodeSymSetRedundancy_II_V;
 			static Delegate GetADecodeSymSetRedundancy_IIHandler ()
 			{
 				if (cb_aDecodeSymSetRedundancy_ADecodeSymSetRedundancy_II_V == null)
@@ -252,6 +296,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeSymSetSymId_ADecodeSymSetSymId_IC_V;
 			static Delegate GetADecodeSymSetSymId_ICHandler ()
 			{
 				if (cb_aDecodeSymSetSymId_ADecodeSymSetSymId_IC_V == null)
@@ -288,6 +333,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aDecodeWriteBeepFile_ADecodeWriteBeepFile_arrayB_V;
 			static Delegate GetADecodeWriteBeepFile_arrayBHandler ()
 			{
 				if (cb_aDecodeWriteBeepFile_ADecodeWriteBeepFile_arrayB_V == null)
@@ -331,6 +377,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aRegisterDecodeStateCallback_ARegisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback__Z;
 			static Delegate GetARegisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback_Handler ()
 			{
 				if (cb_aRegisterDecodeStateCallback_ARegisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback__Z == null)
@@ -370,6 +417,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_aUnregisterDecodeStateCallback_AUnregisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback__Z;
 			static Delegate GetAUnregisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback_Handler ()
 			{
 				if (cb_aUnregisterDecodeStateCallback_AUnregisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback__Z == null)
@@ -424,6 +472,7 @@ namespace Device.Common
 				}
 			}
 
+			static Delegate? cb_asBinder_AsBinder_Landroid_os_IBinder_;
 			static Delegate GetAsBinderHandler ()
 			{
 				if (cb_asBinder_AsBinder_Landroid_os_IBinder_ == null)

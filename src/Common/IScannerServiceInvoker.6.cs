@@ -4,8 +4,8 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Device.Common {
-	[global::Android.Runtime.Register ("device/common/IScannerService", DoNotGenerateAcw=true)]
 	internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global::Device.Common.IScannerService {
+		static Delegate? cb_aDecodeSymSetRedundancy_ADecodeSymSetRedundancy_II_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSymSetRedundancy_IIHandler ()
 		{
@@ -43,6 +43,7 @@ namespace Device.Common {
 			}
 		}
 
+		static Delegate? cb_aDecodeSymSetSymId_ADecodeSymSetSymId_IC_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSymSetSymId_ICHandler ()
 		{
@@ -80,6 +81,7 @@ namespace Device.Common {
 			}
 		}
 
+		static Delegate? cb_aDecodeWriteBeepFile_ADecodeWriteBeepFile_arrayB_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeWriteBeepFile_arrayBHandler ()
 		{
@@ -125,6 +127,7 @@ namespace Device.Common {
 			}
 		}
 
+		static Delegate? cb_aRegisterDecodeStateCallback_ARegisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback__Z;
 #pragma warning disable 0169
 		static Delegate GetARegisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback_Handler ()
 		{
@@ -166,6 +169,7 @@ namespace Device.Common {
 			}
 		}
 
+		static Delegate? cb_aUnregisterDecodeStateCallback_AUnregisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback__Z;
 #pragma warning disable 0169
 		static Delegate GetAUnregisterDecodeStateCallback_Ldevice_common_IDecodeStateCallback_Handler ()
 		{
@@ -207,6 +211,7 @@ namespace Device.Common {
 			}
 		}
 
+		static Delegate? cb_asBinder_AsBinder_Landroid_os_IBinder_;
 #pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
@@ -260,6 +265,31 @@ namespace Device.Common {
 		static readonly JniPeerMembers _members_device_common_IScannerService = new XAPeerMembers ("device/common/IScannerService", typeof (IScannerServiceInvoker));
 		static readonly JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("Java/Interop/IJavaPeerable", typeof (IScannerServiceInvoker));
 		static readonly JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("System/IDisposable", typeof (IScannerServiceInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members_device_common_IScannerService.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members_device_common_IScannerService; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members_device_common_IScannerService.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members_device_common_IScannerService.ManagedPeerType; }
+		}
+
+		public IScannerServiceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
 		int global::Java.Interop.IJavaPeerable.JniIdentityHashCode {
 			get { return base.JniIdentityHashCode; }
 		}

@@ -1,8 +1,3 @@
-using Annotation = Java.Lang.Annotation;
-using Math = Java.Lang.Math;
-using Security = Java.Security;
-using Reflect = Java.Lang.Reflect;
-
 using System;
 using System.Diagnostics;
 using System.Text;
@@ -12,7 +7,32 @@ using Java.Interop;
 
 namespace Device.Sdk {
 	public partial class ScanManager : global::Java.Lang.Object {
+		static Delegate? cb_aDecodeImageStreamInitEx_ADecodeImageStreamInitEx_Landroid_graphics_Rect_I_Z;
+#pragma warning disable 0169
+		static Delegate GetADecodeImageStreamInitEx_Landroid_graphics_Rect_IHandler ()
+		{
+			if (cb_aDecodeImageStreamInitEx_ADecodeImageStreamInitEx_Landroid_graphics_Rect_I_Z is null)
+				cb_aDecodeImageStreamInitEx_ADecodeImageStreamInitEx_Landroid_graphics_Rect_I_Z = new _JniMarshal_PPLI_B (n_ADecodeImageStreamInitEx_Landroid_graphics_Rect_I);
+			return cb_aDecodeImageStreamInitEx_ADecodeImageStreamInitEx_Landroid_graphics_Rect_I_Z;
+		}
 
+		[DebuggerDisableUserUnhandledExceptions]
+		static sbyte n_ADecodeImageStreamInitEx_Landroid_graphics_Rect_I (IntPtr jnienv, IntPtr native__this, IntPtr native_imgRect, int subsampleNumber)
+		{
+			if (!JniEnvironment.BeginMarshalMethod (jnienv, out var __transition, out var __runtime)) return default;
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var imgRect = global::Java.Lang.Object.GetObject<Android.Graphics.Rect> (native_imgRect, JniHandleOwnership.DoNotTransfer)!;
+				var __rm = __this.ADecodeImageStreamInitEx (imgRect, subsampleNumber);
+				return __rm ? (sbyte) 1 : (sbyte) 0;
+			} catch (global::System.Exception ex) {
+				__runtime.OnUserUnhandledException (ref __transition, ex);
+				return default;
+			} finally {
+				JniEnvironment.EndMarshalMethod (ref __transition);
+			}
+		}
+#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeImageStreamInitEx' and count(parameter)=2 and parameter[1][@type='android.graphics.Rect'] and parameter[2][@type='int']]"
 		[Register ("aDecodeImageStreamInitEx", "(Landroid/graphics/Rect;I)Z", "GetADecodeImageStreamInitEx_Landroid_graphics_Rect_IHandler")]
@@ -29,6 +49,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeImageStreamRead_ADecodeImageStreamRead_arrayB_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageStreamRead_arrayBHandler ()
 		{
@@ -76,6 +97,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeImageStreamStart_ADecodeImageStreamStart_Z;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageStreamStartHandler ()
 		{
@@ -112,6 +134,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeImageStreamStop_ADecodeImageStreamStop_Z;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageStreamStopHandler ()
 		{
@@ -148,6 +171,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeImageTestMode_ADecodeImageTestMode_Z_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageTestMode_ZHandler ()
 		{
@@ -184,6 +208,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeOemInit_ADecodeOemInit_V;
 #pragma warning disable 0169
 		[Obsolete]
 		static Delegate GetADecodeOemInitHandler ()
@@ -220,6 +245,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeRestore1DSetting_ADecodeRestore1DSetting_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeRestore1DSettingHandler ()
 		{
@@ -253,6 +279,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSendArbitraryCommand_ADecodeSendArbitraryCommand_arrayB_Z;
 #pragma warning disable 0169
 		static Delegate GetADecodeSendArbitraryCommand_arrayBHandler ()
 		{
@@ -300,6 +327,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSet1DQuietZoneLevel_ADecodeSet1DQuietZoneLevel_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSet1DQuietZoneLevel_IHandler ()
 		{
@@ -335,6 +363,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetAction_ADecodeSetAction_Ldevice_common_ActionConfig_II_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetAction_Ldevice_common_ActionConfig_IIHandler ()
 		{
@@ -374,6 +403,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetAdaptiveScanningMode_ADecodeSetAdaptiveScanningMode_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetAdaptiveScanningMode_IHandler ()
 		{
@@ -409,6 +439,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetAimOn_ADecodeSetAimOn_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetAimOn_IHandler ()
 		{
@@ -444,6 +475,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetAimerBlinkEnable_ADecodeSetAimerBlinkEnable_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetAimerBlinkEnable_IHandler ()
 		{
@@ -479,6 +511,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetAimerEnable_ADecodeSetAimerEnable_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetAimerEnable_IHandler ()
 		{
@@ -514,6 +547,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetAimerTimeOut_ADecodeSetAimerTimeOut_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetAimerTimeOut_IHandler ()
 		{
@@ -549,6 +583,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetBeepEnable_ADecodeSetBeepEnable_I_V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetBeepEnable_IHandler ()
 		{
@@ -584,6 +619,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetBeepFailFile_ADecodeSetBeepFailFile_Ljava_lang_String__V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetBeepFailFile_Ljava_lang_String_Handler ()
 		{
@@ -622,6 +658,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_aDecodeSetBeepSuccessFile_ADecodeSetBeepSuccessFile_Ljava_lang_String__V;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetBeepSuccessFile_Ljava_lang_String_Handler ()
 		{
