@@ -4,11 +4,9 @@ using Android.Runtime;
 namespace Device {
 	namespace Common {
 		// Metadata.xml XPath interface reference: path="/api/package[@name='device.common']/interface[@name='IHiddenService']"
-		[global::Android.Runtime.Register ("device/common/IHiddenService", "", "Device.Common.IHiddenServiceInvoker")]
 		public partial interface IHiddenService : global::Android.OS.IInterface {
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='device.common']/interface[@name='IHiddenService']/class[@name='IHiddenService.Default']"
-			[global::Android.Runtime.Register ("device/common/IHiddenService$Default", DoNotGenerateAcw=true)]
 			public partial class Default : global::Java.Lang.Object, global::Device.Common.IHiddenService {
 				static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("device/common/IHiddenService$Default", typeof (global::Device.Common.IHiddenService.Default));
 
@@ -24,10 +22,6 @@ namespace Device {
         {
                     base.UnregisterFromRuntime ();
                 }
-
-				public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-					get {return _members;}
-				}
 
 			}
 

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Device.Common {
 
@@ -29,6 +30,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_storeKeyValuesToFile_StoreKeyValuesToFile_Ljava_lang_String_Ljava_util_Map__Z;
 			static Delegate GetStoreKeyValuesToFile_Ljava_lang_String_Ljava_util_Map_Handler ()
 			{
 				if (cb_storeKeyValuesToFile_StoreKeyValuesToFile_Ljava_lang_String_Ljava_util_Map__Z == null)
@@ -57,6 +59,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_toggleBrightness_ToggleBrightness_V;
 			static Delegate GetToggleBrightnessHandler ()
 			{
 				if (cb_toggleBrightness_ToggleBrightness_V == null)
@@ -81,6 +84,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_turnOffLED_TurnOffLED_I_V;
 			static Delegate GetTurnOffLED_IHandler ()
 			{
 				if (cb_turnOffLED_TurnOffLED_I_V == null)
@@ -105,6 +109,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_turnOnKeyboardBacklight_TurnOnKeyboardBacklight_Z_V;
 			static Delegate GetTurnOnKeyboardBacklight_ZHandler ()
 			{
 				if (cb_turnOnKeyboardBacklight_TurnOnKeyboardBacklight_Z_V == null)
@@ -130,6 +135,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_writeBytesMDB_WriteBytesMDB_IarrayB_I;
 			static Delegate GetWriteBytesMDB_IarrayBHandler ()
 			{
 				if (cb_writeBytesMDB_WriteBytesMDB_IarrayB_I == null)
@@ -159,6 +165,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_writeBytesSystem_WriteBytesSystem_Ljava_lang_String_arrayB_Z;
 			static Delegate GetWriteBytesSystem_Ljava_lang_String_arrayBHandler ()
 			{
 				if (cb_writeBytesSystem_WriteBytesSystem_Ljava_lang_String_arrayB_Z == null)
@@ -189,6 +196,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_writeFieldMDB_WriteFieldMDB_ILjava_lang_String__I;
 			static Delegate GetWriteFieldMDB_ILjava_lang_String_Handler ()
 			{
 				if (cb_writeFieldMDB_WriteFieldMDB_ILjava_lang_String__I == null)
@@ -216,6 +224,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_writeIntegerMDB_WriteIntegerMDB_II_I;
 			static Delegate GetWriteIntegerMDB_IIHandler ()
 			{
 				if (cb_writeIntegerMDB_WriteIntegerMDB_II_I == null)
@@ -242,6 +251,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_writeLineSystem_WriteLineSystem_Ljava_lang_String_Ljava_lang_String__V;
 			static Delegate GetWriteLineSystem_Ljava_lang_String_Ljava_lang_String_Handler ()
 			{
 				if (cb_writeLineSystem_WriteLineSystem_Ljava_lang_String_Ljava_lang_String__V == null)
@@ -268,6 +278,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_writeStringMDB_WriteStringMDB_ILjava_lang_String__I;
 			static Delegate GetWriteStringMDB_ILjava_lang_String_Handler ()
 			{
 				if (cb_writeStringMDB_WriteStringMDB_ILjava_lang_String__I == null)
@@ -295,6 +306,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_getAttestationDeviceId_GetAttestationDeviceId_Ljava_lang_String_;
 			static Delegate GetGetAttestationDeviceIdHandler ()
 			{
 				if (cb_getAttestationDeviceId_GetAttestationDeviceId_Ljava_lang_String_ == null)
@@ -321,6 +333,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_getBaseModelName_GetBaseModelName_Ljava_lang_String_;
 			static Delegate GetGetBaseModelNameHandler ()
 			{
 				if (cb_getBaseModelName_GetBaseModelName_Ljava_lang_String_ == null)
@@ -347,6 +360,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_getCpuCount_GetCpuCount_I;
 			static Delegate GetGetCpuCountHandler ()
 			{
 				if (cb_getCpuCount_GetCpuCount_I == null)
@@ -373,6 +387,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_getCpuScalingMinFreq_GetCpuScalingMinFreq_I;
 			static Delegate GetGetCpuScalingMinFreqHandler ()
 			{
 				if (cb_getCpuScalingMinFreq_GetCpuScalingMinFreq_I == null)
@@ -399,6 +414,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_isEnabledSaveLogcat_IsEnabledSaveLogcat_Z;
 			static Delegate GetIsEnabledSaveLogcatHandler ()
 			{
 				if (cb_isEnabledSaveLogcat_IsEnabledSaveLogcat_Z == null)
@@ -425,6 +441,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_setEnabledSaveLogcat_SetEnabledSaveLogcat_Z_V;
 			static Delegate GetSetEnabledSaveLogcat_ZHandler ()
 			{
 				if (cb_setEnabledSaveLogcat_SetEnabledSaveLogcat_Z_V == null)
@@ -450,6 +467,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_isEnabledShowKernelLog_IsEnabledShowKernelLog_Z;
 			static Delegate GetIsEnabledShowKernelLogHandler ()
 			{
 				if (cb_isEnabledShowKernelLog_IsEnabledShowKernelLog_Z == null)
@@ -476,6 +494,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_setEnabledShowKernelLog_SetEnabledShowKernelLog_Z_V;
 			static Delegate GetSetEnabledShowKernelLog_ZHandler ()
 			{
 				if (cb_setEnabledShowKernelLog_SetEnabledShowKernelLog_Z_V == null)
@@ -501,6 +520,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_isEnabledSuspendNotification_IsEnabledSuspendNotification_Z;
 			static Delegate GetIsEnabledSuspendNotificationHandler ()
 			{
 				if (cb_isEnabledSuspendNotification_IsEnabledSuspendNotification_Z == null)
@@ -527,6 +547,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_setEnabledSuspendNotification_SetEnabledSuspendNotification_Z_V;
 			static Delegate GetSetEnabledSuspendNotification_ZHandler ()
 			{
 				if (cb_setEnabledSuspendNotification_SetEnabledSuspendNotification_Z_V == null)
@@ -552,6 +573,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_getHwRevName_GetHwRevName_Ljava_lang_String_;
 			static Delegate GetGetHwRevNameHandler ()
 			{
 				if (cb_getHwRevName_GetHwRevName_Ljava_lang_String_ == null)
@@ -578,6 +600,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_getHwRevision_GetHwRevision_I;
 			static Delegate GetGetHwRevisionHandler ()
 			{
 				if (cb_getHwRevision_GetHwRevision_I == null)
@@ -604,6 +627,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_getKeyboardBacklightLevel_GetKeyboardBacklightLevel_I;
 			static Delegate GetGetKeyboardBacklightLevelHandler ()
 			{
 				if (cb_getKeyboardBacklightLevel_GetKeyboardBacklightLevel_I == null)
@@ -630,6 +654,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_getKeyboardVisibility_GetKeyboardVisibility_Z;
 			static Delegate GetGetKeyboardVisibilityHandler ()
 			{
 				if (cb_getKeyboardVisibility_GetKeyboardVisibility_Z == null)
@@ -656,6 +681,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_setKeyboardVisibility_SetKeyboardVisibility_Z_V;
 			static Delegate GetSetKeyboardVisibility_ZHandler ()
 			{
 				if (cb_setKeyboardVisibility_SetKeyboardVisibility_Z_V == null)

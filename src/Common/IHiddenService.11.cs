@@ -4,11 +4,10 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Device.Common {
-	[global::Android.Runtime.Register ("device/common/IHiddenService", "", "Device.Common.IHiddenServiceInvoker")]
 	public partial interface IHiddenService : global::Android.OS.IInterface {
 		[global::Android.Runtime.Register ("device/common/IHiddenService$Stub", DoNotGenerateAcw=true)]
 		public abstract partial class Stub : global::Android.OS.Binder, Android.Runtime.IJavaObject, IDisposable, Java.Interop.IJavaPeerable, global::Android.OS.IInterface, global::Device.Common.IHiddenService {
-			static readonly JniPeerMembers _members = new XAPeerMembers ("device/common/IHiddenService$Stub", typeof (Stub));
+			internal static readonly JniPeerMembers _members = new XAPeerMembers ("device/common/IHiddenService$Stub", typeof (Stub));
 
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptionsAttribute]
 			static void n_SetKeyboardVisibility_Z (IntPtr jnienv, IntPtr native__this, sbyte native_p0)
@@ -18,6 +17,7 @@ namespace Device.Common {
 				__this.KeyboardVisibility = p0;
 			}
 
+			static Delegate? cb_getMajorNumberOfBaseModel_GetMajorNumberOfBaseModel_I;
 			static Delegate GetGetMajorNumberOfBaseModelHandler ()
 			{
 				if (cb_getMajorNumberOfBaseModel_GetMajorNumberOfBaseModel_I is null)
@@ -32,6 +32,7 @@ namespace Device.Common {
 				return __this.MajorNumberOfBaseModel;
 			}
 
+			static Delegate? cb_getModelName_GetModelName_Ljava_lang_String_;
 			static Delegate GetGetModelNameHandler ()
 			{
 				if (cb_getModelName_GetModelName_Ljava_lang_String_ is null)
@@ -46,6 +47,7 @@ namespace Device.Common {
 				return JNIEnv.NewString (__this.ModelName);
 			}
 
+			static Delegate? cb_getProcessorName_GetProcessorName_Ljava_lang_String_;
 			static Delegate GetGetProcessorNameHandler ()
 			{
 				if (cb_getProcessorName_GetProcessorName_Ljava_lang_String_ is null)
@@ -60,6 +62,7 @@ namespace Device.Common {
 				return JNIEnv.NewString (__this.ProcessorName);
 			}
 
+			static Delegate? cb_getShowSoftKeyboard_GetShowSoftKeyboard_Z;
 			static Delegate GetGetShowSoftKeyboardHandler ()
 			{
 				if (cb_getShowSoftKeyboard_GetShowSoftKeyboard_Z is null)
@@ -74,6 +77,7 @@ namespace Device.Common {
 				return __this.ShowSoftKeyboard ? (sbyte) 1 : (sbyte) 0;
 			}
 
+			static Delegate? cb_setShowSoftKeyboard_SetShowSoftKeyboard_Z_V;
 			static Delegate GetSetShowSoftKeyboard_ZHandler ()
 			{
 				if (cb_setShowSoftKeyboard_SetShowSoftKeyboard_Z_V is null)
@@ -89,6 +93,7 @@ namespace Device.Common {
 				__this.ShowSoftKeyboard = p0;
 			}
 
+			static Delegate? cb_getTouchSensitivityValue_GetTouchSensitivityValue_I;
 			static Delegate GetGetTouchSensitivityValueHandler ()
 			{
 				if (cb_getTouchSensitivityValue_GetTouchSensitivityValue_I is null)
@@ -103,6 +108,7 @@ namespace Device.Common {
 				return __this.TouchSensitivityValue;
 			}
 
+			static Delegate? cb_setTouchSensitivityValue_SetTouchSensitivityValue_I_V;
 			static Delegate GetSetTouchSensitivityValue_IHandler ()
 			{
 				if (cb_setTouchSensitivityValue_SetTouchSensitivityValue_I_V is null)
@@ -117,6 +123,7 @@ namespace Device.Common {
 				__this.TouchSensitivityValue = p0;
 			}
 
+			static Delegate? cb_isUsingConsoleSerialPort_IsUsingConsoleSerialPort_Z;
 			static Delegate GetIsUsingConsoleSerialPortHandler ()
 			{
 				if (cb_isUsingConsoleSerialPort_IsUsingConsoleSerialPort_Z is null)
@@ -131,6 +138,7 @@ namespace Device.Common {
 				return __this.UsingConsoleSerialPort ? (sbyte) 1 : (sbyte) 0;
 			}
 
+			static Delegate? cb_setUsingConsoleSerialPort_SetUsingConsoleSerialPort_Z_V;
 			static Delegate GetSetUsingConsoleSerialPort_ZHandler ()
 			{
 				if (cb_setUsingConsoleSerialPort_SetUsingConsoleSerialPort_Z_V is null)
@@ -146,6 +154,7 @@ namespace Device.Common {
 				__this.UsingConsoleSerialPort = p0;
 			}
 
+			static Delegate? cb_getVibrateOnTouchEnabled_GetVibrateOnTouchEnabled_Z;
 			static Delegate GetGetVibrateOnTouchEnabledHandler ()
 			{
 				if (cb_getVibrateOnTouchEnabled_GetVibrateOnTouchEnabled_Z is null)
@@ -160,6 +169,7 @@ namespace Device.Common {
 				return __this.VibrateOnTouchEnabled ? (sbyte) 1 : (sbyte) 0;
 			}
 
+			static Delegate? cb_setVibrateOnTouchEnabled_SetVibrateOnTouchEnabled_Z_V;
 			static Delegate GetSetVibrateOnTouchEnabled_ZHandler ()
 			{
 				if (cb_setVibrateOnTouchEnabled_SetVibrateOnTouchEnabled_Z_V is null)

@@ -1,12 +1,10 @@
 using System;
 using Android.Runtime;
-using Java.Util;
 
 namespace Device.Common
 {
     public partial interface IHiddenService : Android.OS.IInterface
     {
-        [Register("device/common/IHiddenService$Default", DoNotGenerateAcw = true)]
         public partial class Default : Java.Lang.Object, IHiddenService
         {
             private static Delegate cb_getKeyboardBacklightLevel_GetKeyboardBacklightLevel_I;

@@ -14,11 +14,9 @@ using Java.Interop;
 
 namespace Device.Common;
 
-[global::Android.Runtime.Register ("device/common/IHiddenService", "", "Device.Common.IHiddenServiceInvoker")]
 public partial interface IHiddenService : global::Android.OS.IInterface, IJavaObject, IDisposable, IJavaPeerable
 {
 
-	[global::Android.Runtime.Register ("device/common/IHiddenService$Default", DoNotGenerateAcw=true)]
 	public partial class Default : global::Java.Lang.Object, global::Device.Common.IHiddenService {
 
 		/// <summary>

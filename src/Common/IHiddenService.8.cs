@@ -65,6 +65,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_asBinder_AsBinder_Landroid_os_IBinder_;
 #pragma warning disable 0169
 			static Delegate GetAsBinderHandler ()
 			{
@@ -118,6 +119,7 @@ namespace Device.Common {
 				}
 			}
 
+			static Delegate? cb_onTransact_OnTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I_Z;
 #pragma warning disable 0169
 			static Delegate GetOnTransact_ILandroid_os_Parcel_Landroid_os_Parcel_IHandler ()
 			{
@@ -178,6 +180,7 @@ namespace Device.Common {
 			}
 
 
+			static Delegate? cb_checkPassword_CheckPassword_arrayBILjava_lang_String__Z;
 #pragma warning disable 0169
 			static Delegate GetCheckPassword_arrayBILjava_lang_String_Handler ()
 			{
@@ -209,6 +212,7 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
+			static Delegate? cb_clearFieldMDB_ClearFieldMDB_I_I;
 #pragma warning disable 0169
 			static Delegate GetClearFieldMDB_IHandler ()
 			{
@@ -235,6 +239,7 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
+			static Delegate? cb_clearRegionMDB_ClearRegionMDB_II_I;
 #pragma warning disable 0169
 			static Delegate GetClearRegionMDB_IIHandler ()
 			{
@@ -261,6 +266,7 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
+			static Delegate? cb_deleteCustomBootScreenLogoBmp_DeleteCustomBootScreenLogoBmp_V;
 #pragma warning disable 0169
 			static Delegate GetDeleteCustomBootScreenLogoBmpHandler ()
 			{
@@ -286,6 +292,7 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
+			static Delegate? cb_getBoolean_GetBoolean_Ljava_lang_String_ZILjava_lang_String__Z;
 #pragma warning disable 0169
 			static Delegate GetGetBoolean_Ljava_lang_String_ZILjava_lang_String_Handler ()
 			{
@@ -316,6 +323,7 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
+			static Delegate? cb_getCpuScalingAvailableFreqs_GetCpuScalingAvailableFreqs_arrayI;
 #pragma warning disable 0169
 			static Delegate GetGetCpuScalingAvailableFreqsHandler ()
 			{
@@ -342,6 +350,7 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
+			static Delegate? cb_getCpuScalingAvailableFreqsWidthCpu_GetCpuScalingAvailableFreqsWidthCpu_I_arrayI;
 #pragma warning disable 0169
 			static Delegate GetGetCpuScalingAvailableFreqsWidthCpu_IHandler ()
 			{
@@ -368,6 +377,7 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
+			static Delegate? cb_getCpuScalingCurFreq_GetCpuScalingCurFreq_I_I;
 #pragma warning disable 0169
 			static Delegate GetGetCpuScalingCurFreq_IHandler ()
 			{
@@ -394,6 +404,7 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
+			static Delegate? cb_getGlobalSettings_GetGlobalSettings_Ljava_lang_String__Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetGetGlobalSettings_Ljava_lang_String_Handler ()
 			{
@@ -422,6 +433,7 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
+			static Delegate? cb_getHashPassword_GetHashPassword_ILjava_lang_String__arrayB;
 #pragma warning disable 0169
 			static Delegate GetGetHashPassword_ILjava_lang_String_Handler ()
 			{
@@ -450,6 +462,7 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
+			static Delegate? cb_getLong_GetLong_Ljava_lang_String_JILjava_lang_String__J;
 #pragma warning disable 0169
 			static Delegate GetGetLong_Ljava_lang_String_JILjava_lang_String_Handler ()
 			{
@@ -479,6 +492,7 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
+			static Delegate? cb_getModuleName_GetModuleName_I_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetGetModuleName_IHandler ()
 			{
@@ -505,6 +519,7 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
+			static Delegate? cb_getModuleType_GetModuleType_I_J;
 #pragma warning disable 0169
 			static Delegate GetGetModuleType_IHandler ()
 			{
@@ -531,6 +546,7 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
+			static Delegate? cb_getPasswordHistoryLength_GetPasswordHistoryLength_Landroid_content_ComponentName_I_I;
 #pragma warning disable 0169
 			static Delegate GetGetPasswordHistoryLength_Landroid_content_ComponentName_IHandler ()
 			{
@@ -559,6 +575,7 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
+			static Delegate? cb_getPasswordMinimumLength_GetPasswordMinimumLength_Landroid_content_ComponentName_I_I;
 #pragma warning disable 0169
 			static Delegate GetGetPasswordMinimumLength_Landroid_content_ComponentName_IHandler ()
 			{
@@ -587,6 +604,7 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
+			static Delegate? cb_getPasswordMinimumLetters_GetPasswordMinimumLetters_Landroid_content_ComponentName_I_I;
 #pragma warning disable 0169
 			static Delegate GetGetPasswordMinimumLetters_Landroid_content_ComponentName_IHandler ()
 			{
@@ -615,6 +633,7 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
+			static Delegate? cb_getPasswordMinimumLowerCase_GetPasswordMinimumLowerCase_Landroid_content_ComponentName_I_I;
 #pragma warning disable 0169
 			static Delegate GetGetPasswordMinimumLowerCase_Landroid_content_ComponentName_IHandler ()
 			{
@@ -622,7 +641,322 @@ namespace Device.Common {
 					cb_getPasswordMinimumLowerCase_GetPasswordMinimumLowerCase_Landroid_content_ComponentName_I_I = new _JniMarshal_PPLI_I (n_GetPasswordMinimumLowerCase_Landroid_content_ComponentName_I);
 				return cb_getPasswordMinimumLowerCase_GetPasswordMinimumLowerCase_Landroid_content_ComponentName_I_I;
 			}
+
+			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
+			static int n_GetPasswordMinimumLowerCase_Landroid_content_ComponentName_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+			{
+				JniTransition __transition;
+				JniRuntime __envp;
+				if (!JniEnvironment.BeginMarshalMethod (jnienv, out __transition, out __envp)) return default (int);
+				try {
+					global::Device.Common.IHiddenService.Stub __this = global::Java.Lang.Object.GetObject<global::Device.Common.IHiddenService.Stub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					global::Android.Content.ComponentName? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.ComponentName> (native_p0, JniHandleOwnership.DoNotTransfer);
+					int __ret = __this.GetPasswordMinimumLowerCase (p0, p1);
+					return __ret;
+				} catch (global::System.Exception __e) {
+					__envp.OnUserUnhandledException (ref __transition, __e);
+					return default (int);
+				} finally {
+					JniEnvironment.EndMarshalMethod (ref __transition);
+				}
+			}
 #pragma warning restore 0169
+
+			public abstract string AttestationDeviceId {
+				[global::Android.Runtime.Register ("getAttestationDeviceId", "()Ljava/lang/String;", "GetGetAttestationDeviceIdHandler")] get;
+			}
+
+			public abstract string BaseModelName {
+				[global::Android.Runtime.Register ("getBaseModelName", "()Ljava/lang/String;", "GetGetBaseModelNameHandler")] get;
+			}
+
+			public abstract int CpuCount {
+				[global::Android.Runtime.Register ("getCpuCount", "()I", "GetGetCpuCountHandler")] get;
+			}
+
+			public abstract int CpuScalingMinFreq {
+				[global::Android.Runtime.Register ("getCpuScalingMinFreq", "()I", "GetGetCpuScalingMinFreqHandler")] get;
+			}
+
+			public abstract bool EnabledSaveLogcat {
+				[global::Android.Runtime.Register ("isEnabledSaveLogcat", "()Z", "GetIsEnabledSaveLogcatHandler")] get;
+				[global::Android.Runtime.Register ("setEnabledSaveLogcat", "(Z)V", "GetSetEnabledSaveLogcat_ZHandler")] set;
+			}
+
+			public abstract bool EnabledShowKernelLog {
+				[global::Android.Runtime.Register ("isEnabledShowKernelLog", "()Z", "GetIsEnabledShowKernelLogHandler")] get;
+				[global::Android.Runtime.Register ("setEnabledShowKernelLog", "(Z)V", "GetSetEnabledShowKernelLog_ZHandler")] set;
+			}
+
+			public abstract bool EnabledSuspendNotification {
+				[global::Android.Runtime.Register ("isEnabledSuspendNotification", "()Z", "GetIsEnabledSuspendNotificationHandler")] get;
+				[global::Android.Runtime.Register ("setEnabledSuspendNotification", "(Z)V", "GetSetEnabledSuspendNotification_ZHandler")] set;
+			}
+
+			public abstract string HwRevName {
+				[global::Android.Runtime.Register ("getHwRevName", "()Ljava/lang/String;", "GetGetHwRevNameHandler")] get;
+			}
+
+			[global::Android.Runtime.Register ("clearRegionMDB", "(II)I", "GetClearRegionMDB_IIHandler")]
+			public abstract int ClearRegionMDB (int offset, int length);
+
+			[global::Android.Runtime.Register ("deleteCustomBootScreenLogoBmp", "()V", "GetDeleteCustomBootScreenLogoBmpHandler")]
+			public abstract void DeleteCustomBootScreenLogoBmp ();
+
+			[global::Android.Runtime.Register ("getBoolean", "(Ljava/lang/String;ZILjava/lang/String;)Z", "GetGetBoolean_Ljava_lang_String_ZILjava_lang_String_Handler")]
+			public abstract bool GetBoolean (string key, bool value, int userID, string keyID);
+
+			[global::Android.Runtime.Register ("getCpuScalingAvailableFreqs", "()[I", "GetGetCpuScalingAvailableFreqsHandler")]
+			public abstract int[] GetCpuScalingAvailableFreqs ();
+
+			[global::Android.Runtime.Register ("getCpuScalingAvailableFreqsWidthCpu", "(I)[I", "GetGetCpuScalingAvailableFreqsWidthCpu_IHandler")]
+			public abstract int[] GetCpuScalingAvailableFreqsWidthCpu (int cpu);
+
+			[global::Android.Runtime.Register ("getCpuScalingCurFreq", "(I)I", "GetGetCpuScalingCurFreq_IHandler")]
+			public abstract int GetCpuScalingCurFreq (int cpu);
+
+			[global::Android.Runtime.Register ("getGlobalSettings", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetGlobalSettings_Ljava_lang_String_Handler")]
+			public abstract string GetGlobalSettings (string name);
+
+			[global::Android.Runtime.Register ("getHashPassword", "(ILjava/lang/String;)[B", "GetGetHashPassword_ILjava_lang_String_Handler")]
+			public abstract byte[] GetHashPassword (int userID, string keyID);
+
+			[global::Android.Runtime.Register ("getLong", "(Ljava/lang/String;JILjava/lang/String;)J", "GetGetLong_Ljava_lang_String_JILjava_lang_String_Handler")]
+			public abstract long GetLong (string key, long value, int userID, string keyID);
+
+			[global::Android.Runtime.Register ("getModuleName", "(I)Ljava/lang/String;", "GetGetModuleName_IHandler")]
+			public abstract string GetModuleName (int index);
+
+			[global::Android.Runtime.Register ("getModuleType", "(I)J", "GetGetModuleType_IHandler")]
+			public abstract long GetModuleType (int index);
+
+			[global::Android.Runtime.Register ("getPasswordHistoryLength", "(Landroid/content/ComponentName;I)I", "GetGetPasswordHistoryLength_Landroid_content_ComponentName_IHandler")]
+			public abstract int GetPasswordHistoryLength (global::Android.Content.ComponentName who, int userHandle);
+
+			[global::Android.Runtime.Register ("getPasswordMinimumLength", "(Landroid/content/ComponentName;I)I", "GetGetPasswordMinimumLength_Landroid_content_ComponentName_IHandler")]
+			public abstract int GetPasswordMinimumLength (global::Android.Content.ComponentName who, int userHandle);
+
+			[global::Android.Runtime.Register ("getPasswordMinimumLetters", "(Landroid/content/ComponentName;I)I", "GetGetPasswordMinimumLetters_Landroid_content_ComponentName_IHandler")]
+			public abstract int GetPasswordMinimumLetters (global::Android.Content.ComponentName who, int userHandle);
+
+			[global::Android.Runtime.Register ("getPasswordMinimumLowerCase", "(Landroid/content/ComponentName;I)I", "GetGetPasswordMinimumLowerCase_Landroid_content_ComponentName_IHandler")]
+			public abstract int GetPasswordMinimumLowerCase (global::Android.Content.ComponentName? who, int userHandle);
+
+			[global::Android.Runtime.Register ("getPasswordMinimumNonLetter", "(Landroid/content/ComponentName;I)I", "GetGetPasswordMinimumNonLetter_Landroid_content_ComponentName_IHandler:Device.Common.IHiddenServiceInvoker, SelvaLin.22.2021BindingLib")]
+			public abstract int GetPasswordMinimumNonLetter (global::Android.Content.ComponentName? who, int userHandle);
+
+			[global::Android.Runtime.Register ("getPasswordMinimumNumeric", "(Landroid/content/ComponentName;I)I", "GetGetPasswordMinimumNumeric_Landroid_content_ComponentName_IHandler:Device.Common.IHiddenServiceInvoker, SelvaLin.22.2021BindingLib")]
+			public abstract int GetPasswordMinimumNumeric (global::Android.Content.ComponentName? who, int userHandle);
+
+			[global::Android.Runtime.Register ("getPasswordMinimumSymbols", "(Landroid/content/ComponentName;I)I", "GetGetPasswordMinimumSymbols_Landroid_content_ComponentName_IHandler:Device.Common.IHiddenServiceInvoker, SelvaLin.22.2021BindingLib")]
+			public abstract int GetPasswordMinimumSymbols (global::Android.Content.ComponentName? who, int userHandle);
+
+			[global::Android.Runtime.Register ("getPasswordMinimumUpperCase", "(Landroid/content/ComponentName;I)I", "GetGetPasswordMinimumUpperCase_Landroid_content_ComponentName_IHandler:Device.Common.IHiddenServiceInvoker, SelvaLin.22.2021BindingLib")]
+			public abstract int GetPasswordMinimumUpperCase (global::Android.Content.ComponentName? who, int userHandle);
+
+			[global::Android.Runtime.Register ("getSecureSettings", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetSecureSettings_Ljava_lang_String_Handler:Device.Common.IHiddenServiceInvoker, SelvaLin.22.2021BindingLib")]
+			public abstract string? GetSecureSettings (string? name);
+
+			[global::Android.Runtime.Register ("getString", "(Ljava/lang/String;Ljava/lang/String;ILjava/lang/String;)Ljava/lang/String;", "GetGetString_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_Handler:Device.Common.IHiddenServiceInvoker, SelvaLin.22.2021BindingLib")]
+			public abstract string? GetString (string? key, string? value, int userID, string? keyID);
+
+			[global::Android.Runtime.Register ("getSystemProperty", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;", "GetGetSystemProperty_Ljava_lang_String_Ljava_lang_String_Handler:Device.Common.IHiddenServiceInvoker, SelvaLin.22.2021BindingLib")]
+			public abstract string? GetSystemProperty (string? key, string? def);
+
+			[global::Android.Runtime.Register ("getSystemSettings", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetSystemSettings_Ljava_lang_String_Handler:Device.Common.IHiddenServiceInvoker, SelvaLin.22.2021BindingLib")]
+			public abstract string? GetSystemSettings (string? name);
+
+			[global::Android.Runtime.Register ("havePassword", "(ILjava/lang/String;)Z", "GetHavePassword_ILjava_lang_String_Handler:Device.Common.IHiddenServiceInvoker, SelvaLin.22.2021BindingLib")]
+			public abstract bool HavePassword (int userID, string? keyID);
+
+			[global::Android.Runtime.Register ("loadKeyValues", "(Ljava/lang/String;)Ljava/util/Map;", "GetLoadKeyValues_Ljava_lang_String_Handler:Device.Common.IHiddenServiceInvoker, SelvaLin.22.2021BindingLib")]
+			public abstract global::System.Collections.IDictionary? LoadKeyValues (string? absolutePath);
+
+			[global::Android.Runtime.Register ("lockNow", "(Z)V", "GetLockNow_ZHandler:Device.Common.IHiddenServiceInvoker, SelvaLin.22.2021BindingLib")]
+			public abstract void LockNow (bool go2sleep);
+
+			[global::Android.Runtime.Register ("pulseExtendLED", "(III)V", "GetPulseExtendLED_IIIHandler:Device.Common.IHiddenServiceInvoker, SelvaLin.22.2021BindingLib")]
+			public abstract void PulseExtendLED (int id, int color, int onMS);
+
+			[global::Android.Runtime.Register ("pulseLED", "(I)V", "GetPulseLED_IHandler:Device.Common.IHiddenServiceInvoker, SelvaLin.22.2021BindingLib")]
+			public abstract void PulseLED (int id);
+
+			[global::Android.Runtime.Register ("putGlobalSettings", "(Ljava/lang/String;Ljava/lang/String;)V", "GetPutGlobalSettings_Ljava_lang_String_Ljava_lang_String_Handler:Device.Common.IHiddenServiceInvoker, SelvaLin.22.2021BindingLib")]
+			public abstract void PutGlobalSettings (string? name, string? value);
+
+			[global::Android.Runtime.Register ("putSecureSettings", "(Ljava/lang/String;Ljava/lang/String;)V", "GetPutSecureSettings_Ljava_lang_String_Ljava_lang_String_Handler:Device.Common.IHiddenServiceInvoker, SelvaLin.22.2021BindingLib")]
+			public abstract void PutSecureSettings (string? name, string? value);
+
+			[global::Android.Runtime.Register ("putSystemSettings", "(Ljava/lang/String;Ljava/lang/String;)V", "GetPutSystemSettings_Ljava_lang_String_Ljava_lang_String_Handler:Device.Common.IHiddenServiceInvoker, SelvaLin.22.2021BindingLib")]
+			public abstract void PutSystemSettings (string? name, string? value);
+
+			[global::Android.Runtime.Register ("readBytesMDB", "(II)[B", "GetReadBytesMDB_IIHandler:Device.Common.IHiddenServiceInvoker, SelvaLin.22.2021BindingLib")]
+			public abstract byte[]? ReadBytesMDB (int offset, int length);
+
+			[global::Android.Runtime.Register ("readBytesSystem", "(Ljava/lang/String;)[B", "GetReadBytesSystem_Ljava_lang_String_Handler:Device.Common.IHiddenServiceInvoker, SelvaLin.22.2021BindingLib")]
+			public abstract byte[]? ReadBytesSystem (string? filepath);
+
+			[global::Android.Runtime.Register ("readFieldMDB", "(I)Ljava/lang/String;", "GetReadFieldMDB_IHandler:Device.Common.IHiddenServiceInvoker, SelvaLin.22.2021BindingLib")]
+			public abstract string? ReadFieldMDB (int field);
+
+			[global::Android.Runtime.Register ("readIntegerMDB", "(I)I", "GetReadIntegerMDB_IHandler:Device.Common.IHiddenServiceInvoker, SelvaLin.22.2021BindingLib")]
+			public abstract int ReadIntegerMDB (int offset);
+
+			[global::Android.Runtime.Register ("readLineSystem", "(Ljava/lang/String;)Ljava/lang/String;", "GetReadLineSystem_Ljava_lang_String_Handler:Device.Common.IHiddenServiceInvoker, SelvaLin.22.2021BindingLib")]
+			public abstract string? ReadLineSystem (string? filename);
+
+			[global::Android.Runtime.Register ("readStringMDB", "(II)Ljava/lang/String;", "GetReadStringMDB_IIHandler")]
+			public abstract string? ReadStringMDB (int offset, int length);
+
+			[global::Android.Runtime.Register ("reboot", "(ZLjava/lang/String;Z)V", "GetReboot_ZLjava_lang_String_ZHandler")]
+			public abstract void Reboot (bool confirm, string? reason, bool wait);
+
+			[global::Android.Runtime.Register ("removeUser", "(I)V", "GetRemoveUser_IHandler")]
+			public abstract void RemoveUser (int userID);
+
+			[global::Android.Runtime.Register ("runCommand", "([Ljava/lang/String;)V", "GetRunCommand_arrayLjava_lang_String_Handler")]
+			public abstract void RunCommand (string[]? cmd);
+
+			[global::Android.Runtime.Register ("setAlwaysAllowUsbDebugging", "(Z)V", "GetSetAlwaysAllowUsbDebugging_ZHandler")]
+			public abstract void SetAlwaysAllowUsbDebugging (bool enabled);
+
+			[global::Android.Runtime.Register ("setBoolean", "(Ljava/lang/String;ZILjava/lang/String;)V", "GetSetBoolean_Ljava_lang_String_ZILjava_lang_String_Handler")]
+			public abstract void SetBoolean (string? key, bool value, int userID, string? keyID);
+
+			[global::Android.Runtime.Register ("setBrightnessExtendLED", "(III)V", "GetSetBrightnessExtendLED_IIIHandler")]
+			public abstract void SetBrightnessExtendLED (int id, int brightness, int brightnessMode);
+
+			[global::Android.Runtime.Register ("setBrightnessLED", "(II)V", "GetSetBrightnessLED_IIHandler")]
+			public abstract void SetBrightnessLED (int id, int brightness);
+
+			[global::Android.Runtime.Register ("setColorLED", "(II)V", "GetSetColorLED_IIHandler")]
+			public abstract void SetColorLED (int id, int color);
+
+			[global::Android.Runtime.Register ("setCpuScalingMinFreq", "(I)Z", "GetSetCpuScalingMinFreq_IHandler")]
+			public abstract bool SetCpuScalingMinFreq (int freq);
+
+			[global::Android.Runtime.Register ("setCpuScalingMinFreqWidthCpu", "(II)Z", "GetSetCpuScalingMinFreqWidthCpu_IIHandler")]
+			public abstract bool SetCpuScalingMinFreqWidthCpu (int lowFreq, int highFreq);
+
+			[global::Android.Runtime.Register ("setCustomBootScreenLogoBmp", "([BI)Z", "GetSetCustomBootScreenLogoBmp_arrayBIHandler")]
+			public abstract bool SetCustomBootScreenLogoBmp (byte[]? buffer, int length);
+
+			[global::Android.Runtime.Register ("setCustomBootScreenLogoBmpRange", "([BII)Z", "GetSetCustomBootScreenLogoBmpRange_arrayBIIHandler")]
+			public abstract bool SetCustomBootScreenLogoBmpRange (byte[]? buffer, int start, int end);
+
+			[global::Android.Runtime.Register ("setFlashingLED", "(IIIII)V", "GetSetFlashingLED_IIIIIHandler")]
+			public abstract void SetFlashingLED (int id, int color, int mode, int onMS, int offMS);
+
+			[global::Android.Runtime.Register ("setHumidityEnabled", "(Z)V", "GetSetHumidityEnabled_ZHandler")]
+			public abstract void SetHumidityEnabled (bool enable);
+
+			[global::Android.Runtime.Register ("setKeyboardBacklightLevel", "(I)Z", "GetSetKeyboardBacklightLevel_IHandler")]
+			public abstract bool SetKeyboardBacklightLevel (int level);
+
+			[global::Android.Runtime.Register ("setLightLockedLED", "(IIIIII)V", "GetSetLightLockedLED_IIIIIIHandler")]
+			public abstract void SetLightLockedLED (int id, int color, int mode, int onMS, int offMS, int brightnessMode);
+
+			[global::Android.Runtime.Register ("setLong", "(Ljava/lang/String;JILjava/lang/String;)V", "GetSetLong_Ljava_lang_String_JILjava_lang_String_Handler")]
+			public abstract void SetLong (string? key, long value, int userID, string? keyID);
+
+			[global::Android.Runtime.Register ("setModuleType", "(IJ)I", "GetSetModuleType_IJHandler")]
+			public abstract int SetModuleType (int index, long type);
+
+			[global::Android.Runtime.Register ("setPassword", "([BILjava/lang/String;)V", "GetSetPassword_arrayBILjava_lang_String_Handler")]
+			public abstract void SetPassword (byte[]? hash, int userID, string? keyID);
+
+			[global::Android.Runtime.Register ("setStayOnWhilePluggedInForProduction", "(Z)V", "GetSetStayOnWhilePluggedInForProduction_ZHandler")]
+			public abstract void SetStayOnWhilePluggedInForProduction (bool enabled);
+
+			[global::Android.Runtime.Register ("setString", "(Ljava/lang/String;Ljava/lang/String;ILjava/lang/String;)V", "GetSetString_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_Handler")]
+			public abstract void SetString (string? key, string? value, int userID, string? keyID);
+
+			[global::Android.Runtime.Register ("setSystemProperty", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSetSystemProperty_Ljava_lang_String_Ljava_lang_String_Handler")]
+			public abstract void SetSystemProperty (string? key, string? val);
+
+			[global::Android.Runtime.Register ("stopFlashingLED", "(I)V", "GetStopFlashingLED_IHandler")]
+			public abstract void StopFlashingLED (int id);
+
+			[global::Android.Runtime.Register ("storeKeyValuesToFile", "(Ljava/lang/String;Ljava/util/Map;)Z", "GetStoreKeyValuesToFile_Ljava_lang_String_Ljava_util_Map_Handler")]
+			public abstract bool StoreKeyValuesToFile (string? absolutePath, global::System.Collections.IDictionary? keyValues);
+
+			[global::Android.Runtime.Register ("toggleBrightness", "()V", "GetToggleBrightnessHandler")]
+			public abstract void ToggleBrightness ();
+
+			[global::Android.Runtime.Register ("turnOffLED", "(I)V", "GetTurnOffLED_IHandler")]
+			public abstract void TurnOffLED (int id);
+
+			[global::Android.Runtime.Register ("turnOnKeyboardBacklight", "(Z)V", "GetTurnOnKeyboardBacklight_ZHandler")]
+			public abstract void TurnOnKeyboardBacklight (bool enable);
+
+			[global::Android.Runtime.Register ("writeBytesMDB", "(I[B)I", "GetWriteBytesMDB_IarrayBHandler")]
+			public abstract int WriteBytesMDB (int offset, byte[]? buffer);
+
+			[global::Android.Runtime.Register ("writeBytesSystem", "(Ljava/lang/String;[B)Z", "GetWriteBytesSystem_Ljava_lang_String_arrayBHandler")]
+			public abstract bool WriteBytesSystem (string? filepath, byte[]? buffer);
+
+			[global::Android.Runtime.Register ("writeFieldMDB", "(ILjava/lang/String;)I", "GetWriteFieldMDB_ILjava_lang_String_Handler")]
+			public abstract int WriteFieldMDB (int field, string? buffer);
+
+			[global::Android.Runtime.Register ("writeIntegerMDB", "(II)I", "GetWriteIntegerMDB_IIHandler")]
+			public abstract int WriteIntegerMDB (int offset, int buffer);
+
+			[global::Android.Runtime.Register ("writeLineSystem", "(Ljava/lang/String;Ljava/lang/String;)V", "GetWriteLineSystem_Ljava_lang_String_Ljava_lang_String_Handler")]
+			public abstract void WriteLineSystem (string? filename, string? value);
+
+			[global::Android.Runtime.Register ("writeStringMDB", "(ILjava/lang/String;)I", "GetWriteStringMDB_ILjava_lang_String_Handler")]
+			public abstract int WriteStringMDB (int offset, string? buffer);
+
+			public abstract int HwRevision {
+				[global::Android.Runtime.Register ("getHwRevision", "()I", "GetGetHwRevisionHandler")] get;
+			}
+
+			public abstract int KeyboardBacklightLevel {
+				[global::Android.Runtime.Register ("getKeyboardBacklightLevel", "()I", "GetGetKeyboardBacklightLevelHandler")] get;
+			}
+
+			public abstract bool KeyboardVisibility {
+				[global::Android.Runtime.Register ("getKeyboardVisibility", "()Z", "GetGetKeyboardVisibilityHandler")] get;
+				[global::Android.Runtime.Register ("setKeyboardVisibility", "(Z)V", "GetSetKeyboardVisibility_ZHandler")] set;
+			}
+
+			public abstract int MajorNumberOfBaseModel {
+				[global::Android.Runtime.Register ("getMajorNumberOfBaseModel", "()I", "GetGetMajorNumberOfBaseModelHandler")] get;
+			}
+
+			public abstract string ModelName {
+				[global::Android.Runtime.Register ("getModelName", "()Ljava/lang/String;", "GetGetModelNameHandler")] get;
+			}
+
+			public abstract string ProcessorName {
+				[global::Android.Runtime.Register ("getProcessorName", "()Ljava/lang/String;", "GetGetProcessorNameHandler")] get;
+			}
+
+			public abstract bool ShowSoftKeyboard {
+				[global::Android.Runtime.Register ("getShowSoftKeyboard", "()Z", "GetGetShowSoftKeyboardHandler")] get;
+				[global::Android.Runtime.Register ("setShowSoftKeyboard", "(Z)V", "GetSetShowSoftKeyboard_ZHandler")] set;
+			}
+
+			public abstract int TouchSensitivityValue {
+				[global::Android.Runtime.Register ("getTouchSensitivityValue", "()I", "GetGetTouchSensitivityValueHandler")] get;
+				[global::Android.Runtime.Register ("setTouchSensitivityValue", "(I)V", "GetSetTouchSensitivityValue_IHandler")] set;
+			}
+
+			public abstract bool UsingConsoleSerialPort {
+				[global::Android.Runtime.Register ("isUsingConsoleSerialPort", "()Z", "GetIsUsingConsoleSerialPortHandler")] get;
+				[global::Android.Runtime.Register ("setUsingConsoleSerialPort", "(Z)V", "GetSetUsingConsoleSerialPort_ZHandler")] set;
+			}
+
+			public abstract bool VibrateOnTouchEnabled {
+				[global::Android.Runtime.Register ("getVibrateOnTouchEnabled", "()Z", "GetGetVibrateOnTouchEnabledHandler")] get;
+				[global::Android.Runtime.Register ("setVibrateOnTouchEnabled", "(Z)V", "GetSetVibrateOnTouchEnabled_ZHandler")] set;
+			}
+
+			[global::Android.Runtime.Register ("checkPassword", "([BILjava/lang/String;)Z", "GetCheckPassword_arrayBILjava_lang_String_Handler")]
+			public abstract bool CheckPassword (byte[] hash, int userID, string keyID);
+
+			[global::Android.Runtime.Register ("clearFieldMDB", "(I)I", "GetClearFieldMDB_IHandler")]
+			public abstract int ClearFieldMDB (int field);
 		}
 	}
 }

@@ -2,14 +2,21 @@ using System;
 
 namespace Device.Common;
 
-[global::Android.Runtime.Register("device/common/IHiddenService", "", "Device.Common.IHiddenServiceInvoker")]
 public partial interface IHiddenService : global::Android.OS.IInterface
 {
 
-	[global::Android.Runtime.Register ("device/common/IHiddenService$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class Stub : global::Android.OS.Binder, global::Device.Common.IHiddenService
 	{
 	
+		static Delegate? cb_readStringMDB_ReadStringMDB_II_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetReadStringMDB_IIHandler ()
+		{
+			if (cb_readStringMDB_ReadStringMDB_II_Ljava_lang_String_ is null)
+				cb_readStringMDB_ReadStringMDB_II_Ljava_lang_String_ = new _JniMarshal_PPII_L (n_ReadStringMDB_II);
+			return cb_readStringMDB_ReadStringMDB_II_Ljava_lang_String_;
+		}
+
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IHiddenService']/method[@name='readStringMDB' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		private static unsafe nint n_ReadStringMDB_II (nint jnienv, nint native__this, int p0, int p1)

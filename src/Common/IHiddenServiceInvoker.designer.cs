@@ -1,5 +1,7 @@
 #pragma warning disable 1591
 
+using System;
+
 namespace Device.Common {
 	internal partial class IHiddenServiceInvoker : global::Java.Lang.Object, global::Device.Common.IHiddenService {
 		static global::System.Delegate GetGetKeyboardVisibilityHandler ()

@@ -7,7 +7,6 @@ namespace Device.Common
 	/// <java-name>
 	/// device/common/IHiddenService
 	/// </java-name>
-	[global::Android.Runtime.Register("device/common/IHiddenService", DoNotGenerateAcw = true)]
 	internal partial class IHiddenServiceInvoker : global::Java.Lang.Object, global::Device.Common.IHiddenService {
 		static readonly JniPeerMembers _members_android_os_IInterface = new XAPeerMembers ("android/os/IInterface", typeof (IHiddenServiceInvoker));
 		static readonly JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("Android/Runtime/IJavaObject", typeof (IHiddenServiceInvoker));

@@ -37,6 +37,7 @@ namespace Device.Sdk
 		}
 		}
 
+		static Delegate? cb_isVolumeFixed_IsVolumeFixed_Z;
 #pragma warning disable 0169
 		static Delegate GetIsVolumeFixedHandler ()
 		{
@@ -75,6 +76,7 @@ namespace Device.Sdk
 		}
 		}
 
+		static Delegate? cb_isWifiApEnabled_IsWifiApEnabled_Z;
 #pragma warning disable 0169
 		static Delegate GetIsWifiApEnabledHandler ()
 		{
@@ -113,6 +115,7 @@ namespace Device.Sdk
 		}
 		}
 
+		static Delegate? cb_getJeitaTestMode_GetJeitaTestMode_I;
 #pragma warning disable 0169
 		static Delegate GetGetJeitaTestModeHandler ()
 		{
@@ -151,6 +154,7 @@ namespace Device.Sdk
 		}
 		}
 
+		static Delegate? cb_getKeepAliveMode_GetKeepAliveMode_Z;
 #pragma warning disable 0169
 		static Delegate GetGetKeepAliveModeHandler ()
 		{
@@ -176,6 +180,7 @@ namespace Device.Sdk
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setKeepAliveMode_SetKeepAliveMode_Z_V;
 #pragma warning disable 0169
 		static Delegate GetSetKeepAliveMode_ZHandler ()
 		{
@@ -225,6 +230,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_getKeyboardBacklightEnabled_GetKeyboardBacklightEnabled_Z;
 #pragma warning disable 0169
 		static Delegate GetGetKeyboardBacklightEnabledHandler ()
 		{
@@ -250,6 +256,7 @@ namespace Device.Sdk
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setKeyboardBacklightEnabled_SetKeyboardBacklightEnabled_Z_V;
 #pragma warning disable 0169
 		static Delegate GetSetKeyboardBacklightEnabled_ZHandler ()
 		{
@@ -299,6 +306,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_getMockLocationApp_GetMockLocationApp_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetGetMockLocationAppHandler ()
 		{
@@ -337,6 +345,7 @@ namespace Device.Sdk
 		}
 		}
 
+		static Delegate? cb_getNavigationBarHide_GetNavigationBarHide_Z;
 #pragma warning disable 0169
 		static Delegate GetGetNavigationBarHideHandler ()
 		{
@@ -362,6 +371,7 @@ namespace Device.Sdk
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setNavigationBarHide_SetNavigationBarHide_Z_V;
 #pragma warning disable 0169
 		static Delegate GetSetNavigationBarHide_ZHandler ()
 		{
@@ -411,6 +421,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_getNfcEnabled_GetNfcEnabled_I;
 #pragma warning disable 0169
 		static Delegate GetGetNfcEnabledHandler ()
 		{
@@ -449,6 +460,7 @@ namespace Device.Sdk
 		}
 		}
 
+		static Delegate? cb_isNfcEnabledOption_IsNfcEnabledOption_Z;
 #pragma warning disable 0169
 		static Delegate GetIsNfcEnabledOptionHandler ()
 		{
@@ -474,6 +486,7 @@ namespace Device.Sdk
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setNfcEnabledOption_SetNfcEnabledOption_Z_V;
 #pragma warning disable 0169
 		static Delegate GetSetNfcEnabledOption_ZHandler ()
 		{
@@ -523,6 +536,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_isNonMarketAppsAllowedOption_IsNonMarketAppsAllowedOption_Z;
 #pragma warning disable 0169
 		static Delegate GetIsNonMarketAppsAllowedOptionHandler ()
 		{
@@ -548,6 +562,7 @@ namespace Device.Sdk
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setNonMarketAppsAllowedOption_SetNonMarketAppsAllowedOption_Z_V;
 #pragma warning disable 0169
 		static Delegate GetSetNonMarketAppsAllowedOption_ZHandler ()
 		{
@@ -597,6 +612,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_getNtpServer_GetNtpServer_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetGetNtpServerHandler ()
 		{
@@ -622,6 +638,7 @@ namespace Device.Sdk
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setNtpServer_SetNtpServer_Ljava_lang_String__V;
 #pragma warning disable 0169
 		static Delegate GetSetNtpServer_Ljava_lang_String_Handler ()
 		{
@@ -673,6 +690,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_getOnlyHardKeyboardEnabled_GetOnlyHardKeyboardEnabled_Z;
 #pragma warning disable 0169
 		static Delegate GetGetOnlyHardKeyboardEnabledHandler ()
 		{
@@ -698,6 +716,7 @@ namespace Device.Sdk
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setOnlyHardKeyboardEnabled_SetOnlyHardKeyboardEnabled_Z_V;
 #pragma warning disable 0169
 		static Delegate GetSetOnlyHardKeyboardEnabled_ZHandler ()
 		{

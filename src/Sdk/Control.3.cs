@@ -18,6 +18,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_getReconnectionInterval_GetReconnectionInterval_I;
 		static Delegate GetGetReconnectionIntervalHandler ()
 		{
 			if (cb_getReconnectionInterval_GetReconnectionInterval_I == null)
@@ -48,6 +49,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_getRingerModeInternal_GetRingerModeInternal_I;
 		static Delegate GetGetRingerModeInternalHandler ()
 		{
 			if (cb_getRingerModeInternal_GetRingerModeInternal_I == null)
@@ -78,6 +80,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_getRoamingTrigger_GetRoamingTrigger_I;
 		static Delegate GetGetRoamingTriggerHandler ()
 		{
 			if (cb_getRoamingTrigger_GetRoamingTrigger_I == null)
@@ -101,6 +104,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_setRoamingTrigger_SetRoamingTrigger_I_V;
 		static Delegate GetSetRoamingTrigger_IHandler ()
 		{
 			if (cb_setRoamingTrigger_SetRoamingTrigger_I_V == null)
@@ -136,6 +140,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_getRotationLockOrientation_GetRotationLockOrientation_I;
 		static Delegate GetGetRotationLockOrientationHandler ()
 		{
 			if (cb_getRotationLockOrientation_GetRotationLockOrientation_I == null)
@@ -166,6 +171,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_getScreenBrightness_GetScreenBrightness_I;
 		static Delegate GetGetScreenBrightnessHandler ()
 		{
 			if (cb_getScreenBrightness_GetScreenBrightness_I == null)
@@ -196,6 +202,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_getScreenBrightnessMax_GetScreenBrightnessMax_I;
 		static Delegate GetGetScreenBrightnessMaxHandler ()
 		{
 			if (cb_getScreenBrightnessMax_GetScreenBrightnessMax_I == null)
@@ -226,6 +233,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_getScreenOffTimeout_GetScreenOffTimeout_I;
 		static Delegate GetGetScreenOffTimeoutHandler ()
 		{
 			if (cb_getScreenOffTimeout_GetScreenOffTimeout_I == null)
@@ -257,6 +265,7 @@ namespace Device.Sdk {
 		}
 
 		[Obsolete]
+		static Delegate? cb_getSendDeauthBeforeConnect_GetSendDeauthBeforeConnect_Z;
 		static Delegate GetGetSendDeauthBeforeConnectHandler ()
 		{
 			if (cb_getSendDeauthBeforeConnect_GetSendDeauthBeforeConnect_Z == null)
@@ -282,6 +291,7 @@ namespace Device.Sdk {
 		}
 
 		[Obsolete]
+		static Delegate? cb_setSendDeauthBeforeConnect_SetSendDeauthBeforeConnect_Z_V;
 		static Delegate GetSetSendDeauthBeforeConnect_ZHandler ()
 		{
 			if (cb_setSendDeauthBeforeConnect_SetSendDeauthBeforeConnect_Z_V == null)
@@ -321,6 +331,7 @@ namespace Device.Sdk {
 		}
 
 		[Obsolete]
+		static Delegate? cb_getStyluspenMode_GetStyluspenMode_Ljava_lang_String_;
 		static Delegate GetGetStyluspenModeHandler ()
 		{
 			if (cb_getStyluspenMode_GetStyluspenMode_Ljava_lang_String_ == null)
@@ -354,6 +365,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_getTouchSensitivityValue_GetTouchSensitivityValue_I;
 		static Delegate GetGetTouchSensitivityValueHandler ()
 		{
 			if (cb_getTouchSensitivityValue_GetTouchSensitivityValue_I == null)
@@ -377,6 +389,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_setTouchSensitivityValue_SetTouchSensitivityValue_I_V;
 		static Delegate GetSetTouchSensitivityValue_IHandler ()
 		{
 			if (cb_setTouchSensitivityValue_SetTouchSensitivityValue_I_V == null)
@@ -412,6 +425,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_getUsbPriority_GetUsbPriority_I;
 		static Delegate GetGetUsbPriorityHandler ()
 		{
 			if (cb_getUsbPriority_GetUsbPriority_I == null)
@@ -442,6 +456,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_getVibrateIntensity_GetVibrateIntensity_I;
 		static Delegate GetGetVibrateIntensityHandler ()
 		{
 			if (cb_getVibrateIntensity_GetVibrateIntensity_I == null)
@@ -465,6 +480,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_setVibrateIntensity_SetVibrateIntensity_I_V;
 		static Delegate GetSetVibrateIntensity_IHandler ()
 		{
 			if (cb_setVibrateIntensity_SetVibrateIntensity_I_V == null)
@@ -500,6 +516,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_getVibrateOnTouchEnabled_GetVibrateOnTouchEnabled_Z;
 		static Delegate GetGetVibrateOnTouchEnabledHandler ()
 		{
 			if (cb_getVibrateOnTouchEnabled_GetVibrateOnTouchEnabled_Z == null)
@@ -523,6 +540,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_setVibrateOnTouchEnabled_SetVibrateOnTouchEnabled_Z_V;
 		static Delegate GetSetVibrateOnTouchEnabled_ZHandler ()
 		{
 			if (cb_setVibrateOnTouchEnabled_SetVibrateOnTouchEnabled_Z_V == null)
@@ -559,6 +577,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_getWFCMode_GetWFCMode_Z;
 		static Delegate GetGetWFCModeHandler ()
 		{
 			if (cb_getWFCMode_GetWFCMode_Z == null)
@@ -589,6 +608,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_getWFCPreferredMode_GetWFCPreferredMode_I;
 		static Delegate GetGetWFCPreferredModeHandler ()
 		{
 			if (cb_getWFCPreferredMode_GetWFCPreferredMode_I == null)
@@ -612,6 +632,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_setWFCPreferredMode_SetWFCPreferredMode_I_V;
 		static Delegate GetSetWFCPreferredMode_IHandler ()
 		{
 			if (cb_setWFCPreferredMode_SetWFCPreferredMode_I_V == null)

@@ -21,6 +21,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_get5GHzChannelList_Get5GHzChannelList_arrayI;
 #pragma warning disable 0169
 		static Delegate GetGet5GHzChannelListHandler ()
 		{
@@ -57,6 +58,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_getCustomerMfgData_GetCustomerMfgData_arrayB;
 #pragma warning disable 0169
 		static Delegate GetGetCustomerMfgDataHandler ()
 		{
@@ -93,6 +95,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_getEnabledOtherSounds_GetEnabledOtherSounds_I_I;
 #pragma warning disable 0169
 		static Delegate GetGetEnabledOtherSounds_IHandler ()
 		{
@@ -130,6 +133,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_getLastAudibleStreamVolume_GetLastAudibleStreamVolume_I_I;
 #pragma warning disable 0169
 		static Delegate GetGetLastAudibleStreamVolume_IHandler ()
 		{
@@ -167,6 +171,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_getStreamMaxVolume_GetStreamMaxVolume_I_I;
 #pragma warning disable 0169
 		static Delegate GetGetStreamMaxVolume_IHandler ()
 		{
@@ -204,6 +209,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_getStreamVolume_GetStreamVolume_I_I;
 #pragma warning disable 0169
 		static Delegate GetGetStreamVolume_IHandler ()
 		{
@@ -241,6 +247,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_hasUserRestriction_HasUserRestriction_Ljava_lang_String__Z;
 #pragma warning disable 0169
 		static Delegate GetHasUserRestriction_Ljava_lang_String_Handler ()
 		{
@@ -282,6 +289,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_isApplicationHidden_IsApplicationHidden_Ljava_lang_String__Z;
 #pragma warning disable 0169
 		static Delegate GetIsApplicationHidden_Ljava_lang_String_Handler ()
 		{
@@ -323,6 +331,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_isStreamAffectedByRingerMode_IsStreamAffectedByRingerMode_I_Z;
 #pragma warning disable 0169
 		static Delegate GetIsStreamAffectedByRingerMode_IHandler ()
 		{
@@ -361,6 +370,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_isStreamMute_IsStreamMute_I_Z;
 #pragma warning disable 0169
 		static Delegate GetIsStreamMute_IHandler ()
 		{
@@ -399,6 +409,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_isUninstallBlocked_IsUninstallBlocked_Ljava_lang_String__Z;
 #pragma warning disable 0169
 		static Delegate GetIsUninstallBlocked_Ljava_lang_String_Handler ()
 		{
@@ -440,6 +451,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_lockNow_LockNow_Z_V;
 #pragma warning disable 0169
 		static Delegate GetLockNow_ZHandler ()
 		{
@@ -476,6 +488,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_osImageUpgrade_OsImageUpgrade_Landroid_content_Context_ILjava_lang_String__I;
 #pragma warning disable 0169
 		static Delegate GetOsImageUpgrade_Landroid_content_Context_ILjava_lang_String_Handler ()
 		{
@@ -521,6 +534,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_reboot_Reboot_ZLjava_lang_String_Z_V;
 #pragma warning disable 0169
 		static Delegate GetReboot_ZLjava_lang_String_ZHandler ()
 		{
@@ -563,6 +577,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_removeWifiSsidsFromWhiteList_RemoveWifiSsidsFromWhiteList_Ljava_util_List__Z;
 #pragma warning disable 0169
 		static Delegate GetRemoveWifiSsidsFromWhiteList_Ljava_util_List_Handler ()
 		{
@@ -605,6 +620,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_set24GHzChannelList_Set24GHzChannelList_arrayI_V;
 #pragma warning disable 0169
 		static Delegate GetSet24GHzChannelList_arrayIHandler ()
 		{

@@ -23,6 +23,7 @@ public partial class Control : global::Java.Lang.Object
 		}
 	}
 
+	static Delegate? cb_set5GHzChannelList_Set5GHzChannelList_arrayI_V;
 	static Delegate GetSet5GHzChannelList_arrayIHandler ()
 	{
 		return cb_set5GHzChannelList_Set5GHzChannelList_arrayI_V ?? (cb_set5GHzChannelList_Set5GHzChannelList_arrayI_V = new _JniMarshal_PPL_V (n_Set5GHzChannelList_arrayI));
@@ -63,6 +64,7 @@ public partial class Control : global::Java.Lang.Object
 		}
 	}
 
+	static Delegate? cb_setApplicationEnabledSetting_SetApplicationEnabledSetting_Ljava_lang_String_I_V;
 	static Delegate GetSetApplicationEnabledSetting_Ljava_lang_String_IHandler ()
 	{
 		return cb_setApplicationEnabledSetting_SetApplicationEnabledSetting_Ljava_lang_String_I_V ?? (cb_setApplicationEnabledSetting_SetApplicationEnabledSetting_Ljava_lang_String_I_V = new _JniMarshal_PPLI_V (n_SetApplicationEnabledSetting_Ljava_lang_String_I));
@@ -98,6 +100,7 @@ public partial class Control : global::Java.Lang.Object
 		}
 	}
 
+	static Delegate? cb_setApplicationHidden_SetApplicationHidden_Ljava_lang_String_Z_Z;
 	static Delegate GetSetApplicationHidden_Ljava_lang_String_ZHandler ()
 	{
 		return cb_setApplicationHidden_SetApplicationHidden_Ljava_lang_String_Z_Z ?? (cb_setApplicationHidden_SetApplicationHidden_Ljava_lang_String_Z_Z = new _JniMarshal_PPLB_B (n_SetApplicationHidden_Ljava_lang_String_Z));
@@ -137,6 +140,7 @@ public partial class Control : global::Java.Lang.Object
 		}
 	}
 
+	static Delegate? cb_setCountryCode_SetCountryCode_Ljava_lang_String_Z_V;
 	static Delegate GetSetCountryCode_Ljava_lang_String_ZHandler ()
 	{
 		return cb_setCountryCode_SetCountryCode_Ljava_lang_String_Z_V ?? (cb_setCountryCode_SetCountryCode_Ljava_lang_String_Z_V = new _JniMarshal_PPLB_V (n_SetCountryCode_Ljava_lang_String_Z));
@@ -173,6 +177,7 @@ public partial class Control : global::Java.Lang.Object
 		}
 	}
 
+	static Delegate? cb_setCustomerMfgData_SetCustomerMfgData_arrayB_Z;
 	static Delegate GetSetCustomerMfgData_arrayBHandler ()
 	{
 		return cb_setCustomerMfgData_SetCustomerMfgData_arrayB_Z ?? (cb_setCustomerMfgData_SetCustomerMfgData_arrayB_Z = new _JniMarshal_PPL_B (n_SetCustomerMfgData_arrayB));
@@ -216,6 +221,7 @@ public partial class Control : global::Java.Lang.Object
 		}
 	}
 
+	static Delegate? cb_setCustomerMfgStringData_SetCustomerMfgStringData_Ljava_lang_String__Z;
 	static Delegate GetSetCustomerMfgStringData_Ljava_lang_String_Handler ()
 	{
 		return cb_setCustomerMfgStringData_SetCustomerMfgStringData_Ljava_lang_String__Z ?? (cb_setCustomerMfgStringData_SetCustomerMfgStringData_Ljava_lang_String__Z = new _JniMarshal_PPL_B (n_SetCustomerMfgStringData_Ljava_lang_String_));
@@ -253,6 +259,7 @@ public partial class Control : global::Java.Lang.Object
 		}
 	}
 
+	static Delegate? cb_setDataEnabled_SetDataEnabled_Z_V;
 	static Delegate GetSetDataEnabled_ZHandler ()
 	{
 		return cb_setDataEnabled_SetDataEnabled_Z_V ?? (cb_setDataEnabled_SetDataEnabled_Z_V = new _JniMarshal_PPB_V (n_SetDataEnabled_Z));
@@ -285,6 +292,7 @@ public partial class Control : global::Java.Lang.Object
 		}
 	}
 
+	static Delegate? cb_setEnabledOtherSounds_SetEnabledOtherSounds_II_V;
 	static Delegate GetSetEnabledOtherSounds_IIHandler ()
 	{
 		return cb_setEnabledOtherSounds_SetEnabledOtherSounds_II_V ?? (cb_setEnabledOtherSounds_SetEnabledOtherSounds_II_V = new _JniMarshal_PPII_V (n_SetEnabledOtherSounds_II));
@@ -318,6 +326,7 @@ public partial class Control : global::Java.Lang.Object
 	}
 
 	[Obsolete]
+	static Delegate? cb_setExpansion3p3vPower_SetExpansion3p3vPower_Z_V;
 	static Delegate GetSetExpansion3p3vPower_ZHandler ()
 	{
 		return cb_setExpansion3p3vPower_SetExpansion3p3vPower_Z_V ?? (cb_setExpansion3p3vPower_SetExpansion3p3vPower_Z_V = new _JniMarshal_PPB_V (n_SetExpansion3p3vPower_Z));
@@ -353,6 +362,7 @@ public partial class Control : global::Java.Lang.Object
 	}
 
 	[Obsolete]
+	static Delegate? cb_setExpansion5vPower_SetExpansion5vPower_Z_V;
 	static Delegate GetSetExpansion5vPower_ZHandler ()
 	{
 		return cb_setExpansion5vPower_SetExpansion5vPower_Z_V ?? (cb_setExpansion5vPower_SetExpansion5vPower_Z_V = new _JniMarshal_PPB_V (n_SetExpansion5vPower_Z));
@@ -388,6 +398,7 @@ public partial class Control : global::Java.Lang.Object
 	}
 
 	[Obsolete]
+	static Delegate? cb_setExpansionGpio_SetExpansionGpio_Z_V;
 	static Delegate GetSetExpansionGpio_ZHandler ()
 	{
 		return cb_setExpansionGpio_SetExpansionGpio_Z_V ?? (cb_setExpansionGpio_SetExpansionGpio_Z_V = new _JniMarshal_PPB_V (n_SetExpansionGpio_Z));
@@ -422,6 +433,7 @@ public partial class Control : global::Java.Lang.Object
 		}
 	}
 
+	static Delegate? cb_setGpsAlwaysOff_SetGpsAlwaysOff_Z_V;
 	static Delegate GetSetGpsAlwaysOff_ZHandler ()
 	{
 		return cb_setGpsAlwaysOff_SetGpsAlwaysOff_Z_V ?? (cb_setGpsAlwaysOff_SetGpsAlwaysOff_Z_V = new _JniMarshal_PPB_V (n_SetGpsAlwaysOff_Z));
@@ -454,6 +466,7 @@ public partial class Control : global::Java.Lang.Object
 		}
 	}
 
+	static Delegate? cb_setGpsAlwaysOn_SetGpsAlwaysOn_Z_V;
 	static Delegate GetSetGpsAlwaysOn_ZHandler ()
 	{
 		return cb_setGpsAlwaysOn_SetGpsAlwaysOn_Z_V ?? (cb_setGpsAlwaysOn_SetGpsAlwaysOn_Z_V = new _JniMarshal_PPB_V (n_SetGpsAlwaysOn_Z));
@@ -487,6 +500,7 @@ public partial class Control : global::Java.Lang.Object
 	}
 
 	[Obsolete]
+	static Delegate? cb_setGpsPower_SetGpsPower_Z_V;
 	static Delegate GetSetGpsPower_ZHandler ()
 	{
 		return cb_setGpsPower_SetGpsPower_Z_V ?? (cb_setGpsPower_SetGpsPower_Z_V = new _JniMarshal_PPB_V (n_SetGpsPower_Z));
@@ -521,6 +535,7 @@ public partial class Control : global::Java.Lang.Object
 		}
 	}
 
+	static Delegate? cb_setHostname_SetHostname_Ljava_lang_String__Z;
 	static Delegate GetSetHostname_Ljava_lang_String_Handler ()
 	{
 		return cb_setHostname_SetHostname_Ljava_lang_String__Z ?? (cb_setHostname_SetHostname_Ljava_lang_String__Z = new _JniMarshal_PPL_B (n_SetHostname_Ljava_lang_String_));
@@ -558,6 +573,7 @@ public partial class Control : global::Java.Lang.Object
 		}
 	}
 
+	static Delegate? cb_setHotspot_SetHotspot_Z;
 	static Delegate GetSetHotspotHandler ()
 	{
 		return cb_setHotspot_SetHotspot_Z ?? (cb_setHotspot_SetHotspot_Z = new _JniMarshal_PP_B (n_SetHotspot));

@@ -18,6 +18,7 @@ namespace Device.Sdk {
 			   }
 		}
 
+		static Delegate? cb_setHotspotBand_SetHotspotBand_I_Z;
 #pragma warning disable 0169
 		static Delegate GetSetHotspotBand_IHandler ()
 		{
@@ -60,6 +61,7 @@ namespace Device.Sdk {
 			   }
 		}
 
+		static Delegate? cb_setHotspotPassphraseEncrypted_SetHotspotPassphraseEncrypted_Ljava_lang_String__Z;
 #pragma warning disable 0169
 		static Delegate GetSetHotspotPassphraseEncrypted_Ljava_lang_String_Handler ()
 		{
@@ -104,6 +106,7 @@ namespace Device.Sdk {
 			   }
 		}
 
+		static Delegate? cb_setHotspotSSID_SetHotspotSSID_Ljava_lang_String__Z;
 #pragma warning disable 0169
 		static Delegate GetSetHotspotSSID_Ljava_lang_String_Handler ()
 		{
@@ -148,6 +151,7 @@ namespace Device.Sdk {
 			   }
 		}
 
+		static Delegate? cb_setHotspotSecurityMode_SetHotspotSecurityMode_I_Z;
 #pragma warning disable 0169
 		static Delegate GetSetHotspotSecurityMode_IHandler ()
 		{
@@ -190,6 +194,7 @@ namespace Device.Sdk {
 			   }
 		}
 
+		static Delegate? cb_setJeitaTestMode_SetJeitaTestMode_I_Z;
 #pragma warning disable 0169
 		static Delegate GetSetJeitaTestMode_IHandler ()
 		{
@@ -232,6 +237,7 @@ namespace Device.Sdk {
 			   }
 		}
 
+		static Delegate? cb_setMockLocationApp_SetMockLocationApp_Ljava_lang_String__Z;
 #pragma warning disable 0169
 		static Delegate GetSetMockLocationApp_Ljava_lang_String_Handler ()
 		{
@@ -276,6 +282,7 @@ namespace Device.Sdk {
 			   }
 		}
 
+		static Delegate? cb_setNfcEnabled_SetNfcEnabled_Z_I;
 #pragma warning disable 0169
 		static Delegate GetSetNfcEnabled_ZHandler ()
 		{
@@ -319,6 +326,7 @@ namespace Device.Sdk {
 			   }
 		}
 
+		static Delegate? cb_setNonMarketAppsAllowed_SetNonMarketAppsAllowed_Z_Z;
 #pragma warning disable 0169
 		static Delegate GetSetNonMarketAppsAllowed_ZHandler ()
 		{
@@ -362,6 +370,7 @@ namespace Device.Sdk {
 			   }
 		}
 
+		static Delegate? cb_setReconnectionInterval_SetReconnectionInterval_I_Z;
 #pragma warning disable 0169
 		static Delegate GetSetReconnectionInterval_IHandler ()
 		{
@@ -404,6 +413,7 @@ namespace Device.Sdk {
 			   }
 		}
 
+		static Delegate? cb_setRestrictedMtp_SetRestrictedMtp_Z_Z;
 #pragma warning disable 0169
 		static Delegate GetSetRestrictedMtp_ZHandler ()
 		{
@@ -447,6 +457,7 @@ namespace Device.Sdk {
 			   }
 		}
 
+		static Delegate? cb_setRotationLock_SetRotationLock_Z_V;
 #pragma warning disable 0169
 		static Delegate GetSetRotationLock_ZHandler ()
 		{
@@ -487,6 +498,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_setScreenBrightness_SetScreenBrightness_ZI_V;
 #pragma warning disable 0169
 		static Delegate GetSetScreenBrightness_ZIHandler ()
 		{
@@ -528,6 +540,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_setScreenOffTimeout_SetScreenOffTimeout_I_Z;
 #pragma warning disable 0169
 		static Delegate GetSetScreenOffTimeout_IHandler ()
 		{
@@ -570,6 +583,7 @@ namespace Device.Sdk {
 			   }
 		}
 
+		static Delegate? cb_setStreamVolume_SetStreamVolume_III_V;
 #pragma warning disable 0169
 		static Delegate GetSetStreamVolume_IIIHandler ()
 		{
@@ -613,6 +627,7 @@ namespace Device.Sdk {
 
 #pragma warning disable 0169
 		[Obsolete]
+		static Delegate? cb_setStyluspenMode_SetStyluspenMode_Z_V;
 		static Delegate GetSetStyluspenMode_ZHandler ()
 		{
 			if (cb_setStyluspenMode_SetStyluspenMode_Z_V == null)
@@ -654,6 +669,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_setUninstallBlocked_SetUninstallBlocked_Ljava_lang_String_Z_V;
 #pragma warning disable 0169
 		static Delegate GetSetUninstallBlocked_Ljava_lang_String_ZHandler ()
 		{
@@ -697,6 +713,7 @@ namespace Device.Sdk {
 			}
 		}
 
+		static Delegate? cb_setUsbPriority_SetUsbPriority_I_Z;
 #pragma warning disable 0169
 		static Delegate GetSetUsbPriority_IHandler ()
 		{

@@ -22,6 +22,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_setUserRestriction_SetUserRestriction_Ljava_lang_String_Z_V;
 #pragma warning disable 0169
 		static Delegate GetSetUserRestriction_Ljava_lang_String_ZHandler ()
 		{
@@ -33,7 +34,7 @@ namespace Device.Sdk
 		[DebuggerDisableUserUnhandledExceptions]
 		static void n_SetUserRestriction_Ljava_lang_String_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_key, sbyte native_value)
 		{
-			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __envp_refs))
+			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp_refs, out var __envp))
 				return;
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Device.Sdk.Control> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -63,6 +64,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_setWFCmode_SetWFCmode_Z_V;
 #pragma warning disable 0169
 		static Delegate GetSetWFCmode_ZHandler ()
 		{
@@ -74,7 +76,7 @@ namespace Device.Sdk
 		[DebuggerDisableUserUnhandledExceptions]
 		static void n_SetWFCmode_Z (IntPtr jnienv, IntPtr native__this, sbyte native_enable)
 		{
-			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __envp_refs))
+			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp_refs, out var __envp))
 				return;
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Device.Sdk.Control> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -100,6 +102,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_setWiFiRadioPolicy_SetWiFiRadioPolicy_I_Z;
 #pragma warning disable 0169
 		static Delegate GetSetWiFiRadioPolicy_IHandler ()
 		{
@@ -111,7 +114,7 @@ namespace Device.Sdk
 		[DebuggerDisableUserUnhandledExceptions]
 		static sbyte n_SetWiFiRadioPolicy_I (IntPtr jnienv, IntPtr native__this, int policy)
 		{
-			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __envp_refs))
+			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp_refs, out var __envp))
 				return default;
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Device.Sdk.Control> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -139,6 +142,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_setWifiApEnabled_SetWifiApEnabled_Z_Z;
 #pragma warning disable 0169
 		static Delegate GetSetWifiApEnabled_ZHandler ()
 		{
@@ -150,7 +154,7 @@ namespace Device.Sdk
 		[DebuggerDisableUserUnhandledExceptions]
 		static sbyte n_SetWifiApEnabled_Z (IntPtr jnienv, IntPtr native__this, sbyte native_enabled)
 		{
-			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __envp_refs))
+			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp_refs, out var __envp))
 				return default;
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Device.Sdk.Control> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -179,6 +183,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_setWifiEnabled_SetWifiEnabled_Z_Z;
 #pragma warning disable 0169
 		static Delegate GetSetWifiEnabled_ZHandler ()
 		{
@@ -190,7 +195,7 @@ namespace Device.Sdk
 		[DebuggerDisableUserUnhandledExceptions]
 		static sbyte n_SetWifiEnabled_Z (IntPtr jnienv, IntPtr native__this, sbyte native_enabled)
 		{
-			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __envp_refs))
+			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp_refs, out var __envp))
 				return default;
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Device.Sdk.Control> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -219,6 +224,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_stopHotspot_StopHotspot_Z;
 #pragma warning disable 0169
 		static Delegate GetStopHotspotHandler ()
 		{
@@ -230,7 +236,7 @@ namespace Device.Sdk
 		[DebuggerDisableUserUnhandledExceptions]
 		static sbyte n_StopHotspot (IntPtr jnienv, IntPtr native__this)
 		{
-			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __envp_refs))
+			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp_refs, out var __envp))
 				return default;
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Device.Sdk.Control> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -256,6 +262,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_writeBytesToSystemFile_WriteBytesToSystemFile_Ljava_lang_String_arrayB_Z;
 #pragma warning disable 0169
 		static Delegate GetWriteBytesToSystemFile_Ljava_lang_String_arrayBHandler ()
 		{
@@ -267,7 +274,7 @@ namespace Device.Sdk
 		[DebuggerDisableUserUnhandledExceptions]
 		static sbyte n_WriteBytesToSystemFile_Ljava_lang_String_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_dest, IntPtr native_buffer)
 		{
-			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __envp_refs))
+			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp_refs, out var __envp))
 				return default;
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Device.Sdk.Control> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

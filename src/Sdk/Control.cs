@@ -26,6 +26,7 @@ public partial class Control : global::Java.Lang.Object {
 		}
 	}
 
+	static Delegate? cb_getEnhanced4GLTEMode_GetEnhanced4GLTEMode_Z;
 	static Delegate GetGetEnhanced4GLTEModeHandler ()
 	{
 		if (cb_getEnhanced4GLTEMode_GetEnhanced4GLTEMode_Z is null)
@@ -49,6 +50,7 @@ public partial class Control : global::Java.Lang.Object {
 			global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
 		}
 	}
+	static Delegate? cb_setEnhanced4GLTEMode_SetEnhanced4GLTEMode_Z_V;
 	static Delegate GetSetEnhanced4GLTEMode_ZHandler ()
 	{
 		if (cb_setEnhanced4GLTEMode_SetEnhanced4GLTEMode_Z_V is null)
@@ -95,6 +97,7 @@ public partial class Control : global::Java.Lang.Object {
 	}
 
 	[global::System.Obsolete]
+	static Delegate? cb_getExpansion3p3vPower_GetExpansion3p3vPower_Ljava_lang_String_;
 	static Delegate GetGetExpansion3p3vPowerHandler ()
 	{
 		if (cb_getExpansion3p3vPower_GetExpansion3p3vPower_Ljava_lang_String_ is null)
@@ -134,6 +137,7 @@ public partial class Control : global::Java.Lang.Object {
 	}
 
 	[global::System.Obsolete]
+	static Delegate? cb_getExpansion5vPower_GetExpansion5vPower_Ljava_lang_String_;
 	static Delegate GetGetExpansion5vPowerHandler ()
 	{
 		if (cb_getExpansion5vPower_GetExpansion5vPower_Ljava_lang_String_ is null)
@@ -173,6 +177,7 @@ public partial class Control : global::Java.Lang.Object {
 	}
 
 	[global::System.Obsolete]
+	static Delegate? cb_getExpansionGpio_GetExpansionGpio_Ljava_lang_String_;
 	static Delegate GetGetExpansionGpioHandler ()
 	{
 		if (cb_getExpansionGpio_GetExpansionGpio_Ljava_lang_String_ is null)
@@ -211,6 +216,7 @@ public partial class Control : global::Java.Lang.Object {
 		}
 	}
 
+	static Delegate? cb_getExtensionBrightness_GetExtensionBrightness_Z;
 	static Delegate GetGetExtensionBrightnessHandler ()
 	{
 		if (cb_getExtensionBrightness_GetExtensionBrightness_Z is null)
@@ -234,6 +240,7 @@ public partial class Control : global::Java.Lang.Object {
 			global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
 		}
 	}
+	static Delegate? cb_setExtensionBrightness_SetExtensionBrightness_Z_V;
 	static Delegate GetSetExtensionBrightness_ZHandler ()
 	{
 		if (cb_setExtensionBrightness_SetExtensionBrightness_Z_V is null)
@@ -280,6 +287,7 @@ public partial class Control : global::Java.Lang.Object {
 	}
 
 	[global::System.Obsolete]
+	static Delegate? cb_getGpsPower_GetGpsPower_Ljava_lang_String_;
 	static Delegate GetGetGpsPowerHandler ()
 	{
 		if (cb_getGpsPower_GetGpsPower_Ljava_lang_String_ is null)
@@ -318,6 +326,7 @@ public partial class Control : global::Java.Lang.Object {
 		}
 	}
 
+	static Delegate? cb_getHostname_GetHostname_Ljava_lang_String_;
 	static Delegate GetGetHostnameHandler ()
 	{
 		if (cb_getHostname_GetHostname_Ljava_lang_String_ is null)
@@ -354,6 +363,7 @@ public partial class Control : global::Java.Lang.Object {
 		}
 	}
 
+	static Delegate? cb_getHotspotStatus_GetHotspotStatus_Z;
 	static Delegate GetGetHotspotStatusHandler ()
 	{
 		if (cb_getHotspotStatus_GetHotspotStatus_Z is null)
@@ -402,6 +412,7 @@ public partial class Control : global::Java.Lang.Object {
 		}
 	}
 
+	static Delegate? cb_getInterSubnetRoaming_GetInterSubnetRoaming_Z;
 	static Delegate GetGetInterSubnetRoamingHandler ()
 	{
 		if (cb_getInterSubnetRoaming_GetInterSubnetRoaming_Z is null)
@@ -425,6 +436,7 @@ public partial class Control : global::Java.Lang.Object {
 			global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
 		}
 	}
+	static Delegate? cb_setInterSubnetRoaming_SetInterSubnetRoaming_Z_V;
 	static Delegate GetSetInterSubnetRoaming_ZHandler ()
 	{
 		if (cb_setInterSubnetRoaming_SetInterSubnetRoaming_Z_V is null)
@@ -470,6 +482,7 @@ public partial class Control : global::Java.Lang.Object {
 		}
 	}
 
+	static Delegate? cb_getInternetAccessCheck_GetInternetAccessCheck_Z;
 	static Delegate GetGetInternetAccessCheckHandler ()
 	{
 		if (cb_getInternetAccessCheck_GetInternetAccessCheck_Z is null)
@@ -493,6 +506,7 @@ public partial class Control : global::Java.Lang.Object {
 			global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
 		}
 	}
+	static Delegate? cb_setInternetAccessCheck_SetInternetAccessCheck_Z_V;
 	static Delegate GetSetInternetAccessCheck_ZHandler ()
 	{
 		if (cb_setInternetAccessCheck_SetInternetAccessCheck_Z_V is null)
@@ -538,6 +552,7 @@ public partial class Control : global::Java.Lang.Object {
 		}
 	}
 
+	static Delegate? cb_isNonMarketAppsAllowed_IsNonMarketAppsAllowed_Z;
 	static Delegate GetIsNonMarketAppsAllowedHandler ()
 	{
 		if (cb_isNonMarketAppsAllowed_IsNonMarketAppsAllowed_Z is null)
@@ -574,6 +589,7 @@ public partial class Control : global::Java.Lang.Object {
 		}
 	}
 
+	static Delegate? cb_isRestricted_IsRestricted_Z;
 	static Delegate GetIsRestrictedHandler ()
 	{
 		if (cb_isRestricted_IsRestricted_Z is null)
@@ -610,6 +626,7 @@ public partial class Control : global::Java.Lang.Object {
 		}
 	}
 
+	static Delegate? cb_isRestrictedMtp_IsRestrictedMtp_Z;
 	static Delegate GetIsRestrictedMtpHandler ()
 	{
 		if (cb_isRestrictedMtp_IsRestrictedMtp_Z is null)
@@ -646,6 +663,7 @@ public partial class Control : global::Java.Lang.Object {
 		}
 	}
 
+	static Delegate? cb_isRotationLockToggleVisible_IsRotationLockToggleVisible_Z;
 	static Delegate GetIsRotationLockToggleVisibleHandler ()
 	{
 		if (cb_isRotationLockToggleVisible_IsRotationLockToggleVisible_Z is null)
@@ -682,6 +700,7 @@ public partial class Control : global::Java.Lang.Object {
 		}
 	}
 
+	static Delegate? cb_isRotationLocked_IsRotationLocked_Z;
 	static Delegate GetIsRotationLockedHandler ()
 	{
 		if (cb_isRotationLocked_IsRotationLocked_Z is null)

@@ -23,6 +23,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_addWifiSsidsToWhiteList_AddWifiSsidsToWhiteList_Ljava_util_List__Z;
 #pragma warning disable 0169
 		static Delegate GetAddWifiSsidsToWhiteList_Ljava_util_List_Handler ()
 		{
@@ -64,6 +65,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_adjustStreamVolume_AdjustStreamVolume_III_V;
 #pragma warning disable 0169
 		static Delegate GetAdjustStreamVolume_IIIHandler ()
 		{
@@ -99,6 +101,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_areAllRotationsAllowed_AreAllRotationsAllowed_Z;
 #pragma warning disable 0169
 		static Delegate GetAreAllRotationsAllowedHandler ()
 		{
@@ -136,6 +139,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_clearWifiSsidsFromWhiteList_ClearWifiSsidsFromWhiteList_Z;
 #pragma warning disable 0169
 		static Delegate GetClearWifiSsidsFromWhiteListHandler ()
 		{
@@ -177,6 +181,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_deletePackage_DeletePackage_Ljava_lang_String_I_V;
 #pragma warning disable 0169
 		static Delegate GetDeletePackage_Ljava_lang_String_IHandler ()
 		{
@@ -215,6 +220,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_doMasterClear_DoMasterClear_ZZ_V;
 #pragma warning disable 0169
 		static Delegate GetDoMasterClear_ZZHandler ()
 		{
@@ -253,6 +259,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_explicitCallTransfer_ExplicitCallTransfer_I_V;
 #pragma warning disable 0169
 		static Delegate GetExplicitCallTransfer_IHandler ()
 		{
@@ -277,6 +284,7 @@ namespace Device.Sdk
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_get24GHzChannelList_Get24GHzChannelList_arrayI;
 #pragma warning disable 0169
 		static Delegate GetGet24GHzChannelListHandler ()
 		{
@@ -359,6 +367,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_getWLANPowerSaveMode_GetWLANPowerSaveMode_Z;
 #pragma warning disable 0169
 		static Delegate GetGetWLANPowerSaveModeHandler ()
 		{
@@ -383,6 +392,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_setWLANPowerSaveMode_SetWLANPowerSaveMode_Z_V;
 #pragma warning disable 0169
 		static Delegate GetSetWLANPowerSaveMode_ZHandler ()
 		{
@@ -419,6 +429,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_getWiFiRadioPolicy_GetWiFiRadioPolicy_I;
 #pragma warning disable 0169
 		static Delegate GetGetWiFiRadioPolicyHandler ()
 		{
@@ -455,6 +466,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_getWifiApState_GetWifiApState_I;
 #pragma warning disable 0169
 		static Delegate GetGetWifiApStateHandler ()
 		{
@@ -500,6 +512,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_getWifiScanThrottling_GetWifiScanThrottling_Z;
 #pragma warning disable 0169
 		static Delegate GetGetWifiScanThrottlingHandler ()
 		{
@@ -524,6 +537,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_setWifiScanThrottling_SetWifiScanThrottling_Z_V;
 #pragma warning disable 0169
 		static Delegate GetSetWifiScanThrottling_ZHandler ()
 		{
@@ -569,6 +583,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_getWifiSleepPolicy_GetWifiSleepPolicy_I;
 #pragma warning disable 0169
 		static Delegate GetGetWifiSleepPolicyHandler ()
 		{
@@ -593,6 +608,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_setWifiSleepPolicy_SetWifiSleepPolicy_I_V;
 #pragma warning disable 0169
 		static Delegate GetSetWifiSleepPolicy_IHandler ()
 		{
@@ -628,6 +644,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_getWifiSsidsFromWhiteLists_GetWifiSsidsFromWhiteLists_Ljava_util_List_;
 #pragma warning disable 0169
 		static Delegate GetGetWifiSsidsFromWhiteListsHandler ()
 		{
@@ -664,6 +681,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_getWifiState_GetWifiState_I;
 #pragma warning disable 0169
 		static Delegate GetGetWifiStateHandler ()
 		{
