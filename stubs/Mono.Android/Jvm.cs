@@ -214,7 +214,7 @@ namespace StandIn
 				var t = dest.GetType ().GetElementType ()!;
 				for (int i = 0; i < n; i++)
 					dest.SetValue (t == typeof (string) || items [i] == null ? ToManaged (items [i]) : GetObject (items [i]!.Handle, t), i);
-			} else
+			} else if (n > 0)
 				Buffer.BlockCopy (from, 0, dest, 0, n * Buffer.ByteLength (from) / from.Length);
 		}
 
@@ -226,7 +226,7 @@ namespace StandIn
 			if (to is JavaObject?[] items) {
 				for (int i = 0; i < n; i++)
 					items [i] = (JavaObject?) ToJava (src.GetValue (i));
-			} else
+			} else if (n > 0)
 				Buffer.BlockCopy (src, 0, to, 0, n * Buffer.ByteLength (to) / to.Length);
 		}
 
