@@ -5,3 +5,5 @@ using Example;
 Jobs.Uart ();
 Jobs.I2C ();
 Jobs.SerialPort ();
+Jobs.HiddenService ();
+Jobs.DeviceControl ();
