@@ -18,3 +18,5 @@ Jobs.DecodeStateCallback ();
 Jobs.ImageStream ();
 Jobs.ScannerService ();
 Jobs.ScannerParcelables ();
+Jobs.HiddenService ();
+Jobs.DeviceControl ();

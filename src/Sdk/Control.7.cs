@@ -9,6 +9,32 @@ namespace Device.Sdk
 	{
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("device/sdk/Control", typeof (Control));
 
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected Control (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
 		[global::Android.Runtime.Register ("setUsbPriority", "(I)Z", "GetSetUsbPriority_IHandler")]
 		public virtual unsafe bool SetUsbPriority (int usbType)
 		{
@@ -22,6 +48,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_setUserRestriction_SetUserRestriction_Ljava_lang_String_Z_V;
 #pragma warning disable 0169
 		static Delegate GetSetUserRestriction_Ljava_lang_String_ZHandler ()
 		{
@@ -33,7 +60,7 @@ namespace Device.Sdk
 		[DebuggerDisableUserUnhandledExceptions]
 		static void n_SetUserRestriction_Ljava_lang_String_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_key, sbyte native_value)
 		{
-			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __envp_refs))
+			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp_refs, out var __envp))
 				return;
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Device.Sdk.Control> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -63,6 +90,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_setWFCmode_SetWFCmode_Z_V;
 #pragma warning disable 0169
 		static Delegate GetSetWFCmode_ZHandler ()
 		{
@@ -74,7 +102,7 @@ namespace Device.Sdk
 		[DebuggerDisableUserUnhandledExceptions]
 		static void n_SetWFCmode_Z (IntPtr jnienv, IntPtr native__this, sbyte native_enable)
 		{
-			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __envp_refs))
+			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp_refs, out var __envp))
 				return;
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Device.Sdk.Control> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -100,6 +128,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_setWiFiRadioPolicy_SetWiFiRadioPolicy_I_Z;
 #pragma warning disable 0169
 		static Delegate GetSetWiFiRadioPolicy_IHandler ()
 		{
@@ -111,7 +140,7 @@ namespace Device.Sdk
 		[DebuggerDisableUserUnhandledExceptions]
 		static sbyte n_SetWiFiRadioPolicy_I (IntPtr jnienv, IntPtr native__this, int policy)
 		{
-			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __envp_refs))
+			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp_refs, out var __envp))
 				return default;
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Device.Sdk.Control> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -139,6 +168,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_setWifiApEnabled_SetWifiApEnabled_Z_Z;
 #pragma warning disable 0169
 		static Delegate GetSetWifiApEnabled_ZHandler ()
 		{
@@ -150,7 +180,7 @@ namespace Device.Sdk
 		[DebuggerDisableUserUnhandledExceptions]
 		static sbyte n_SetWifiApEnabled_Z (IntPtr jnienv, IntPtr native__this, sbyte native_enabled)
 		{
-			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __envp_refs))
+			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp_refs, out var __envp))
 				return default;
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Device.Sdk.Control> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -179,6 +209,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_setWifiEnabled_SetWifiEnabled_Z_Z;
 #pragma warning disable 0169
 		static Delegate GetSetWifiEnabled_ZHandler ()
 		{
@@ -190,7 +221,7 @@ namespace Device.Sdk
 		[DebuggerDisableUserUnhandledExceptions]
 		static sbyte n_SetWifiEnabled_Z (IntPtr jnienv, IntPtr native__this, sbyte native_enabled)
 		{
-			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __envp_refs))
+			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp_refs, out var __envp))
 				return default;
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Device.Sdk.Control> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -219,6 +250,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_stopHotspot_StopHotspot_Z;
 #pragma warning disable 0169
 		static Delegate GetStopHotspotHandler ()
 		{
@@ -230,7 +262,7 @@ namespace Device.Sdk
 		[DebuggerDisableUserUnhandledExceptions]
 		static sbyte n_StopHotspot (IntPtr jnienv, IntPtr native__this)
 		{
-			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __envp_refs))
+			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp_refs, out var __envp))
 				return default;
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Device.Sdk.Control> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -256,6 +288,7 @@ namespace Device.Sdk
 			}
 		}
 
+		static Delegate? cb_writeBytesToSystemFile_WriteBytesToSystemFile_Ljava_lang_String_arrayB_Z;
 #pragma warning disable 0169
 		static Delegate GetWriteBytesToSystemFile_Ljava_lang_String_arrayBHandler ()
 		{
@@ -267,7 +300,7 @@ namespace Device.Sdk
 		[DebuggerDisableUserUnhandledExceptions]
 		static sbyte n_WriteBytesToSystemFile_Ljava_lang_String_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_dest, IntPtr native_buffer)
 		{
-			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __envp_refs))
+			if (!Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp_refs, out var __envp))
 				return default;
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Device.Sdk.Control> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
