@@ -532,6 +532,8 @@ namespace StandIn
 			case "getAllDevices" or "getAllDevicesPath" when o.ClassName == "device/common/SerialPortFinder":
 				return ToJava (SerialDevices (name == "getAllDevicesPath"));
 			}
+			if (LeadingAccessor (name) && Kept (o, name, signature, a, out var accessed))
+				return accessed;
 			if (Verb (name, "write", out _) || Verb (name, "send", out _)) {
 				int? count = null;
 				bool sent = false;
@@ -640,6 +642,10 @@ namespace StandIn
 			var parts = args.Select (v => v is JavaObject j ? (j.Value as string ?? "#" + j.Handle.ToString ("x")) : Convert.ToString (v, System.Globalization.CultureInfo.InvariantCulture)).ToArray ();
 			return parts.Length == 0 ? "" : "(" + string.Join (",", parts) + ")";
 		}
+
+		/// <summary>Whether a member name begins with set, get or is ("setSendMode" keeps a value; it sends nothing).</summary>
+		static bool LeadingAccessor (string name)
+			=> new [] { "set", "get", "is" }.Any (v => Verb (name, v, out var key) && key == name.Substring (v.Length));
 
 		/// <summary>Whether a member name is the verb and a rest ("setX", "aDecodeSetX", "isX", "set_x"); the key is the name without the verb.</summary>
 		static bool Verb (string name, string verb, out string key)
