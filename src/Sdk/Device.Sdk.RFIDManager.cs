@@ -4,6 +4,132 @@ using Java.Interop;
 
 namespace Device.Sdk {
 	public partial class RFIDManager : global::Java.Lang.Object {
+		static Delegate? cb_BTFWUpdate_BTFWUpdate_I;
+		static Delegate? cb_BlockErase_BlockErase_Ldevice_common_rfid_AccessTag__I;
+		static Delegate? cb_BlockWrite_BlockWrite_Ldevice_common_rfid_AccessTag__I;
+		static Delegate? cb_ClearAllSearchList_ClearAllSearchList_I;
+		static Delegate? cb_ClearData_ClearData_I;
+		static Delegate? cb_ClearSearchList_ClearSearchList_II_I;
+		static Delegate? cb_Close_Close_V;
+		static Delegate? cb_ConnectBTDevice_ConnectBTDevice_Ljava_lang_String_Ljava_lang_String__V;
+		static Delegate? cb_DisconnectBTDevice_DisconnectBTDevice_V;
+		static Delegate? cb_DoReboot_DoReboot_V;
+		static Delegate? cb_GetAntPower_GetAntPower_Ldevice_common_rfid_AntPower__I;
+		static Delegate? cb_GetAntSelect_GetAntSelect_Ldevice_common_rfid_AntSelect__I;
+		static Delegate? cb_GetBattEvent_GetBattEvent_Ldevice_common_rfid_BattEvent__I;
+		static Delegate? cb_GetBattEvent_ext_GetBattEvent_ext_Ldevice_common_rfid_BattEvent_ext__I;
+		static Delegate? cb_GetChannelState_GetChannelState_Ldevice_common_rfid_ChannelState__I;
+		static Delegate? cb_GetChargingState_GetChargingState_I;
+		static Delegate? cb_GetConnectStateEvent_GetConnectStateEvent_I;
+		static Delegate? cb_GetCustomIntentConfig_GetCustomIntentConfig_Ldevice_common_rfid_CustomIntentConfig__V;
+		static Delegate? cb_GetDataFormat_GetDataFormat_I;
+		static Delegate? cb_GetFastID_GetFastID_I;
+		static Delegate? cb_GetFilterDuplicateTags_GetFilterDuplicateTags_I;
+		static Delegate? cb_GetFwVersion_GetFwVersion_Ljava_lang_String_;
+		static Delegate? cb_GetHwVersion_GetHwVersion_I;
+		static Delegate? cb_GetInventoryParam_GetInventoryParam_Ldevice_common_rfid_ParamOfInvent__I;
+		static Delegate? cb_GetInventoryReportFormat_GetInventoryReportFormat_Ldevice_common_rfid_ReportFormatOfInvent__I;
+		static Delegate? cb_GetInventoryReportFormat_ext_GetInventoryReportFormat_ext_Ldevice_common_rfid_ReportFormatOfInvent_ext__I;
+		static Delegate? cb_GetLBTState_GetLBTState_I;
+		static Delegate? cb_GetLcdOff_GetLcdOff_I;
+		static Delegate? cb_GetLinkProfile_GetLinkProfile_I;
+		static Delegate? cb_GetLocalDataCnt_GetLocalDataCnt_I;
+		static Delegate? cb_GetMaxPower_GetMaxPower_I;
+		static Delegate? cb_GetOSVer_GetOSVer_Ljava_lang_String_;
+		static Delegate? cb_GetOemInfo_GetOemInfo_Ljava_lang_String_;
+		static Delegate? cb_GetOperationMode_GetOperationMode_Ldevice_common_rfid_ModeOfInvent__I;
+		static Delegate? cb_GetPrefix_GetPrefix_Ljava_lang_String_;
+		static Delegate? cb_GetReaderStateEvent_GetReaderStateEvent_Ldevice_common_rfid_StatusEvent__I;
+		static Delegate? cb_GetResultType_GetResultType_I;
+		static Delegate? cb_GetSearchList_GetSearchList_I;
+		static Delegate? cb_GetSearchList_ext_GetSearchList_ext_I_I;
+		static Delegate? cb_GetSelMask_GetSelMask_Ldevice_common_rfid_SelConfig__I;
+		static Delegate? cb_GetSuffix1_GetSuffix1_Ljava_lang_String_;
+		static Delegate? cb_GetSuffix2_GetSuffix2_Ljava_lang_String_;
+		static Delegate? cb_GetSuffix_GetSuffix_Ljava_lang_String_;
+		static Delegate? cb_GetSuspendTimeout_GetSuspendTimeout_I;
+		static Delegate? cb_GetTagFocus_GetTagFocus_I;
+		static Delegate? cb_GetTerminatorType_GetTerminatorType_I;
+		static Delegate? cb_GetTimer_GetTimer_I;
+		static Delegate? cb_GetTriggerMode_GetTriggerMode_I;
+		static Delegate? cb_GetTxCycle_GetTxCycle_Ldevice_common_rfid_TxCycle__I;
+		static Delegate? cb_GetTxDataFormat_GetTxDataFormat_I;
+		static Delegate? cb_GetTxPower_GetTxPower_I;
+		static Delegate? cb_GetVibState_GetVibState_I;
+		static Delegate? cb_IsDetected_IsDetected_I;
+		static Delegate? cb_IsOpened_IsOpened_Z;
+		static Delegate? cb_IsSuspended_IsSuspended_I;
+		static Delegate? cb_KillTag_KillTag_Ldevice_common_rfid_AccessTag__I;
+		static Delegate? cb_LockTag_LockTag_IILdevice_common_rfid_AccessTag__I;
+		static Delegate? cb_MultiSearch_MultiSearch_I;
+		static Delegate? cb_Open_Open_I_I;
+		static Delegate? cb_PermaLockTag_PermaLockTag_IILdevice_common_rfid_AccessTag__I;
+		static Delegate? cb_PowerOff_PowerOff_I;
+		static Delegate? cb_ReadTag_ReadTag_Ldevice_common_rfid_AccessTag__I;
+		static Delegate? cb_RegisterRFIDCallback_RegisterRFIDCallback_Ldevice_common_rfid_RFIDCallback__Z;
+		static Delegate? cb_SetAntPower_SetAntPower_Ldevice_common_rfid_AntPower__I;
+		static Delegate? cb_SetAntSelect_SetAntSelect_Ldevice_common_rfid_AntSelect__I;
+		static Delegate? cb_SetAutoPowerOffTimeout_SetAutoPowerOffTimeout_I;
+		static Delegate? cb_SetAutomodeTimeout_SetAutomodeTimeout_I;
+		static Delegate? cb_SetBTPwrClass_SetBTPwrClass_I_I;
+		static Delegate? cb_SetFilterDuplicateTags_SetFilterDuplicateTags_I_V;
+		static Delegate? cb_SetLBTState_SetLBTState_I_I;
+		static Delegate? cb_SetLcdOff_SetLcdOff_I_I;
+		static Delegate? cb_SetLinkProfile_SetLinkProfile_I_I;
+		static Delegate? cb_SetOSUpdate_SetOSUpdate_I;
+		static Delegate? cb_SetOperationMode_SetOperationMode_Ldevice_common_rfid_ModeOfInvent__I;
+		static Delegate? cb_SetPrefix_SetPrefix_Ljava_lang_String__I;
+		static Delegate? cb_SetReaderStateEvent_SetReaderStateEvent_Ldevice_common_rfid_StatusEvent__I;
+		static Delegate? cb_SetRegion_SetRegion_Ljava_lang_String__I;
+		static Delegate? cb_SetResultType_SetResultType_I_V;
+		static Delegate? cb_SetSearchList_SetSearchList_IILjava_lang_String__I;
+		static Delegate? cb_SetSelMask_SetSelMask_Ldevice_common_rfid_SelConfig__I;
+		static Delegate? cb_SetSuffix1_SetSuffix1_Ljava_lang_String__I;
+		static Delegate? cb_SetSuffix2_SetSuffix2_Ljava_lang_String__I;
+		static Delegate? cb_SetSuffix_SetSuffix_Ljava_lang_String__I;
+		static Delegate? cb_SetSuspendTimeout_SetSuspendTimeout_I_I;
+		static Delegate? cb_SetTagFocus_SetTagFocus_I_I;
+		static Delegate? cb_SetTerminatorType_SetTerminatorType_I_V;
+		static Delegate? cb_SetTimer_SetTimer_I_I;
+		static Delegate? cb_SetTriggerMode_SetTriggerMode_I_I;
+		static Delegate? cb_SetTxCycle_SetTxCycle_Ldevice_common_rfid_TxCycle__I;
+		static Delegate? cb_SetTxDataFormat_SetTxDataFormat_I_I;
+		static Delegate? cb_SetTxPower_SetTxPower_I_I;
+		static Delegate? cb_SetVibState_SetVibState_I_I;
+		static Delegate? cb_SingleSearch_SingleSearch_ILjava_lang_String_II_I;
+		static Delegate? cb_StartInventory_StartInventory_I;
+		static Delegate? cb_StartInventory_ext_StartInventory_ext_III_I;
+		static Delegate? cb_Stop_Stop_I;
+		static Delegate? cb_UnregisterRFIDCallback_UnregisterRFIDCallback_Ldevice_common_rfid_RFIDCallback__Z;
+		static Delegate? cb_UpdateFirmware_UpdateFirmware_Ljava_io_File__I;
+		static Delegate? cb_UploadData_UploadData_II_I;
+		static Delegate? cb_WildcardSearch_WildcardSearch_ILjava_lang_String__I;
+		static Delegate? cb_WriteTag_WriteTag_Ldevice_common_rfid_AccessTag__I;
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+		[System.ComponentModel.EditorBrowsable (System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+		[System.ComponentModel.EditorBrowsable (System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+		[System.ComponentModel.EditorBrowsable (System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected RFIDManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
 		[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static int n_GetBuzzerVol (nint jnienv, nint native__this)
 		{

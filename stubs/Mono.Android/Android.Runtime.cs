@@ -87,6 +87,12 @@ namespace Android.Runtime
 		public static void DeleteLocalRef (IntPtr handle) {}
 	}
 
+	public static class AndroidEnvironment
+	{
+		/// <summary>Hands an exception that a marshal method caught back to the Java caller.</summary>
+		public static void UnhandledException (IntPtr jnienv, Exception e) => Jvm.SetPendingException (e);
+	}
+
 	public static class JavaList
 	{
 		public static IList? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (IList?) Jvm.ToManaged (Jvm.Resolve (handle));

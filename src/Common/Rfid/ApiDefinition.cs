@@ -1,7 +1,6 @@
 using Android.Content;
 using Android.Runtime;
 using Android.Views;
-using Android.Widget;
 using Java.Interop;
 using System;
 using Java.Lang;
@@ -55,7 +54,7 @@ namespace Device.Common.Rfid
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='device.common.rfid']/class[@name='RFIDConst']/constructor[@name='RFIDConst' and count(parameter)=0]"
 		[global::Android.Runtime.Register(".ctor", "()V", "")]
-		public RFIDConst() : base(global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe RFIDConst() : base(global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			const string signature = "()V";
 			if (Handle != global::System.IntPtr.Zero)

@@ -136,7 +136,7 @@ namespace Device.Common.Rfid
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='device.common.rfid']/class[@name='BattEvent_ext']/constructor[@name='BattEvent_ext' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public BattEvent_ext () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BattEvent_ext () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -85,7 +85,7 @@ namespace Device.Common.Rfid
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='device.common.rfid']/class[@name='ChannelState']/constructor[@name='ChannelState' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public ChannelState () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ChannelState () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -10,11 +10,437 @@
  */
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Device.Common.Rfid
 {
 	public partial interface IRFIDService : global::Android.OS.IInterface, IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable
 	{
+		[Register ("cmdBlockWrite", "(Ldevice/common/rfid/AccessTag;)I", "GetCmdBlockWrite_Ldevice_common_rfid_AccessTag_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdBlockWrite (global::Device.Common.Rfid.AccessTag? p0);
+
+		[Register ("cmdClearAllMultiTagList", "()I", "GetCmdClearAllMultiTagListHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdClearAllMultiTagList ();
+
+		[Register ("cmdClearMultiTagList", "(II)I", "GetCmdClearMultiTagList_IIHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdClearMultiTagList (int p0, int p1);
+
+		[Register ("cmdClearTagData", "()I", "GetCmdClearTagDataHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdClearTagData ();
+
+		[Register ("cmdDisconnectDevice", "()I", "GetCmdDisconnectDeviceHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdDisconnectDevice ();
+
+		[Register ("cmdDoReboot", "()V", "GetCmdDoRebootHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		void CmdDoReboot ();
+
+		[Register ("cmdGetAllChannel", "()Ljava/lang/String;", "GetCmdGetAllChannelHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		string? CmdGetAllChannel ();
+
+		[Register ("cmdGetAntPower", "(Ldevice/common/rfid/AntPower;)I", "GetCmdGetAntPower_Ldevice_common_rfid_AntPower_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetAntPower (global::Device.Common.Rfid.AntPower? p0);
+
+		[Register ("cmdGetAntSelect", "(Ldevice/common/rfid/AntSelect;)I", "GetCmdGetAntSelect_Ldevice_common_rfid_AntSelect_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetAntSelect (global::Device.Common.Rfid.AntSelect? p0);
+
+		[Register ("cmdGetAvailableRegion", "()Ljava/lang/String;", "GetCmdGetAvailableRegionHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		string? CmdGetAvailableRegion ();
+
+		[Register ("cmdGetBTDeviceName", "()Ljava/lang/String;", "GetCmdGetBTDeviceNameHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		string? CmdGetBTDeviceName ();
+
+		[Register ("cmdGetBTFwVersion", "()Ljava/lang/String;", "GetCmdGetBTFwVersionHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		string? CmdGetBTFwVersion ();
+
+		[Register ("cmdGetBTMacAddress", "()Ljava/lang/String;", "GetCmdGetBTMacAddressHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		string? CmdGetBTMacAddress ();
+
+		[Register ("cmdGetBTPwrClass", "()I", "GetCmdGetBTPwrClassHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetBTPwrClass ();
+
+		[Register ("cmdGetBatteryEvent", "(Ldevice/common/rfid/BattEvent;)I", "GetCmdGetBatteryEvent_Ldevice_common_rfid_BattEvent_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetBatteryEvent (global::Device.Common.Rfid.BattEvent? p0);
+
+		[Register ("cmdGetBatteryEvent_ext", "(Ldevice/common/rfid/BattEvent_ext;)I", "GetCmdGetBatteryEvent_ext_Ldevice_common_rfid_BattEvent_ext_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetBatteryEvent_ext (global::Device.Common.Rfid.BattEvent_ext? p0);
+
+		[Register ("cmdGetBatteryLevel", "()I", "GetCmdGetBatteryLevelHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetBatteryLevel ();
+
+		[Register ("cmdGetBatteryState", "()I", "GetCmdGetBatteryStateHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetBatteryState ();
+
+		[Register ("cmdGetBatteryTemp", "()D", "GetCmdGetBatteryTempHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		double CmdGetBatteryTemp ();
+
+		[Register ("cmdGetBatteryVolt", "()I", "GetCmdGetBatteryVoltHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetBatteryVolt ();
+
+		[Register ("cmdGetBuzzerVolume", "()I", "GetCmdGetBuzzerVolumeHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetBuzzerVolume ();
+
+		[Register ("cmdGetChannelState", "(Ldevice/common/rfid/ChannelState;)I", "GetCmdGetChannelState_Ldevice_common_rfid_ChannelState_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetChannelState (global::Device.Common.Rfid.ChannelState? p0);
+
+		[Register ("cmdGetChargingState", "()I", "GetCmdGetChargingStateHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetChargingState ();
+
+		[Register ("cmdGetConnectStateReport", "()I", "GetCmdGetConnectStateReportHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetConnectStateReport ();
+
+		[Register ("cmdGetCountry", "()I", "GetCmdGetCountryHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetCountry ();
+
+		[Register ("cmdGetCustomIntentConfig", "(Ldevice/common/rfid/CustomIntentConfig;)V", "GetCmdGetCustomIntentConfig_Ldevice_common_rfid_CustomIntentConfig_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		void CmdGetCustomIntentConfig (global::Device.Common.Rfid.CustomIntentConfig? p0);
+
+		[Register ("cmdGetDataFormat", "()I", "GetCmdGetDataFormatHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetDataFormat ();
+
+		[Register ("cmdGetFastID", "()I", "GetCmdGetFastIDHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetFastID ();
+
+		[Register ("cmdGetFilterDuplicateTags", "()I", "GetCmdGetFilterDuplicateTagsHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetFilterDuplicateTags ();
+
+		[Register ("cmdGetFwVersion", "()Ljava/lang/String;", "GetCmdGetFwVersionHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		string? CmdGetFwVersion ();
+
+		[Register ("cmdGetHwVersion", "()I", "GetCmdGetHwVersionHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetHwVersion ();
+
+		[Register ("cmdGetInventParam", "(Ldevice/common/rfid/ParamOfInvent;)I", "GetCmdGetInventParam_Ldevice_common_rfid_ParamOfInvent_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetInventParam (global::Device.Common.Rfid.ParamOfInvent? p0);
+
+		[Register ("cmdGetInventoryReportFormat", "(Ldevice/common/rfid/ReportFormatOfInvent;)I", "GetCmdGetInventoryReportFormat_Ldevice_common_rfid_ReportFormatOfInvent_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetInventoryReportFormat (global::Device.Common.Rfid.ReportFormatOfInvent? p0);
+
+		[Register ("cmdGetInventoryReportFormat_ext", "(Ldevice/common/rfid/ReportFormatOfInvent_ext;)I", "GetCmdGetInventoryReportFormat_ext_Ldevice_common_rfid_ReportFormatOfInvent_ext_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetInventoryReportFormat_ext (global::Device.Common.Rfid.ReportFormatOfInvent_ext? p0);
+
+		[Register ("cmdGetLBTState", "()I", "GetCmdGetLBTStateHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetLBTState ();
+
+		[Register ("cmdGetLcdOff", "()I", "GetCmdGetLcdOffHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetLcdOff ();
+
+		[Register ("cmdGetLinkProfile", "()I", "GetCmdGetLinkProfileHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetLinkProfile ();
+
+		[Register ("cmdGetMaxPower", "()I", "GetCmdGetMaxPowerHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetMaxPower ();
+
+		[Register ("cmdGetMultiTagList", "()I", "GetCmdGetMultiTagListHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetMultiTagList ();
+
+		[Register ("cmdGetMultiTagList_ext", "(I)I", "GetCmdGetMultiTagList_ext_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetMultiTagList_ext (int p0);
+
+		[Register ("cmdGetOSVersion", "()Ljava/lang/String;", "GetCmdGetOSVersionHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		string? CmdGetOSVersion ();
+
+		[Register ("cmdGetOemInfo", "()Ljava/lang/String;", "GetCmdGetOemInfoHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		string? CmdGetOemInfo ();
+
+		[Register ("cmdGetOpMode", "(Ldevice/common/rfid/ModeOfInvent;)I", "GetCmdGetOpMode_Ldevice_common_rfid_ModeOfInvent_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetOpMode (global::Device.Common.Rfid.ModeOfInvent? p0);
+
+		[Register ("cmdGetParameter", "(Ljava/lang/String;Ljava/lang/String;)I", "GetCmdGetParameter_Ljava_lang_String_Ljava_lang_String_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetParameter (string? p0, string? p1);
+
+		[Register ("cmdGetPrefix", "()Ljava/lang/String;", "GetCmdGetPrefixHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		string? CmdGetPrefix ();
+
+		[Register ("cmdGetReaderStateReport", "(Ldevice/common/rfid/StatusEvent;)I", "GetCmdGetReaderStateReport_Ldevice_common_rfid_StatusEvent_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetReaderStateReport (global::Device.Common.Rfid.StatusEvent? p0);
+
+		[Register ("cmdGetResultType", "()I", "GetCmdGetResultTypeHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetResultType ();
+
+		[Register ("cmdGetSelectMask", "(Ldevice/common/rfid/SelConfig;)I", "GetCmdGetSelectMask_Ldevice_common_rfid_SelConfig_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetSelectMask (global::Device.Common.Rfid.SelConfig? p0);
+
+		[Register ("cmdGetStatusWord", "()I", "GetCmdGetStatusWordHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetStatusWord ();
+
+		[Register ("cmdGetSuffix", "()Ljava/lang/String;", "GetCmdGetSuffixHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		string? CmdGetSuffix ();
+
+		[Register ("cmdGetSuffix1", "()Ljava/lang/String;", "GetCmdGetSuffix1Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		string? CmdGetSuffix1 ();
+
+		[Register ("cmdGetSuffix2", "()Ljava/lang/String;", "GetCmdGetSuffix2Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		string? CmdGetSuffix2 ();
+
+		[Register ("cmdGetSuspendTimeout", "()I", "GetCmdGetSuspendTimeoutHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetSuspendTimeout ();
+
+		[Register ("cmdGetTagFocus", "()I", "GetCmdGetTagFocusHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetTagFocus ();
+
+		[Register ("cmdGetTerminatorType", "()I", "GetCmdGetTerminatorTypeHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetTerminatorType ();
+
+		[Register ("cmdGetTimer", "()I", "GetCmdGetTimerHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetTimer ();
+
+		[Register ("cmdGetTriggerMode", "()I", "GetCmdGetTriggerModeHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetTriggerMode ();
+
+		[Register ("cmdGetTxCycle", "(Ldevice/common/rfid/TxCycle;)I", "GetCmdGetTxCycle_Ldevice_common_rfid_TxCycle_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetTxCycle (global::Device.Common.Rfid.TxCycle? p0);
+
+		[Register ("cmdGetTxDataFormat", "()I", "GetCmdGetTxDataFormatHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetTxDataFormat ();
+
+		[Register ("cmdGetTxPower", "()I", "GetCmdGetTxPowerHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetTxPower ();
+
+		[Register ("cmdGetVibration", "()I", "GetCmdGetVibrationHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdGetVibration ();
+
+		[Register ("cmdHeartBeat", "(I)I", "GetCmdHeartBeat_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdHeartBeat (int p0);
+
+		[Register ("cmdKillTag", "(Ldevice/common/rfid/AccessTag;)I", "GetCmdKillTag_Ldevice_common_rfid_AccessTag_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdKillTag (global::Device.Common.Rfid.AccessTag? p0);
+
+		[Register ("cmdLockTag", "(IILdevice/common/rfid/AccessTag;)I", "GetCmdLockTag_IILdevice_common_rfid_AccessTag_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdLockTag (int p0, int p1, global::Device.Common.Rfid.AccessTag? p2);
+
+		[Register ("cmdOpenInterface1", "()I", "GetCmdOpenInterface1Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdOpenInterface1 ();
+
+		[Register ("cmdOpenInterface2", "()I", "GetCmdOpenInterface2Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdOpenInterface2 ();
+
+		[Register ("cmdPauseTx", "()I", "GetCmdPauseTxHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdPauseTx ();
+
+		[Register ("cmdPermLockTag", "(IILdevice/common/rfid/AccessTag;)I", "GetCmdPermLockTag_IILdevice_common_rfid_AccessTag_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdPermLockTag (int p0, int p1, global::Device.Common.Rfid.AccessTag? p2);
+
+		[Register ("cmdReadTag", "(Ldevice/common/rfid/AccessTag;)I", "GetCmdReadTag_Ldevice_common_rfid_AccessTag_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdReadTag (global::Device.Common.Rfid.AccessTag? p0);
+
+		[Register ("cmdSetAntPower", "(Ldevice/common/rfid/AntPower;)I", "GetCmdSetAntPower_Ldevice_common_rfid_AntPower_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetAntPower (global::Device.Common.Rfid.AntPower? p0);
+
+		[Register ("cmdSetAntSelect", "(Ldevice/common/rfid/AntSelect;)I", "GetCmdSetAntSelect_Ldevice_common_rfid_AntSelect_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetAntSelect (global::Device.Common.Rfid.AntSelect? p0);
+
+		[Register ("cmdSetBTConfig", "(ILjava/lang/String;)I", "GetCmdSetBTConfig_ILjava_lang_String_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetBTConfig (int p0, string? p1);
+
+		[Register ("cmdSetBTDefault", "()V", "GetCmdSetBTDefaultHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		void CmdSetBTDefault ();
+
+		[Register ("cmdSetBTPwrClass", "(I)I", "GetCmdSetBTPwrClass_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetBTPwrClass (int p0);
+
+		[Register ("cmdSetBatteryEvent", "(Ldevice/common/rfid/BattEvent;)I", "GetCmdSetBatteryEvent_Ldevice_common_rfid_BattEvent_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetBatteryEvent (global::Device.Common.Rfid.BattEvent? p0);
+
+		[Register ("cmdSetBatteryEvent_ext", "(Ldevice/common/rfid/BattEvent_ext;)I", "GetCmdSetBatteryEvent_ext_Ldevice_common_rfid_BattEvent_ext_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetBatteryEvent_ext (global::Device.Common.Rfid.BattEvent_ext? p0);
+
+		[Register ("cmdSetBuzzerVolume", "(I)I", "GetCmdSetBuzzerVolume_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetBuzzerVolume (int p0);
+
+		[Register ("cmdSetChannelState", "(Ldevice/common/rfid/ChannelState;)I", "GetCmdSetChannelState_Ldevice_common_rfid_ChannelState_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetChannelState (global::Device.Common.Rfid.ChannelState? p0);
+
+		[Register ("cmdSetClearReport", "(I)I", "GetCmdSetClearReport_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetClearReport (int p0);
+
+		[Register ("cmdSetConnectStateReport", "(I)I", "GetCmdSetConnectStateReport_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetConnectStateReport (int p0);
+
+		[Register ("cmdSetCountry", "(I)I", "GetCmdSetCountry_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetCountry (int p0);
+
+		[Register ("cmdSetCustomIntentConfig", "(Ldevice/common/rfid/CustomIntentConfig;)V", "GetCmdSetCustomIntentConfig_Ldevice_common_rfid_CustomIntentConfig_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		void CmdSetCustomIntentConfig (global::Device.Common.Rfid.CustomIntentConfig? p0);
+
+		[Register ("cmdSetDataCase", "(I)I", "GetCmdSetDataCase_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetDataCase (int p0);
+
+		[Register ("cmdSetDataFormat", "(I)I", "GetCmdSetDataFormat_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetDataFormat (int p0);
+
+		[Register ("cmdSetDefaultParameter", "()I", "GetCmdSetDefaultParameterHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetDefaultParameter ();
+
+		[Register ("cmdSetDeviceBaudrate", "(I)I", "GetCmdSetDeviceBaudrate_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetDeviceBaudrate (int p0);
+
+		[Register ("cmdSetDislink", "()I", "GetCmdSetDislinkHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetDislink ();
+
+		[Register ("cmdSetFastID", "(I)I", "GetCmdSetFastID_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetFastID (int p0);
+
+		[Register ("cmdSetFilterDuplicateTags", "(I)V", "GetCmdSetFilterDuplicateTags_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		void CmdSetFilterDuplicateTags (int p0);
+
+		[Register ("cmdSetInventParam", "(Ldevice/common/rfid/ParamOfInvent;)I", "GetCmdSetInventParam_Ldevice_common_rfid_ParamOfInvent_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetInventParam (global::Device.Common.Rfid.ParamOfInvent? p0);
+
+		[Register ("cmdSetInventoryReportFormat", "(Ldevice/common/rfid/ReportFormatOfInvent;)I", "GetCmdSetInventoryReportFormat_Ldevice_common_rfid_ReportFormatOfInvent_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetInventoryReportFormat (global::Device.Common.Rfid.ReportFormatOfInvent? p0);
+
+		[Register ("cmdSetInventoryReportFormat_ext", "(Ldevice/common/rfid/ReportFormatOfInvent_ext;)I", "GetCmdSetInventoryReportFormat_ext_Ldevice_common_rfid_ReportFormatOfInvent_ext_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetInventoryReportFormat_ext (global::Device.Common.Rfid.ReportFormatOfInvent_ext? p0);
+
+		[Register ("cmdSetInventoryTarget", "(I)I", "GetCmdSetInventoryTarget_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetInventoryTarget (int p0);
+
+		[Register ("cmdSetLBTState", "(I)I", "GetCmdSetLBTState_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetLBTState (int p0);
+
+		[Register ("cmdSetLcdOff", "(I)I", "GetCmdSetLcdOff_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetLcdOff (int p0);
+
+		[Register ("cmdSetLinkProfile", "(I)I", "GetCmdSetLinkProfile_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetLinkProfile (int p0);
+
+		[Register ("cmdSetMultiTagList", "(IILjava/lang/String;)I", "GetCmdSetMultiTagList_IILjava_lang_String_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetMultiTagList (int p0, int p1, string? p2);
+
+		[Register ("cmdSetMultiTagSearch", "()I", "GetCmdSetMultiTagSearchHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetMultiTagSearch ();
+
+		[Register ("cmdSetOSUpdate", "()I", "GetCmdSetOSUpdateHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetOSUpdate ();
+
+		[Register ("cmdSetOpMode", "(Ldevice/common/rfid/ModeOfInvent;)I", "GetCmdSetOpMode_Ldevice_common_rfid_ModeOfInvent_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetOpMode (global::Device.Common.Rfid.ModeOfInvent? p0);
+
+		[Register ("cmdSetPrefix", "(Ljava/lang/String;)I", "GetCmdSetPrefix_Ljava_lang_String_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetPrefix (string? p0);
+
+		[Register ("cmdSetQValue", "(I)I", "GetCmdSetQValue_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetQValue (int p0);
+
+		[Register ("cmdSetReaderStateReport", "(Ldevice/common/rfid/StatusEvent;)I", "GetCmdSetReaderStateReport_Ldevice_common_rfid_StatusEvent_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetReaderStateReport (global::Device.Common.Rfid.StatusEvent? p0);
+
+		[Register ("cmdSetRegion", "(Ljava/lang/String;)I", "GetCmdSetRegion_Ljava_lang_String_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetRegion (string? p0);
+
+		[Register ("cmdSetReportBatteryState", "(I)I", "GetCmdSetReportBatteryState_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetReportBatteryState (int p0);
+
+		[Register ("cmdSetResultType", "(I)V", "GetCmdSetResultType_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		void CmdSetResultType (int p0);
+
+		[Register ("cmdSetSelectMask", "(Ldevice/common/rfid/SelConfig;)I", "GetCmdSetSelectMask_Ldevice_common_rfid_SelConfig_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetSelectMask (global::Device.Common.Rfid.SelConfig? p0);
+
+		[Register ("cmdSetSession", "(I)I", "GetCmdSetSession_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetSession (int p0);
+
+		[Register ("cmdSetSingleTagSearch", "(ILjava/lang/String;II)I", "GetCmdSetSingleTagSearch_ILjava_lang_String_IIHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetSingleTagSearch (int p0, string? p1, int p2, int p3);
+
+		[Register ("cmdSetSuffix", "(Ljava/lang/String;)I", "GetCmdSetSuffix_Ljava_lang_String_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetSuffix (string? p0);
+
+		[Register ("cmdSetSuffix1", "(Ljava/lang/String;)I", "GetCmdSetSuffix1_Ljava_lang_String_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetSuffix1 (string? p0);
+
+		[Register ("cmdSetSuffix2", "(Ljava/lang/String;)I", "GetCmdSetSuffix2_Ljava_lang_String_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetSuffix2 (string? p0);
+
+		[Register ("cmdSetSuspendTimeout", "(I)I", "GetCmdSetSuspendTimeout_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetSuspendTimeout (int p0);
+
+		[Register ("cmdSetTagFocus", "(I)I", "GetCmdSetTagFocus_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetTagFocus (int p0);
+
+		[Register ("cmdSetTerminatorType", "(I)V", "GetCmdSetTerminatorType_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		void CmdSetTerminatorType (int p0);
+
+		[Register ("cmdSetTimer", "(I)I", "GetCmdSetTimer_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetTimer (int p0);
+
+		[Register ("cmdSetTriggerMode", "(I)I", "GetCmdSetTriggerMode_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetTriggerMode (int p0);
+
+		[Register ("cmdSetTxCycle", "(Ldevice/common/rfid/TxCycle;)I", "GetCmdSetTxCycle_Ldevice_common_rfid_TxCycle_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetTxCycle (global::Device.Common.Rfid.TxCycle? p0);
+
+		[Register ("cmdSetTxDataFormat", "(I)I", "GetCmdSetTxDataFormat_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetTxDataFormat (int p0);
+
+		[Register ("cmdSetTxPower", "(I)I", "GetCmdSetTxPower_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetTxPower (int p0);
+
+		[Register ("cmdSetVibration", "(I)I", "GetCmdSetVibration_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdSetVibration (int p0);
+
+		[Register ("cmdStartInventory", "()I", "GetCmdStartInventoryHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdStartInventory ();
+
+		[Register ("cmdStartInventory_ext", "(III)I", "GetCmdStartInventory_ext_IIIHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdStartInventory_ext (int p0, int p1, int p2);
+
+		[Register ("cmdStopOperation", "()I", "GetCmdStopOperationHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdStopOperation ();
+
+		[Register ("cmdUploadTagData", "(II)I", "GetCmdUploadTagData_IIHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdUploadTagData (int p0, int p1);
+
+		[Register ("cmdWildcardTagSearch", "(ILjava/lang/String;)I", "GetCmdWildcardTagSearch_ILjava_lang_String_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdWildcardTagSearch (int p0, string? p1);
+
+		[Register ("cmdWriteTag", "(Ldevice/common/rfid/AccessTag;)I", "GetCmdWriteTag_Ldevice_common_rfid_AccessTag_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdWriteTag (global::Device.Common.Rfid.AccessTag? p0);
+
+		[Register ("connectBluetooth", "(Ljava/lang/String;Ljava/lang/String;)V", "GetConnectBluetooth_Ljava_lang_String_Ljava_lang_String_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		void ConnectBluetooth (string? p0, string? p1);
+
+		[Register ("disconnectBluetooth", "()V", "GetDisconnectBluetoothHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		void DisconnectBluetooth ();
+
+		[Register ("isDetected", "()I", "GetIsDetectedHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int IsDetected ();
+
+		[Register ("isSuspended", "()I", "GetIsSuspendedHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int IsSuspended ();
+
+		[Register ("open", "(I)I", "GetOpen_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int Open (int p0);
+
+		[Register ("sendTextCommand", "(Ljava/lang/String;)V", "GetSendTextCommand_Ljava_lang_String_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		void SendTextCommand (string? p0);
+
+		[Register ("updateFirmware", "([BLjava/lang/String;I)I", "GetUpdateFirmware_arrayBLjava_lang_String_IHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int UpdateFirmware (byte[]? p0, string? p1, int p2);
+
+		bool IsOpened {
+			[Register ("isOpened", "()Z", "GetIsOpenedHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")] get;
+		}
+
+		bool IsTryingConnect {
+			[Register ("isTryingConnect", "()Z", "GetIsTryingConnectHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")] get;
+		}
+
+		[Register ("RegisterRFIDCallback", "(Ldevice/common/rfid/IRFIDCallback;)Z", "GetRegisterRFIDCallback_Ldevice_common_rfid_IRFIDCallback_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		bool RegisterRFIDCallback (global::Device.Common.Rfid.IRFIDCallback? p0);
+
+		[Register ("UnregisterRFIDCallback", "(Ldevice/common/rfid/IRFIDCallback;)Z", "GetUnregisterRFIDCallback_Ldevice_common_rfid_IRFIDCallback_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		bool UnregisterRFIDCallback (global::Device.Common.Rfid.IRFIDCallback? p0);
+
+		[Register ("close", "()V", "GetCloseHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		void Close ();
+
+		[Register ("cmdBTFWUpdate", "()I", "GetCmdBTFWUpdateHandler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdBTFWUpdate ();
+
+		[Register ("cmdBlockErase", "(Ldevice/common/rfid/AccessTag;)I", "GetCmdBlockErase_Ldevice_common_rfid_AccessTag_Handler:Device.Common.Rfid.IRFIDServiceInvoker, SelvaLin.22.2021BindingLib")]
+		int CmdBlockErase (global::Device.Common.Rfid.AccessTag? p0);
+
 		[global::Android.Runtime.Register ("device/common/rfid/IRFIDService$Default", DoNotGenerateAcw=true)]
 		public partial class Default : global::Java.Lang.Object, global::Device.Common.Rfid.IRFIDService
 		{
@@ -159,6 +585,8 @@ namespace Device.Common.Rfid
 			static Delegate? cb_open_Open_I_I;
 			static Delegate? cb_sendTextCommand_SendTextCommand_Ljava_lang_String__V;
 			static Delegate? cb_updateFirmware_UpdateFirmware_arrayBLjava_lang_String_I_I;
+
+			static readonly JniPeerMembers _members = new XAPeerMembers ("device/common/rfid/IRFIDService$Default", typeof (Default));
 
 			/// <summary>
 			/// Raw JNI class handle for the Java type, taken from the same _members that every

@@ -18,7 +18,6 @@ namespace Device.Common.Rfid;
 public partial interface IRFIDService : global::Android.OS.IInterface
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService']/class[@abstract='false' and @deprecated='not deprecated' and @final='false' and @name='Default' and @static='false' and @visibility='public']"
-	[global::Android.Runtime.Register ("device/common/rfid/IRFIDService$Default", DoNotGenerateAcw=true)]
 	public partial class Default : global::Java.Lang.Object, global::Device.Common.Rfid.IRFIDService, global::Android.OS.IInterface
 	{
 

@@ -10,13 +10,10 @@
  */
 using System;
 using System.Text;
-using Android.App;
 using Android.Content;
 using Android.OS;
-using Android.Provider;
 using Android.Runtime;
 using Android.Views;
-using Android.Widget;
 using Java.Interop;
 
 namespace Device.Common.Rfid

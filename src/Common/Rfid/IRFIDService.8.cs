@@ -10,12 +10,10 @@
 using System;
 using Java.Interop;
 using Java.Lang;
-using Java.Nio;
 
 namespace Device.Common.Rfid;
 
 /// <java-name>device/common/rfid/IRFIDService</java-name>
-[global::Android.Runtime.RegisterAttribute("device/common/rfid/IRFIDService", "", "Device.Common.Rfid.IRFIDServiceInvoker")]
 public partial interface IRFIDService : global::Android.OS.IInterface
 {
     [global::Android.Runtime.RegisterAttribute("device/common/rfid/IRFIDService$Stub", DoNotGenerateAcw=true)]

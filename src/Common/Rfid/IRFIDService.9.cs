@@ -14,12 +14,10 @@ using Java.Interop;
 namespace Device.Common.Rfid
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService']"
-	[Register ("device/common/rfid/IRFIDService", "", "Device.Common.Rfid.IRFIDServiceInvoker")]
 	public partial interface IRFIDService : global::Android.OS.IInterface
 	{
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService']/class[@name='Stub']"
-		[global::Android.Runtime.RegisterAttribute ("device/common/rfid/IRFIDService$Stub", DoNotGenerateAcw=true)]
 		public abstract partial class Stub : global::Android.OS.Binder, global::Device.Common.Rfid.IRFIDService
 		{
 			static global::System.Delegate? cb_cmdLockTag_CmdLockTag_IILdevice_common_rfid_AccessTag__I;
