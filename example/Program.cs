@@ -5,3 +5,6 @@ using Example;
 Jobs.Uart ();
 Jobs.I2C ();
 Jobs.SerialPort ();
+Jobs.Rfid ();
+Jobs.RfidService ();
+Jobs.RfidParcelables ();
