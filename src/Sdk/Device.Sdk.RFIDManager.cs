@@ -130,6 +130,16 @@ namespace Device.Sdk {
 
 		protected RFIDManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		static Delegate? cb_GetBuzzerVol_GetBuzzerVol_I;
+#pragma warning disable 0169
+		static Delegate GetGetBuzzerVolHandler ()
+		{
+			if (cb_GetBuzzerVol_GetBuzzerVol_I is null)
+				cb_GetBuzzerVol_GetBuzzerVol_I = ((_JniMarshal_PP_I) n_GetBuzzerVol);
+			return cb_GetBuzzerVol_GetBuzzerVol_I;
+		}
+#pragma warning restore 0169
+
 		[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static int n_GetBuzzerVol (nint jnienv, nint native__this)
 		{
