@@ -177,4 +177,31 @@ public class RfidTests
 			Assert.True (r == null || r.Name + "." + r.Signature == call.Id, $"{m.Name} called {call.Id}");
 		}
 	}
+
+	sealed class DefaultSubclass : IRFIDService.Default {}
+
+	// Java -> C#: each method the device calls on a C# subclass of Default runs its own marshal method and member.
+	[Fact]
+	public void The_device_reaches_each_member_of_a_Default_subclass ()
+	{
+		var service = new DefaultSubclass ();
+		var registers = typeof (IRFIDService.Default).GetMethods ().Select (m => m.GetCustomAttribute<RegisterAttribute> ()).OfType<RegisterAttribute> ().ToArray ();
+		Assert.Equal (142, registers.Length);
+		foreach (var r in registers.Where (r => r.Name != "asBinder")) {
+			var args = r.Signature!.Substring (1, r.Signature.IndexOf (')') - 1);
+			var values = new List<object?> ();
+			for (int i = 0; i < args.Length; i++) {
+				if (args [i] == 'L') {
+					values.Add (args.Substring (i).StartsWith ("Ljava/lang/String;") ? "x" : null);
+					i = args.IndexOf (';', i);
+				} else if (args [i] == '[') {
+					values.Add (new byte [1]);
+					i++;
+				} else
+					values.Add (1);
+			}
+			Jvm.Call (service, r.Name + "." + r.Signature, values.ToArray ());
+			Assert.Equal (r.Name + "." + r.Signature, Jvm.CallsOn (service).Last ().Id);
+		}
+	}
 }
