@@ -20,3 +20,6 @@ Jobs.ScannerService ();
 Jobs.ScannerParcelables ();
 Jobs.HiddenService ();
 Jobs.DeviceControl ();
+Jobs.Rfid ();
+Jobs.RfidService ();
+Jobs.RfidParcelables ();

@@ -89,7 +89,8 @@ namespace Android.Runtime
 
 	public static class AndroidEnvironment
 	{
-		/// <summary>An exception that a marshal method caught: it comes back out of the Java-side call.</summary>
+		/// <summary>Hands an exception that a marshal method caught back to the Java caller.</summary>
+		public static void UnhandledException (IntPtr jnienv, Exception e) => Jvm.SetPendingException (e);
 		public static void UnhandledException (Exception e) => Jvm.SetPendingException (e);
 	}
 
