@@ -16,7 +16,7 @@ static partial class Jobs
 		var stub = IDeviceService.Stub.AsInterface (binder)!;
 		stub.NtpServer = "pool.ntp.org";
 		Console.WriteLine ($"Stub.AsInterface: {stub.GetType ().Name}; set screen off 30000 ms: {stub.SetScreenOffTimeout (30000)}; now {stub.ScreenOffTimeout} ms, NTP server {stub.NtpServer}");
-		var service = Java.Lang.Object.GetObject<IDeviceService> (Jvm.NewObject ("device/common/IDeviceService"), JniHandleOwnership.DoNotTransfer)!;
+		var service = Device.Sdk.DeviceServer.IDeviceService;
 		Console.WriteLine ($"{service.GetType ().Name}: hide com.example.kiosk: {service.SetApplicationHidden ("com.example.kiosk", true)}; hidden now: {service.IsApplicationHidden ("com.example.kiosk")}");
 		service.Set24GHzChannelList (new [] { 1, 6, 11 });
 		Console.WriteLine ($"2.4 GHz channels back: [{string.Join (", ", service.Get24GHzChannelList ()!)}]; the device saw: {string.Join (", ", Jvm.CallsOn (service).Select (c => c.Name))}");

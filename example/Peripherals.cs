@@ -24,6 +24,8 @@ static partial class Jobs
 		Console.WriteLine ($"APDU answer: {BitConverter.ToString (msr.SendAPDU (new byte [] { 0x00, 0x84, 0x00, 0x00, 0x08 }))}");
 		Console.WriteLine ($"ATR on in {MsrManager.AtrOnMode.Emv.Name ()} mode: {msr.AtrOn (MsrManager.AtrOnMode.Emv)}; modes: {string.Join (", ", MsrManager.AtrOnMode.Values ()!.Select (m => m.Name ()))}");
 		Console.WriteLine ($"card states: {string.Join (", ", MsrManager.CardInsertState.Values ()!.Select (s => s.Name ()))}; close: {msr.DeviceMsrClose ()}");
+		var service = DeviceServer.IMsrService;
+		Console.WriteLine ($"IMsrService from DeviceServer ({service.GetType ().Name}): open {service.Msr_Open (null)}, RDI write {service.Msr_rdi_write (new byte [] { 0x06 }, 1)}, close {service.Msr_Close ()}");
 	}
 
 	sealed class SwipeCallback : MsrResultCallback
@@ -46,7 +48,7 @@ static partial class Jobs
 		var response = new byte [SamIndex.MaxPktBufSize];
 		var n = sam.SendApduCommand (select, select.Length, response, response.Length);
 		Console.WriteLine ($"APDU answer, {n} bytes: {BitConverter.ToString (response, 0, n)}");
-		var service = Java.Lang.Object.GetObject<ISamService> (Jvm.NewObject ("device/common/ISamService"), JniHandleOwnership.TransferLocalRef)!;
+		var service = DeviceServer.ISamService;
 		service.Set_sam_slot (3);
 		service.Set_timeout_delay (250);
 		Console.WriteLine ($"service slot: {service.Get_sam_slot ()}, timeout: {service.Get_timeout_delay ()} ms, power down: {sam.SendPowerDownCommand ()}");
@@ -56,7 +58,7 @@ static partial class Jobs
 	public static void I2CService ()
 	{
 		Console.WriteLine ("== 13 I2C service ==");
-		var i2c = Java.Lang.Object.GetObject<II2CService> (Jvm.NewObject ("device/common/II2CService"), JniHandleOwnership.TransferLocalRef)!;
+		var i2c = DeviceServer.II2CService;
 		const string bus = "/dev/i2c-2";
 		Console.WriteLine ($"open {bus}: {i2c.Open (bus, 0)}, slave address 0x1D: {i2c.SetSlaveAddress (bus, 0x1D)}");
 		byte[] frame = { 0x00, 0x2A, 0x01, 0x00 };
@@ -72,7 +74,7 @@ static partial class Jobs
 	public static void Spi ()
 	{
 		Console.WriteLine ("== 14 SPI ==");
-		var spi = Java.Lang.Object.GetObject<ISPIService> (Jvm.NewObject ("device/common/ISPIService"), JniHandleOwnership.TransferLocalRef)!;
+		var spi = DeviceServer.ISPIService;
 		const string dev = "/dev/spidev0.0";
 		Console.WriteLine ($"open {dev}: {spi.Open (dev, 0)}");
 		byte[] command = { 0x9F, 0x00, 0x00, 0x00 };
@@ -87,7 +89,7 @@ static partial class Jobs
 	public static void Gpio ()
 	{
 		Console.WriteLine ("== 16 GPIO ==");
-		var gpio = Java.Lang.Object.GetObject<IExGpioService> (Jvm.NewObject ("device/common/IExGpioService"), JniHandleOwnership.TransferLocalRef)!;
+		var gpio = DeviceServer.IExGpioService;
 		Console.WriteLine ($"enable: {gpio.SetEnabled (true)}, enabled: {gpio.IsEnabled}");
 		gpio.SetOutputDirection (7, 0);
 		gpio.SetValue (7, 1);

@@ -61,12 +61,12 @@ static partial class Jobs
 		public override void OnNotifyReceivedPacket (RecvPacket? p0) => Seen.Add ($"packet {p0?.GetType ().Name}");
 	}
 
-	// Job 9 (service side): IRFIDService from Stub.AsInterface and its Default; an IRFIDCallback.Stub reached by the device.
+	// Job 9 (service side): IRFIDService from DeviceServer and its Default; an IRFIDCallback.Stub reached by the device.
 	public static void RfidService ()
 	{
 		Console.WriteLine ("== 9 RFID service ==");
-		var service = IRFIDService.Stub.AsInterface (new Binder ())!;
-		Console.WriteLine ($"AsInterface gave {service.GetType ().Name}; open: {service.Open (RFIDConst.DeviceType.DeviceUsb)}");
+		var service = DeviceServer.IRFIDService;
+		Console.WriteLine ($"DeviceServer gave {service.GetType ().Name}; open: {service.Open (RFIDConst.DeviceType.DeviceUsb)}");
 		service.CmdSetTxPower (250);
 		service.CmdSetRegion ("EU");
 		Console.WriteLine ($"tx power back: {service.CmdGetTxPower ()}, calls: {string.Join (" ", Jvm.CallsOn (service).Select (c => c.Name))}");

@@ -75,7 +75,7 @@ static partial class Jobs
 		service.ADecodeSymSetMax (Code128, 48);
 		Console.WriteLine ($"{service.GetType ().Name}: prefix \"{service.ADecodeGetPrefix ()}\", symbology {Code128} max {service.ADecodeSymGetMax (Code128)}");
 		Console.WriteLine ($"Java members called: {string.Join (", ", Jvm.CallsOn (service).Where (c => c.Name.StartsWith ("aDecode")).Select (c => c.Id))}");
-		var device = Java.Lang.Object.GetObject<IScannerService> (Jvm.NewObject ("device/common/IScannerService"), JniHandleOwnership.TransferLocalRef)!;
+		var device = DeviceServer.IScannerService;
 		device.ADecodeSetTriggerMode (2);
 		Console.WriteLine ($"device object: trigger mode {device.ADecodeGetTriggerMode ()}");
 		var stub = Java.Lang.Object.GetObject<IScannerService.Stub> (Jvm.NewObject ("device/common/IScannerService$Stub"), JniHandleOwnership.TransferLocalRef)!;
