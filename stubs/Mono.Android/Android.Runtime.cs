@@ -100,18 +100,11 @@ namespace Android.Runtime
 		public static Delegate CreateDelegate (Delegate dlg) => dlg;
 	}
 
-	public static class JavaList
-	{
-		public static IList? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (IList?) Jvm.ToManaged (Jvm.Resolve (handle));
-		public static IntPtr ToLocalJniHandle (IList? list) => Jvm.Handle (Jvm.ToJava (list));
-	}
-
 	public static class JavaList<T>
 	{
 		public static IList<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
-			var items = JavaList.FromJniHandle (handle, transfer);
-			if (items == null)
+			if (Jvm.ToManaged (Jvm.Resolve (handle)) is not IList items)
 				return null;
 			var list = new List<T> ();
 			foreach (var item in items)

@@ -101,10 +101,6 @@ namespace Android.OS
 	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
 	public class Handler : Java.Lang.Object
 	{
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Handler", typeof (Handler));
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		public Handler () {}
 		protected Handler (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 }

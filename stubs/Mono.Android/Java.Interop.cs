@@ -100,30 +100,21 @@ namespace Java.Interop
 
 			public void InvokeVirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Call (id, self, args, 'V');
 			public bool InvokeVirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (bool) Call (id, self, args, 'Z')!;
-			public sbyte InvokeVirtualSByteMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (sbyte) Call (id, self, args, 'B')!;
 			public char InvokeVirtualCharMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (char) Call (id, self, args, 'C')!;
-			public short InvokeVirtualInt16Method (string id, IJavaPeerable self, JniArgumentValue* args) => (short) Call (id, self, args, 'S')!;
 			public int InvokeVirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* args) => (int) Call (id, self, args, 'I')!;
 			public long InvokeVirtualInt64Method (string id, IJavaPeerable self, JniArgumentValue* args) => (long) Call (id, self, args, 'J')!;
-			public float InvokeVirtualSingleMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (float) Call (id, self, args, 'F')!;
 			public double InvokeVirtualDoubleMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (double) Call (id, self, args, 'D')!;
 			public JniObjectReference InvokeVirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* args) => new JniObjectReference ((IntPtr) Call (id, self, args, 'L')!);
 
 			public void InvokeAbstractVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Call (id, self, args, 'V');
 			public bool InvokeAbstractBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (bool) Call (id, self, args, 'Z')!;
-			public sbyte InvokeAbstractSByteMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (sbyte) Call (id, self, args, 'B')!;
 			public char InvokeAbstractCharMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (char) Call (id, self, args, 'C')!;
-			public short InvokeAbstractInt16Method (string id, IJavaPeerable self, JniArgumentValue* args) => (short) Call (id, self, args, 'S')!;
 			public int InvokeAbstractInt32Method (string id, IJavaPeerable self, JniArgumentValue* args) => (int) Call (id, self, args, 'I')!;
 			public long InvokeAbstractInt64Method (string id, IJavaPeerable self, JniArgumentValue* args) => (long) Call (id, self, args, 'J')!;
-			public float InvokeAbstractSingleMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (float) Call (id, self, args, 'F')!;
 			public double InvokeAbstractDoubleMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (double) Call (id, self, args, 'D')!;
 			public JniObjectReference InvokeAbstractObjectMethod (string id, IJavaPeerable self, JniArgumentValue* args) => new JniObjectReference ((IntPtr) Call (id, self, args, 'L')!);
 
 			public void InvokeNonvirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Call (id, self, args, 'V');
-			public bool InvokeNonvirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (bool) Call (id, self, args, 'Z')!;
-			public int InvokeNonvirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* args) => (int) Call (id, self, args, 'I')!;
-			public JniObjectReference InvokeNonvirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* args) => new JniObjectReference ((IntPtr) Call (id, self, args, 'L')!);
 		}
 
 		public sealed unsafe class JniStaticMethods
@@ -133,15 +124,7 @@ namespace Java.Interop
 
 			object? Call (string id, JniArgumentValue* args, char kind) => Jvm.InvokeStatic (members, id, args, kind);
 
-			public void InvokeVoidMethod (string id, JniArgumentValue* args) => Call (id, args, 'V');
 			public bool InvokeBooleanMethod (string id, JniArgumentValue* args) => (bool) Call (id, args, 'Z')!;
-			public sbyte InvokeSByteMethod (string id, JniArgumentValue* args) => (sbyte) Call (id, args, 'B')!;
-			public char InvokeCharMethod (string id, JniArgumentValue* args) => (char) Call (id, args, 'C')!;
-			public short InvokeInt16Method (string id, JniArgumentValue* args) => (short) Call (id, args, 'S')!;
-			public int InvokeInt32Method (string id, JniArgumentValue* args) => (int) Call (id, args, 'I')!;
-			public long InvokeInt64Method (string id, JniArgumentValue* args) => (long) Call (id, args, 'J')!;
-			public float InvokeSingleMethod (string id, JniArgumentValue* args) => (float) Call (id, args, 'F')!;
-			public double InvokeDoubleMethod (string id, JniArgumentValue* args) => (double) Call (id, args, 'D')!;
 			public JniObjectReference InvokeObjectMethod (string id, JniArgumentValue* args) => new JniObjectReference ((IntPtr) Call (id, args, 'L')!);
 		}
 
@@ -153,24 +136,10 @@ namespace Java.Interop
 			object? Get (string id, IJavaPeerable self) => Jvm.GetField (Jvm.Target (self), id);
 			void Set (string id, IJavaPeerable self, object? value) => Jvm.SetField (Jvm.Target (self), id, value);
 
-			public bool GetBooleanValue (string id, IJavaPeerable self) => (bool) Get (id, self)!;
-			public sbyte GetSByteValue (string id, IJavaPeerable self) => (sbyte) Get (id, self)!;
-			public char GetCharValue (string id, IJavaPeerable self) => (char) Get (id, self)!;
-			public short GetInt16Value (string id, IJavaPeerable self) => (short) Get (id, self)!;
 			public int GetInt32Value (string id, IJavaPeerable self) => (int) Get (id, self)!;
-			public long GetInt64Value (string id, IJavaPeerable self) => (long) Get (id, self)!;
-			public float GetSingleValue (string id, IJavaPeerable self) => (float) Get (id, self)!;
-			public double GetDoubleValue (string id, IJavaPeerable self) => (double) Get (id, self)!;
 			public JniObjectReference GetObjectValue (string id, IJavaPeerable self) => new JniObjectReference ((IntPtr) Get (id, self)!);
 
-			public void SetValue (string id, IJavaPeerable self, bool value) => Set (id, self, value);
-			public void SetValue (string id, IJavaPeerable self, sbyte value) => Set (id, self, value);
-			public void SetValue (string id, IJavaPeerable self, char value) => Set (id, self, value);
-			public void SetValue (string id, IJavaPeerable self, short value) => Set (id, self, value);
 			public void SetValue (string id, IJavaPeerable self, int value) => Set (id, self, value);
-			public void SetValue (string id, IJavaPeerable self, long value) => Set (id, self, value);
-			public void SetValue (string id, IJavaPeerable self, float value) => Set (id, self, value);
-			public void SetValue (string id, IJavaPeerable self, double value) => Set (id, self, value);
 			public void SetValue (string id, IJavaPeerable self, JniObjectReference value) => Set (id, self, value.Handle);
 		}
 
@@ -181,9 +150,6 @@ namespace Java.Interop
 
 			object? Get (string id) => Jvm.GetStaticField (members.JniPeerTypeName, id);
 
-			public bool GetBooleanValue (string id) => (bool) Get (id)!;
-			public int GetInt32Value (string id) => (int) Get (id)!;
-			public long GetInt64Value (string id) => (long) Get (id)!;
 			public JniObjectReference GetObjectValue (string id) => new JniObjectReference ((IntPtr) Get (id)!);
 		}
 	}

@@ -85,8 +85,6 @@ namespace Java.IO
 		{
 			Jvm.SetField (Jvm.Resolve (Handle)!, "path", Jvm.Handle (Jvm.ToJava (path)));
 		}
-
-		public string? Path => JNIEnv.GetString ((IntPtr) Jvm.GetField (Jvm.Resolve (Handle)!, "path.Ljava/lang/String;")!, JniHandleOwnership.DoNotTransfer);
 	}
 
 	[Register ("java/io/FileDescriptor", DoNotGenerateAcw = true)]

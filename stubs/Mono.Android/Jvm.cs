@@ -84,12 +84,6 @@ namespace StandIn
 				CallJava (listener, id, args.Select (ToJava).ToArray ());
 		}
 
-		/// <summary>The value of a Java field, or of what a setter kept under its name.</summary>
-		public static object? Field (IJavaObject target, string name)
-		{
-			lock (gate) return ToManaged (Resolve (target.Handle)!.Fields.GetValueOrDefault (name));
-		}
-
 		/// <summary>Makes a Java object of a class, as the device would hand it out.</summary>
 		public static IntPtr NewObject (string className)
 		{
@@ -388,15 +382,11 @@ namespace StandIn
 			lock (gate) o.Fields [name] = value is IntPtr h ? Resolve (h) : value;
 		}
 
-		/// <summary>A static field: one object per class and name (enum constants, CREATOR), or a kept value.</summary>
+		/// <summary>A static object field: one object per class and name (enum constants, CREATOR).</summary>
 		internal static object? GetStaticField (string className, string id)
 		{
 			var (name, type) = SplitField (id);
-			lock (gate) {
-				if (type [0] != 'L' && type [0] != '[')
-					return ToKind (ClassObject (className).Fields.GetValueOrDefault (name), type [0]);
-				return Handle (StaticObject (className, name, type.Substring (1, type.Length - 2)));
-			}
+			lock (gate) return Handle (StaticObject (className, name, type.Substring (1, type.Length - 2)));
 		}
 
 		static JavaObject StaticObject (string owner, string name, string className)
